@@ -1,0 +1,9 @@
+// Stand-in for the CCWin skin library's enums (CCWin.SkinClass): the values the program's forms set.
+namespace CCWin.SkinClass
+{
+    /// <summary>Mouse state of a skinned control.</summary>
+    public enum ControlState { Normal, Hover, Pressed }
+
+    /// <summary>Which corners of a skinned area are rounded.</summary>
+    public enum RoundStyle { None, All }
+}
