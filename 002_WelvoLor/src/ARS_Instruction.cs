@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using WelvoLor.Tools;
-using NanoradarLib;
 
 namespace WelvoLor
 {

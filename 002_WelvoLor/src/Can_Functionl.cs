@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
-using WelvoLor.Tools;
 using System.Runtime.InteropServices;
-using NanoradarLib;
 using System.Threading;
 
 namespace WelvoLor
@@ -408,6 +406,25 @@ namespace WelvoLor
             {
                 Console.WriteLine("线程未完全结束");
             }
+        }
+
+        /// <summary>
+        /// Sends one 8-byte standard data frame and returns what VCI_Transmit returns (0 is failure).
+        /// </summary>
+        /// <param name="data">8字节数据</param>
+        /// <param name="id">CAN报文ID号</param>
+        /// <param name="flag">True only for the target-simulation frame; the frame is the same.</param>
+        public static int SendInstruction(byte[] data, uint id, bool flag)
+        {
+            VCI_CAN_OBJ obj = new VCI_CAN_OBJ();
+            obj.ID = id;
+            obj.DataLen = 8;
+            unsafe
+            {
+                for (int i = 0; i < 8; i++)
+                    obj.Data[i] = data[i];
+            }
+            return (int)VCI_Transmit(str_DevType, str_DevIndex, str_CanIndex, ref obj, 1);
         }
         #endregion
     }
