@@ -1,5 +1,6 @@
 using NanoradarLib;
 using System;
+using LogHelper = LogProc.Log;
 using System.Collections.Generic;
 using System.IO.Ports;
 using System.Linq;

@@ -1,4 +1,5 @@
 using System;
+using LogHelper = LogProc.Log;
 using System.IO;
 using System.Windows.Forms;
 using System.Collections.Generic;

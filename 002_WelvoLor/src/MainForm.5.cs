@@ -1,4 +1,5 @@
 using System;
+using LogHelper = LogProc.Log;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;

@@ -1,6 +1,7 @@
 using AForge;
 using AForge.Video;
 using NanoradarLib;
+using LogHelper = LogProc.Log;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
