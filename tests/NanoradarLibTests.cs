@@ -58,13 +58,16 @@ namespace WelvoLor.Tests
         }
 
         [Fact]
-        public void RadarListHasEveryTypeWithMenusForEachOfItsLinksAndUsers()
+        public void RadarListHasEveryKnownTypeWithMenusForEachOfItsLinksAndUsers()
         {
             ConfigImpl.loadConfig();
             var radar = ConfigXMLRadar.getInstance().OpenXML().radar;
             Assert.Equal("ARS408", radar[0].name);
             Assert.Equal("CAN", radar[0].communication);
             Assert.Equal("COM,CAN", radar.Single(r => r.name == "SR71").communication);
+            foreach (var names in new[] { PubClass.CommonSR60, PubClass.CommonSR61, PubClass.CommonSR71, PubClass.CommonSR73F, PubClass.CommonSR75,
+                PubClass.CommonMR72, PubClass.CommonMR72_C, PubClass.CommonMR76, PubClass.CommonUCM211 })
+                Assert.All(names, name => Assert.Contains(radar, r => r.name == name));
             foreach (var type in radar)
                 foreach (string link in type.communication.Split(','))
                     foreach (string user in new[] { "admin", "user" })
