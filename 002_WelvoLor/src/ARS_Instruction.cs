@@ -1,5 +1,7 @@
 using System;
 using System.Windows.Forms;
+using WelvoLor.Tools;
+using NanoradarLib;
 
 namespace WelvoLor
 {

@@ -1,6 +1,8 @@
 using System;
 using System.Windows.Forms;
+using WelvoLor.Tools;
 using System.Runtime.InteropServices;
+using NanoradarLib;
 using System.Threading;
 
 namespace WelvoLor
