@@ -5,8 +5,8 @@ using Xunit;
 namespace WelvoLor.Tests
 {
     /// <summary>
-    /// The CAN link through the adapter stand-in (stubs/controlcan): its VCI_Transmit appends each
-    /// frame to the file named by CONTROLCAN_TRANSMIT.
+    /// The CAN link through the adapter stand-in (stubs/controlcan): its VCI_Receive replays the
+    /// file named by CONTROLCAN_RECEIVE, its VCI_Transmit appends each frame to CONTROLCAN_TRANSMIT.
     /// </summary>
     public class CanTests
     {
@@ -28,6 +28,28 @@ namespace WelvoLor.Tests
             {
                 Environment.SetEnvironmentVariable("CONTROLCAN_TRANSMIT", null);
                 File.Delete(sent);
+            }
+        }
+
+        [Theory]
+        [InlineData("123 00 00 00 00 00 00 00 00\n62A 01 02 03 04 05 06 07 08\n", 2)]
+        [InlineData("123 00 00 00 00 00 00 00 00\n", -1)]
+        public void RadarNumberComesFromTheFirstKnownFrameAndIsMinusOneWithoutOne(string frames, int radar)
+        {
+            string replayed = Path.GetTempFileName();
+            File.WriteAllText(replayed, frames);
+            Environment.SetEnvironmentVariable("CONTROLCAN_RECEIVE", replayed);
+            try
+            {
+                Assert.True(Can_Functionl.Connect(2));
+                // The detection list the dialogs use (ObjectCollisionForm.3.cs, TargetSimulationForm.cs).
+                Assert.Equal(radar, Connection.Can_Instruction.ReadNOMR72(300, 0x60A, 0x60B, 0x700, 0x201, 0x600, 0x701));
+                Can_Functionl.Close();
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("CONTROLCAN_RECEIVE", null);
+                File.Delete(replayed);
             }
         }
 

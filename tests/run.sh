@@ -5,7 +5,8 @@ dotnet build WelvoLor.sln -nologo -v q || { echo "0 passed, 1 failed (build erro
 runner=$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 out=tests/bin/Debug/net48
 export MONO_IOMAP=all
-xvfb-run -a mono "$runner" "$out/WelvoLor.Tests.dll" -noshadow -parallel none -xml "$out/results.xml" "$@"
+# The serial tests open the serial radar stand-in's pseudo-terminals, which need the pty shim.
+xvfb-run -a env LD_PRELOAD="$PWD/$out/libptyshim.so" mono "$runner" "$out/WelvoLor.Tests.dll" -noshadow -parallel none -xml "$out/results.xml" "$@"
 rc=$?
 total=$(grep -o 'total="[0-9]*"' "$out/results.xml" 2>/dev/null | head -1 | tr -dc 0-9)
 failed=$(grep -o 'failed="[0-9]*"' "$out/results.xml" 2>/dev/null | head -1 | tr -dc 0-9)

@@ -1,4 +1,3 @@
-using AForge;
 using AForge.Video;
 using NanoradarLib;
 using LogHelper = LogProc.Log;

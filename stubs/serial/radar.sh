@@ -9,4 +9,4 @@ file=$1; port=/dev/ttyUSB${2:-9}; gap=${3:-0.05}
 [ -r "$file" ] || { echo "usage: $0 FRAMES.hex [n] [gap]" >&2; exit 1; }
 export FRAMES=$(while read -r line; do
     for b in $line; do printf '\\%03o' "0x$b"; done; [ -n "$line" ] && echo; done < "$file")
-exec socat PTY,link="$port",raw,echo=0 SYSTEM:"cat >/dev/null & while true; do for f in \$FRAMES; do printf \$f || exit; sleep $gap; done; done"
+exec socat PTY,link="$port",raw,echo=0 SYSTEM:"cat >/dev/null & while true; do for f in \$FRAMES; do printf \$f 2>/dev/null || exit; sleep $gap; done; done"

@@ -67,7 +67,7 @@ namespace WelvoLor.Connection
             for (UInt32 i = 0; i < res; i++)
             {
                 Can_Functionl.VCI_CAN_OBJ vci = (Can_Functionl.VCI_CAN_OBJ)
-                    Marshal.PtrToStructure((IntPtr)((UInt32)(IntPtr)pt + i * Marshal.SizeOf
+                    Marshal.PtrToStructure((IntPtr)((long)pt + i * Marshal.SizeOf
                         (typeof(Can_Functionl.VCI_CAN_OBJ))), typeof(Can_Functionl.VCI_CAN_OBJ));
 
                 if (vci.ID == str_FrameID)
@@ -115,7 +115,7 @@ namespace WelvoLor.Connection
             for (UInt32 i = 0; i < res; i++)
             {
                 Can_Functionl.VCI_CAN_OBJ vci = (Can_Functionl.VCI_CAN_OBJ)
-                    Marshal.PtrToStructure((IntPtr)((UInt32)(IntPtr)pt + i * Marshal.SizeOf
+                    Marshal.PtrToStructure((IntPtr)((long)pt + i * Marshal.SizeOf
                         (typeof(Can_Functionl.VCI_CAN_OBJ))), typeof(Can_Functionl.VCI_CAN_OBJ));
 
                 foreach (UInt32 sFrame in str_FrameID)
@@ -387,7 +387,7 @@ namespace WelvoLor.Connection
             for (UInt32 i = 0; i < res; i++)
             {
                 Can_Functionl.VCI_CAN_OBJ vci = (Can_Functionl.VCI_CAN_OBJ)
-                    Marshal.PtrToStructure((IntPtr)((UInt32)(IntPtr)pt + i * Marshal.SizeOf
+                    Marshal.PtrToStructure((IntPtr)((long)pt + i * Marshal.SizeOf
                         (typeof(Can_Functionl.VCI_CAN_OBJ))), typeof(Can_Functionl.VCI_CAN_OBJ));
 
                 if ((UInt32)(vci.ID & 0xFF0F) == str_FrameID)
@@ -473,7 +473,7 @@ namespace WelvoLor.Connection
         /// </summary>
         /// <param name="str_FrameID">接收消息帧ID</param>
         /// <returns></returns>
-        public static bool RenJudge(UInt16 str_FrameID)
+        public static unsafe bool RenJudge(UInt16 str_FrameID)
         {
             bool blFlag = false;
             IntPtr pt = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(Can_Functionl.VCI_CAN_OBJ)) * (Int32)con_maxlen);
@@ -482,12 +482,12 @@ namespace WelvoLor.Connection
             for (UInt32 i = 0; i < res; i++)
             {
                 Can_Functionl.VCI_CAN_OBJ vci = (Can_Functionl.VCI_CAN_OBJ)
-                    Marshal.PtrToStructure((IntPtr)((UInt32)(IntPtr)pt + i * Marshal.SizeOf
+                    Marshal.PtrToStructure((IntPtr)((long)pt + i * Marshal.SizeOf
                         (typeof(Can_Functionl.VCI_CAN_OBJ))), typeof(Can_Functionl.VCI_CAN_OBJ));
 
                 if ((UInt32)(vci.ID & 0xFF0F) == str_FrameID)
                 {
-                    if (vci.Data.FixedElementField == 0x0F)
+                    if (vci.Data[0] == 0x0F)
                     {
                         Marshal.FreeHGlobal(pt);
                         return true;
@@ -504,7 +504,7 @@ namespace WelvoLor.Connection
         /// </summary>
         /// <param name="str_FrameID">接收消息帧ID</param>
         /// <returns></returns>
-        public static Int32 RenJudgeInt(UInt16 str_FrameID)
+        public static unsafe Int32 RenJudgeInt(UInt16 str_FrameID)
         {
             Int32 intflag = 1;
             IntPtr pt = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(Can_Functionl.VCI_CAN_OBJ)) * (Int32)con_maxlen);
@@ -513,12 +513,12 @@ namespace WelvoLor.Connection
             for (UInt32 i = 0; i < res; i++)
             {
                 Can_Functionl.VCI_CAN_OBJ vci = (Can_Functionl.VCI_CAN_OBJ)
-                    Marshal.PtrToStructure((IntPtr)((UInt32)(IntPtr)pt + i * Marshal.SizeOf
+                    Marshal.PtrToStructure((IntPtr)((long)pt + i * Marshal.SizeOf
                         (typeof(Can_Functionl.VCI_CAN_OBJ))), typeof(Can_Functionl.VCI_CAN_OBJ));
 
                 if ((UInt32)(vci.ID & 0xFF0F) == str_FrameID)
                 {
-                    if (vci.Data.FixedElementField == 0x0F)
+                    if (vci.Data[0] == 0x0F)
                     {
                         Marshal.FreeHGlobal(pt);
                         return 0;

@@ -62,6 +62,7 @@ namespace WelvoLor.Connection
         private bool lis_Invoke = false;
         private bool str_Close = false;
         private SerialPort comPort = new SerialPort();
+        private System.Threading.Thread monoPoll;
         private string _portName = "COM1";
         private PubClass.SerialPortBaudRates _baudRate = PubClass.SerialPortBaudRates.BaudRate_115200;
         private Parity _parity = Parity.None;
@@ -120,6 +121,22 @@ namespace WelvoLor.Connection
             comPort.DataBits = (int)_dataBits;
             comPort.StopBits = _stopBits;
             comPort.Open();
+            // Mono never raises SerialPort.DataReceived: there a thread feeds the handler while the
+            // port is open (one thread, which also serves a reopened port).
+            if (Type.GetType("Mono.Runtime") != null && (monoPoll == null || !monoPoll.IsAlive))
+            {
+                monoPoll = new System.Threading.Thread(() =>
+                {
+                    while (comPort.IsOpen)
+                    {
+                        try { if (comPort.BytesToRead > 0) comPort_DataReceived(comPort, null); }
+                        catch (Exception) { }
+                        System.Threading.Thread.Sleep(10);
+                    }
+                });
+                monoPoll.IsBackground = true;
+                monoPoll.Start();
+            }
             LogHelper.Debug("串口打开");
         }
         /// <summary>
