@@ -4,17 +4,12 @@ using System.IO.Ports;
 using System.Windows.Forms;
 
 using System.Net.Sockets;
-using WelvoLor.DBHandle;
 using WelvoLor.Tools;
 using NanoradarLib;
-using NanoradarDB;
-using NanoradarDB.Protocol;
 using NetSDKCS;
 using System.Linq;
 using NPlot;
-using WelvoLor.Structure;
 using System.Runtime.Serialization.Formatters.Binary;
-using WelvoLor.ControlHelper;
 using AForge.Video.DirectShow;
 using AForge.Video;
 using System.Linq.Expressions;

@@ -7,11 +7,9 @@ using System.Threading;
 using System.Drawing;
 using System.Net.NetworkInformation;
 using System.Diagnostics;
-using WelvoLor.cs_Class;
 using NPlot;
 using NanoradarLib;
 using AForge.Video.DirectShow;
-using WelvoLor.Dll;
 using WelvoLor.Tools;
 using WelvoLor.Camera;
 using WelvoLor.Interface;
@@ -131,7 +129,6 @@ namespace WelvoLor
             catch (Exception) { }
         }
 
-        private static int str_UserID;
         /// <summary>
         /// Hi视频双击全屏
         /// </summary>
@@ -170,7 +167,6 @@ namespace WelvoLor
                 this.Cursor = Cursors.Default;
             }
         }
-        static object obj = new object();
         /// <summary>
         /// USB视频双击全屏
         /// </summary>
@@ -729,6 +725,9 @@ namespace WelvoLor
             }
         }
 
+
+        // The CAN receive thread; an empty placeholder until the live-data issue writes it.
+        private void RadarDataReceived() { }
 
         /// <summary>
         /// 解析数据，将数据转为Byte[]，解析，赋值

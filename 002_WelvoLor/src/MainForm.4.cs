@@ -15,7 +15,6 @@ using AForge.Video.DirectShow;
 using NanoradarLib;
 using System.Xml.Serialization;
 using NPlot;
-using NPlot.Bitmap;
 using WelvoLor.Tools;
 
 namespace WelvoLor

@@ -17,7 +17,6 @@ namespace WelvoLor
 {
     public partial class MainForm : Form
     {
-        private static object obj;
 
         #region MR72C解析数据
         /// <summary>

@@ -17,19 +17,14 @@ using AForge.Video;
 using AForge.Controls;
 
 using NanoradarLib;
-using NanoradarLib.Connection;
-using NanoradarLib.Radar;
 
 
 using NPlot;
 using NPlot.Windows;
 
-using WelvoLor.CameraPreview;
-using WelvoLor.Camera_DAHUA;
 
 using WelvoLor.Tools;
 
-using WelvoLor.Fixers;
 
 
 namespace WelvoLor

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Threading;
 using WelvoLor.Connection;
 using NanoradarLib;
-using NanoradarLib.analysis;
 #endregion
 
 namespace WelvoLor

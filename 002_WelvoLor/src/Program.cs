@@ -1,5 +1,8 @@
 using WelvoLor.UIofUser;
 using System;
+using System.IO;
+using log4net.Config;
+using LogProc;
 using System.Windows.Forms;
 using System.Threading;
 using WelvoLor.Tools;
@@ -14,6 +17,11 @@ namespace WelvoLor
         [STAThread]
         static void Main()
         {
+            // The log settings and the old-log cleaner, for the whole run.
+            XmlConfigurator.Configure(new FileInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "log4net.config")));
+            LogRemove logRemove = new LogRemove();
+            logRemove.ThreadStart();
+
             bool isAppRunning = false;
             // The named mutex is held for the whole using block, so a second copy started
             // meanwhile sees isAppRunning false and exits.
@@ -48,6 +56,7 @@ namespace WelvoLor
                     Environment.Exit(1);
                 }
             }
+            logRemove.ThreadStop();
         }
     }
 }

@@ -1,4 +1,3 @@
-using Can;
 using CCWin;
 using NanoradarLib;
 using NPlot;

@@ -1046,6 +1046,9 @@ namespace WelvoLor.Interface {
             }
         }
 
+        // The CAN read; an empty placeholder until the SR71/SR75 settings issue writes it.
+        private void ReadParam() { }
+
         /// <summary>
         /// The ID and false-alarm combo boxes are not switched by status. The two handler calls at
         /// the end set them from their checkboxes, so a checked group's combo boxes stay enabled

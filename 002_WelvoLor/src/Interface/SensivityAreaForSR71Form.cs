@@ -1,0 +1,17 @@
+using System.Windows.Forms;
+
+namespace WelvoLor.Interface
+{
+    public partial class SensivityAreaForSR71Form : Form
+    {
+        public bool con_Sign;
+        public string typeStr;
+        public int baudIndexForm;
+        public string com;
+        public string baud;
+
+        public SensivityAreaForSR71Form()
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace WelvoLor
+{
+    partial class ObjectCollisionForm
+    {
+        private void InitializeComponent()
+        {
+        }
+    }
+}

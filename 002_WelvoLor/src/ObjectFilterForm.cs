@@ -1,0 +1,13 @@
+using System.Windows.Forms;
+
+namespace WelvoLor
+{
+    public partial class ObjectFilterForm : Form
+    {
+        public bool con_Sign;
+
+        public ObjectFilterForm()
+        {
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using System.Windows.Forms;
+
+namespace WelvoLor
+{
+    public partial class PassWordsForm : Form
+    {
+        public int str_Restart;
+
+        public PassWordsForm()
+        {
+        }
+    }
+}

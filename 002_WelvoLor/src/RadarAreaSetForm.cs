@@ -1,0 +1,17 @@
+using System.Windows.Forms;
+
+namespace WelvoLor
+{
+    public partial class RadarAreaSetForm : Form
+    {
+        public bool con_Sign;
+        public string typeStr;
+        public int baudIndexForm;
+        public string com;
+        public string baud;
+
+        public RadarAreaSetForm()
+        {
+        }
+    }
+}
