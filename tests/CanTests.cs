@@ -1,5 +1,3 @@
-using System;
-using System.IO;
 using Xunit;
 
 namespace WelvoLor.Tests
@@ -13,21 +11,13 @@ namespace WelvoLor.Tests
         [Fact]
         public void SendInstructionPutsTheFrameWithItsIdOnTheBus()
         {
-            string sent = Path.GetTempFileName();
-            Environment.SetEnvironmentVariable("CONTROLCAN_TRANSMIT", sent);
-            try
+            using (CanBus bus = new CanBus())
             {
                 Assert.True(Can_Functionl.Connect(2));
                 // The target-simulation frame of radar 1, the one call with flag true.
                 byte[] frame = { 0x12, 0x34, 0x56, 0x78, 0x9A, 0xBC, 0xDE, 0xF0 };
                 Assert.Equal(1, Can_Functionl.SendInstruction(frame, (uint)(0x202 + (1 << 4)), true));
-                Can_Functionl.Close();
-                Assert.Equal(new[] { "212 12 34 56 78 9A BC DE F0" }, File.ReadAllLines(sent));
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("CONTROLCAN_TRANSMIT", null);
-                File.Delete(sent);
+                Assert.Equal(new[] { "212 12 34 56 78 9A BC DE F0" }, bus.Sent);
             }
         }
 
@@ -36,20 +26,11 @@ namespace WelvoLor.Tests
         [InlineData("123 00 00 00 00 00 00 00 00\n", -1)]
         public void RadarNumberComesFromTheFirstKnownFrameAndIsMinusOneWithoutOne(string frames, int radar)
         {
-            string replayed = Path.GetTempFileName();
-            File.WriteAllText(replayed, frames);
-            Environment.SetEnvironmentVariable("CONTROLCAN_RECEIVE", replayed);
-            try
+            using (new CanBus(frames.Split('\n')))
             {
                 Assert.True(Can_Functionl.Connect(2));
                 // The detection list the dialogs use (ObjectCollisionForm.3.cs, TargetSimulationForm.cs).
                 Assert.Equal(radar, Connection.Can_Instruction.ReadNOMR72(300, 0x60A, 0x60B, 0x700, 0x201, 0x600, 0x701));
-                Can_Functionl.Close();
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("CONTROLCAN_RECEIVE", null);
-                File.Delete(replayed);
             }
         }
 

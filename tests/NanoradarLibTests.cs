@@ -13,11 +13,11 @@ namespace WelvoLor.Tests
     public class NanoradarLibTests : IDisposable
     {
         private static readonly string configFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config.xml");
-        private readonly string saved = File.ReadAllText(configFile);
+        private readonly ConfigBackup backup = new ConfigBackup();
 
         public void Dispose()
         {
-            File.WriteAllText(configFile, saved);
+            backup.Dispose();
         }
 
         [Fact]

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
-using System.IO;
 using System.Threading;
 using NanoradarLib;
 using WelvoLor.Connection;
@@ -15,26 +13,6 @@ namespace WelvoLor.Tests
     /// </summary>
     public class SerialTests
     {
-        /// <summary>
-        /// Starts the stand-in writing one frame (hex bytes) over and over to /dev/ttyUSB + n; end it with Stop.
-        /// </summary>
-        private static Process StartRadar(int n, string frame)
-        {
-            string file = Path.GetTempFileName();
-            File.WriteAllText(file, frame + "\n");
-            string script = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/serial/radar.sh");
-            Process radar = Process.Start(new ProcessStartInfo("bash", script + " " + file + " " + n) { UseShellExecute = false });
-            for (int i = 0; i < 100 && !File.Exists("/dev/ttyUSB" + n); i++) Thread.Sleep(20);
-            File.Delete(file);
-            return radar;
-        }
-
-        private static void Stop(Process radar)
-        {
-            Process.Start("kill", radar.Id.ToString()).WaitForExit();
-            radar.WaitForExit();
-        }
-
         [Theory]
         // Other radars (IsConfirmH -1): AA AA, little-endian ID, 8 data bytes, 55 55; a stray byte is skipped.
         [InlineData("-1", 71, "00 AA AA 1A 06 01 02 03 04 05 06 07 08 55 55", 0x61A, "01 02 03 04 05 06 07 08")]
@@ -43,7 +21,7 @@ namespace WelvoLor.Tests
         public void PortDeliversTheFramesOfItsMode(string mode, int n, string frame, int id, string param)
         {
             string saved = ConfigXML.GetKeyString("IsConfirmH", "1");
-            Process radar = StartRadar(n, frame);
+            SerialRadar radar = new SerialRadar(n, frame);
             try
             {
                 // As MainForm's ComConnectWay: the mode in the settings, then open, then subscribe.
@@ -59,7 +37,7 @@ namespace WelvoLor.Tests
             finally
             {
                 ConfigXML.SetKeyValue("IsConfirmH", saved);
-                Stop(radar);
+                radar.Dispose();
             }
         }
 
@@ -68,7 +46,7 @@ namespace WelvoLor.Tests
         {
             // The SR71 dialog's first COM read: radar ID and frequency, command 0x04, reply 0x84.
             const string reply = "AA AA 01 05 84 03 01 00 00 00 00 00 55 55";
-            Process radar = StartRadar(73, reply);
+            SerialRadar radar = new SerialRadar(73, reply);
             try
             {
                 COMForUpgrade com = new COMForUpgrade();
@@ -87,7 +65,7 @@ namespace WelvoLor.Tests
             }
             finally
             {
-                Stop(radar);
+                radar.Dispose();
             }
         }
     }

@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
-using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using NanoradarLib;
 using NPlot.Windows;
@@ -17,37 +15,11 @@ namespace WelvoLor.Tests
     /// </summary>
     public class StartTests : IDisposable
     {
-        private static readonly string configFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config.xml");
-        private readonly string saved = File.ReadAllText(configFile);
+        private readonly ConfigBackup backup = new ConfigBackup();
 
         public void Dispose()
         {
-            File.WriteAllText(configFile, saved);
-        }
-
-        private static T Get<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        /// <summary>Runs the action, closing every modal box it opens; returns how many opened.</summary>
-        private static int Boxes(Action action)
-        {
-            int boxes = 0;
-            using (Timer timer = new Timer { Interval = 200 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    {
-                        boxes++;
-                        box.Close();
-                    }
-                };
-                timer.Start();
-                action();
-            }
-            return boxes;
+            backup.Dispose();
         }
 
         private static MainForm Open(string user)
@@ -66,14 +38,14 @@ namespace WelvoLor.Tests
             using (SignForm sign = new SignForm())
             {
                 sign.Show();
-                Get<Control>(sign, "txt_User").Text = "admin";
-                Get<Control>(sign, "txt_Pass").Text = "wrong";
-                Assert.Equal(1, Boxes(Get<Button>(sign, "but_Sign").PerformClick));
+                Support.Get<Control>(sign, "txt_User").Text = "admin";
+                Support.Get<Control>(sign, "txt_Pass").Text = "wrong";
+                Assert.Equal(1, Support.Boxes(Support.Get<Button>(sign, "but_Sign").PerformClick));
                 Assert.True(sign.Visible);
                 Assert.Empty(UserInfo.GetInstance().UserWork_Info);
 
-                Get<Control>(sign, "txt_Pass").Text = "admin";
-                Assert.Equal(0, Boxes(Get<Button>(sign, "but_Sign").PerformClick));
+                Support.Get<Control>(sign, "txt_Pass").Text = "admin";
+                Assert.Equal(0, Support.Boxes(Support.Get<Button>(sign, "but_Sign").PerformClick));
                 Assert.False(sign.Visible);
                 Assert.Equal("admin", UserInfo.GetInstance().UserName_Info);
                 Assert.NotEmpty(UserInfo.GetInstance().UserWork_Info);
@@ -86,21 +58,21 @@ namespace WelvoLor.Tests
             // The saved type ARS408 has only CAN; in object mode the user sees System and Object.
             using (MainForm main = Open("user"))
             {
-                Assert.True(Get<ToolStripItem>(main, "ts_Object").Available);
-                Assert.False(Get<ToolStripItem>(main, "ts_RadarSet").Available);
-                Assert.False(Get<ToolStripItem>(main, "ts_Cluster").Available);
-                Assert.False(Get<RadioButton>(main, "rb_COM").Enabled);
+                Assert.True(Support.Get<ToolStripItem>(main, "ts_Object").Available);
+                Assert.False(Support.Get<ToolStripItem>(main, "ts_RadarSet").Available);
+                Assert.False(Support.Get<ToolStripItem>(main, "ts_Cluster").Available);
+                Assert.False(Support.Get<RadioButton>(main, "rb_COM").Enabled);
             }
             using (MainForm main = Open("admin"))
             {
-                Get<ComboBox>(main, "cb_Type").SelectedItem = "SR71";
-                Assert.True(Get<RadioButton>(main, "rb_CAN").Checked);
-                Assert.True(Get<ToolStripItem>(main, "ts_RadarSet").Available);
-                Assert.True(Get<ToolStripItem>(main, "ts_SimulationTarget").Available);
+                Support.Get<ComboBox>(main, "cb_Type").SelectedItem = "SR71";
+                Assert.True(Support.Get<RadioButton>(main, "rb_CAN").Checked);
+                Assert.True(Support.Get<ToolStripItem>(main, "ts_RadarSet").Available);
+                Assert.True(Support.Get<ToolStripItem>(main, "ts_SimulationTarget").Available);
 
-                Get<RadioButton>(main, "rb_COM").Checked = true;
-                Assert.True(Get<ToolStripItem>(main, "ts_BaseConfig").Available);
-                Assert.False(Get<ToolStripItem>(main, "ts_SimulationTarget").Available);
+                Support.Get<RadioButton>(main, "rb_COM").Checked = true;
+                Assert.True(Support.Get<ToolStripItem>(main, "ts_BaseConfig").Available);
+                Assert.False(Support.Get<ToolStripItem>(main, "ts_SimulationTarget").Available);
             }
         }
 
@@ -109,14 +81,14 @@ namespace WelvoLor.Tests
         {
             using (MainForm main = Open("admin"))
             {
-                PlotSurface2D plot = Get<PlotSurface2D>(main, "myPlot");
+                PlotSurface2D plot = Support.Get<PlotSurface2D>(main, "myPlot");
                 Assert.Equal(0, GridPixels(plot));
 
-                Get<Control>(main, "txt_X").Text = "20";
-                Get<Control>(main, "txt_Y").Text = "50";
-                Get<Control>(main, "txt_Angle").Text = "60";
-                Get<CheckBox>(main, "cb_Grid").Checked = true;
-                Get<Button>(main, "but_Chart").PerformClick();
+                Support.Get<Control>(main, "txt_X").Text = "20";
+                Support.Get<Control>(main, "txt_Y").Text = "50";
+                Support.Get<Control>(main, "txt_Angle").Text = "60";
+                Support.Get<CheckBox>(main, "cb_Grid").Checked = true;
+                Support.Get<Button>(main, "but_Chart").PerformClick();
 
                 Assert.Equal(new[] { "20", "50", "60", "True" },
                     new[] { "AreaX", "AreaY", "AzimuthAngle", "IsDisplayGrid" }.Select(k => ConfigXML.GetKeyString(k, "")));
