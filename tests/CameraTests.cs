@@ -1,7 +1,10 @@
 using System;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Windows.Forms;
+using AForge.Controls;
+using NanoradarLib;
 using Xunit;
 
 namespace WelvoLor.Tests
@@ -86,6 +89,37 @@ namespace WelvoLor.Tests
             {
                 form.Close();
                 Assert.True(Closed(session));
+            }
+        }
+    
+
+        [Fact]
+        public void UsbViewPlaysGoesFullScreenAndStopsThroughTheMainWindow()
+        {
+            using (new ConfigBackup())
+            {
+                ConfigImpl.loadConfig();
+                using (MainForm main = new MainForm())
+                {
+                    main.Show();
+                    ComboBox cameras = Support.Get<ComboBox>(main, "cb_Manufacturer");
+                    VideoSourcePlayer player = Support.Get<VideoSourcePlayer>(main, "pic_videoSource");
+                    Button video = Support.Get<Button>(main, "but_Video");
+                    cameras.SelectedIndex = 2;
+                    video.PerformClick();
+                    Assert.True(player.IsRunning);
+
+                    typeof(MainForm).GetMethod("pic_videoSource_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, new object[] { player, EventArgs.Empty });
+                    CameraForm full = Support.Get<CameraForm>(main, "str_CameraForm");
+                    Assert.False(player.IsRunning);
+                    Assert.False(video.Enabled);
+                    full.Close();
+                    Assert.True(player.IsRunning);
+                    Assert.True(video.Enabled);
+
+                    video.PerformClick();
+                    Assert.False(player.IsRunning);
+                }
             }
         }
     }

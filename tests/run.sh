@@ -1,7 +1,7 @@
 #!/bin/bash
 # Builds the solution, then runs every test under Mono in a virtual display and prints "N passed, N failed".
 cd "$(dirname "$0")/.." || exit 1
-dotnet build WelvoLor.sln -nologo -v q || { echo "0 passed, 1 failed (build error)"; exit 1; }
+dotnet build WelvoLor.sln -nologo -v q -clp:ErrorsOnly || { echo "0 passed, 1 failed (build error)"; exit 1; }
 runner=$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 out=tests/bin/Debug/net48
 export MONO_IOMAP=all
