@@ -726,8 +726,41 @@ namespace WelvoLor
         }
 
 
-        // The CAN receive thread; an empty placeholder until the live-data issue writes it.
-        private void RadarDataReceived() { }
+        /// <summary>
+        /// CAN接收线程: polls the adapter while b_Sate and queues each frame (ID and a fresh copy of
+        /// its 8 data bytes) for RadarDataHandle. The close branch ends it by Thread.Abort, so the
+        /// receive buffer is freed in finally.
+        /// </summary>
+        private unsafe void RadarDataReceived()
+        {
+            const uint con_maxlen = 256;
+            int size = System.Runtime.InteropServices.Marshal.SizeOf(typeof(Can_Functionl.VCI_CAN_OBJ));
+            IntPtr pt = System.Runtime.InteropServices.Marshal.AllocHGlobal(size * (int)con_maxlen);
+            try
+            {
+                while (b_Sate)
+                {
+                    uint res = Can_Functionl.VCI_Receive(Can_Functionl.str_DevType, Can_Functionl.str_DevIndex,
+                        Can_Functionl.str_CanIndex, pt, con_maxlen, 0);
+                    for (int i = 0; i < res; i++)
+                    {
+                        Can_Functionl.VCI_CAN_OBJ vci = (Can_Functionl.VCI_CAN_OBJ)System.Runtime.InteropServices.Marshal
+                            .PtrToStructure(IntPtr.Add(pt, i * size), typeof(Can_Functionl.VCI_CAN_OBJ));
+                        TargetInfo.RadarPktValid_T pkt = new TargetInfo.RadarPktValid_T { ID = (ushort)vci.ID, Param = new byte[8] };
+                        for (int j = 0; j < 8; j++) pkt.Param[j] = vci.Data[j];
+                        lock (obj)
+                        {
+                            str_RadarPktValid_List.Add(pkt);
+                        }
+                    }
+                    if (res == 0) Thread.Sleep(1);
+                }
+            }
+            finally
+            {
+                System.Runtime.InteropServices.Marshal.FreeHGlobal(pt);
+            }
+        }
 
         /// <summary>
         /// 解析数据，将数据转为Byte[]，解析，赋值

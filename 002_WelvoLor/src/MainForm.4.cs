@@ -467,9 +467,8 @@ namespace WelvoLor
             dDistY = dDistY * 0.2 - 500;
             double dDistX = (((obj.Param[2] & 0x03) << 8) + obj.Param[3]);
             dDistX = dDistX * 0.2 - 102.3;
-            // The velocities here use the same 0.25 m/s steps as objects, but the bit order is
-            // swapped. Their fields are stored in til_VerlLat and til_VerlLong in that swapped
-            // order.
+            // The velocities use the same fields and 0.25 m/s steps as objects: the 10-bit
+            // longitudinal one (offset -128), then the 9-bit lateral one (offset -64).
             double dVyRelative = (double)((uint)(obj.Param[4] << 2) + ((obj.Param[5] & 0xC0) >> 6));
             dVyRelative = dVyRelative * 0.25 - 128;
             double dVxRelative = (double)(((obj.Param[5] & 0x3F) << 3) + ((obj.Param[6] & 0xE0) >> 5));
@@ -480,8 +479,8 @@ namespace WelvoLor
             TargetList.til_ID = (int)obj.Param[0];
             TargetList.til_DistLat = (double)(dDistX);
             TargetList.til_DistLong = (double)(dDistY);
-            TargetList.til_VerlLat = (double)(dVyRelative);
-            TargetList.til_VerlLong = (double)(dVxRelative);
+            TargetList.til_VerlLat = (double)(dVxRelative);
+            TargetList.til_VerlLong = (double)(dVyRelative);
             TargetList.til_DynProp = (double)(dDynProp);
             // Clusters carry no class, so the class is always 0.
             TargetList.til_Class = 0;

@@ -430,8 +430,9 @@ namespace WelvoLor
                     //存储数据
                     string FileRoute = ConfigXML.GetKeyString("FileRoute", "C:\\SOLROVIA_Data\\");
                     // A CsvOrtxt value that is missing or not a boolean throws. The catch below
-                    // logs it, and by then the port may already be open.
-                    bool csvOrtxt = bool.Parse(ConfigXML.GetKeyString("CsvOrtxt", "False"));
+                    // logs it, and by then the port may already be open. It sets the field, which
+                    // picks the line format the decoders write.
+                    csvOrtxt = bool.Parse(ConfigXML.GetKeyString("CsvOrtxt", "False"));
                     int FileSize = int.Parse(ConfigXML.GetKeyString("FileSize", "16"));
                     // The log file is created only when target logging is checked. Paths that call
                     // AddQueue without a null check depend on this same flag.
