@@ -1,13 +1,14 @@
-using System.Windows.Forms;
-
 namespace WelvoLor
 {
-    public partial class ObjectFilterForm : Form
+    /// <summary>
+    /// 目标过滤：the filter dialog of ClusterFilterForm with filter type 1 (二次滤波器), for objects.
+    /// </summary>
+    public partial class ObjectFilterForm : ClusterFilterForm
     {
-        public bool con_Sign;
-
         public ObjectFilterForm()
         {
+            filterType = 1;
+            titleKey = "ts_Object_Filter";
         }
     }
 }
