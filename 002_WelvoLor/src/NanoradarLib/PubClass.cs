@@ -188,6 +188,8 @@ namespace NanoradarLib
         /// </summary>
         public static bool DriverExists(string root)
         {
+            // A drive letter ("D:\") names a drive only where the system has drive letters.
+            if (root.Length > 1 && root[1] == ':' && Path.VolumeSeparatorChar != ':') return false;
             return Directory.Exists(Path.GetPathRoot(Path.GetFullPath(root)));
         }
 
