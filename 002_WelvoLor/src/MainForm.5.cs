@@ -431,7 +431,7 @@ namespace WelvoLor
                     string FileRoute = ConfigXML.GetKeyString("FileRoute", "C:\\SOLROVIA_Data\\");
                     // A CsvOrtxt value that is missing or not a boolean throws. The catch below
                     // logs it, and by then the port may already be open.
-                    bool csvOrtxt = bool.Parse(ConfigXML.GetKeyString("CsvOrtxt", "False"));
+                    csvOrtxt = bool.Parse(ConfigXML.GetKeyString("CsvOrtxt", "False"));
                     int FileSize = int.Parse(ConfigXML.GetKeyString("FileSize", "16"));
                     // The log file is created only when target logging is checked. Paths that call
                     // AddQueue without a null check depend on this same flag.
