@@ -1,7 +1,17 @@
+using System;
+using System.Drawing;
 using System.Windows.Forms;
+using NanoradarLib;
+using WelvoLor.Connection;
+using WelvoLor.Tools;
 
 namespace WelvoLor
 {
+    /// <summary>
+    /// 车道设置: the lanes MainForm draws (number, width and direction of each, and the shift
+    /// marked by the flag). Apply sends the shift to the radar as ParamsForSR71Form does (0x9A)
+    /// and hands the lanes back in roadParams; closing without Apply hands back the last lanes.
+    /// </summary>
     public partial class RoadParamsAndDirForm : Form
     {
         public bool con_Sign;
@@ -9,10 +19,184 @@ namespace WelvoLor
         public int baudIndexForm;
         public string com;
         public string baud;
-        public WelvoLor.Tools.RoadParams roadParams;
+        public WelvoLor.Tools.RoadParams roadParams = last;
+
+        /// <summary>
+        /// The lanes of the last Apply, which the next dialog starts from.
+        /// </summary>
+        private static RoadParams last;
+
+        private const int RoadMax = 8;
+        private readonly Label[] lb_Road = new Label[RoadMax];
+        private readonly TextBox[] tb_Width = new TextBox[RoadMax];
+        private readonly ComboBox[] cbb_Dir = new ComboBox[RoadMax];
 
         public RoadParamsAndDirForm()
         {
+            InitializeComponent();
+            // One row a lane under the column headers: its width and its direction (item index =
+            // RoadDirList code).
+            for (int i = 0; i < RoadMax; i++)
+            {
+                int y = lb_Width.Bottom + 3 + (lb_Width.Height + 3) * i;
+                lb_Road[i] = new Label { Bounds = new Rectangle(lb_RoadNum.Left, y, lb_RoadNum.Width, lb_Width.Height), ForeColor = Color.White, TextAlign = ContentAlignment.MiddleRight };
+                tb_Width[i] = new TextBox { Bounds = new Rectangle(lb_Width.Left, y, lb_Width.Width, lb_Width.Height), TextAlign = HorizontalAlignment.Center };
+                cbb_Dir[i] = new ComboBox { Bounds = new Rectangle(lb_Dir.Left, y, lb_Dir.Width, lb_Width.Height), DropDownStyle = ComboBoxStyle.DropDownList };
+                skinPanel1.Controls.AddRange(new Control[] { lb_Road[i], tb_Width[i], cbb_Dir[i] });
+            }
+        }
+
+        protected override CreateParams CreateParams
+        {
+            get
+            {
+                CreateParams cp = base.CreateParams;
+                cp.ExStyle |= 0x02000000;   // WS_EX_COMPOSITED 双缓冲
+                return cp;
+            }
+        }
+
+        private void RoadParamsAndDirForm_Load(object sender, EventArgs e)
+        {
+            PubClass.SetLogo(this);
+            PubClass.SetPanelColor(this.Controls);
+            skinMenuStrip1.ItemHover = skinPanel1.BackColor;
+            PubClass.CarriagEvent(panel1);
+            PubClass.str_Coordinate = this.Location;
+            panel1.MouseMove += new MouseEventHandler(_MouseMove);
+            tb_ShiftH.SkinTxt.KeyPress += new KeyPressEventHandler(TextLimit._RoadShiftH);
+            this.Text = MultiLanguage.LanguageText("CurrencyInfo", "System_Name");
+            ts_Main.Text = MultiLanguage.LanguageText("RoadParamsForm", "ts_Main");
+            lb_ShiftH.Text = MultiLanguage.LanguageText("RoadParamsForm", "lb_ShiftH");
+            but_Clear.Text = MultiLanguage.LanguageText("RoadParamsForm", "but_Clear");
+            but_Application.Text = MultiLanguage.LanguageText("ModeSetForm", "but_Application");
+            foreach (Label label in new[] { lb_RoadNum, lb_Width, lb_Dir })
+                label.Text = MultiLanguage.LanguageText("RoadParamsAndDirForm", label.Name);
+            for (int i = 0; i < RoadMax; i++)
+            {
+                lb_Road[i].Text = string.Format(MultiLanguage.LanguageText("RoadParamsAndDirForm", "lb_Road"), i + 1);
+                cbb_Dir[i].Items.AddRange(new object[] { MultiLanguage.LanguageText("RoadParamsAndDirForm", "Dir_None"),
+                    MultiLanguage.LanguageText("RoadParamsAndDirForm", "Dir_Up"), MultiLanguage.LanguageText("RoadParamsAndDirForm", "Dir_Down") });
+                cbb_Dir[i].SelectedIndex = 0;
+            }
+            cbb_RoadNum.SelectedIndex = 0;
+            if (roadParams != null)
+            {
+                cbb_RoadNum.SelectedIndex = roadParams.RoadNum;
+                for (int i = 0; i < roadParams.RoadNum; i++)
+                {
+                    tb_Width[i].Text = roadParams.RoadWidthList[i].ToString();
+                    cbb_Dir[i].SelectedIndex = roadParams.RoadDirList[i] == 1 || roadParams.RoadDirList[i] == 2 ? roadParams.RoadDirList[i] : 0;
+                }
+                tb_ShiftH.Text = roadParams.ShiftH.ToString();
+            }
+        }
+
+        public void _MouseMove(object sender, MouseEventArgs e)
+        {
+            this.Location = PubClass.str_Coordinate;
+        }
+
+        private void ts_Close_Click(object sender, EventArgs e)
+        {
+            Can_Functionl.Close();
+            this.Close();
+        }
+
+        /// <summary>
+        /// Shows the rows of the chosen number of lanes.
+        /// </summary>
+        private void cbb_RoadNum_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            for (int i = 0; i < RoadMax; i++)
+                lb_Road[i].Visible = tb_Width[i].Visible = cbb_Dir[i].Visible = i < cbb_RoadNum.SelectedIndex;
+        }
+
+        private void but_Clear_Click(object sender, EventArgs e)
+        {
+            cbb_RoadNum.SelectedIndex = 0;
+            for (int i = 0; i < RoadMax; i++)
+            {
+                tb_Width[i].Text = string.Empty;
+                cbb_Dir[i].SelectedIndex = 0;
+            }
+            tb_ShiftH.Text = string.Empty;
+        }
+
+        private void Error(string key)
+        {
+            MessageBox.Show(MultiLanguage.LanguageText("ErrorInfo", key),
+                            MultiLanguage.LanguageText("CurrencyInfo", "Prompt"),
+                            MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        /// <summary>
+        /// 应用: the shift must be in [-25, 25] m (Error92) and each shown lane needs a width above
+        /// 0 (Error7). Over CAN the frame goes to 0x500 + n&lt;&lt;4, over serial as AA AA 00 05 .. 55 55.
+        /// </summary>
+        private void but_Application_Click(object sender, EventArgs e)
+        {
+            if (con_Sign)
+            {
+                Error("Error43");
+                return;
+            }
+            double shift;
+            if (!double.TryParse(tb_ShiftH.Text, out shift) || Math.Abs(shift) > 25)
+            {
+                Error("Error92");
+                return;
+            }
+            int num = cbb_RoadNum.SelectedIndex;
+            RoadParams road = new RoadParams { RoadNum = num, RoadWidthList = new double[num], RoadDirList = new int[num], ShiftH = shift };
+            for (int i = 0; i < num; i++)
+            {
+                if (!double.TryParse(tb_Width[i].Text, out road.RoadWidthList[i]) || road.RoadWidthList[i] <= 0)
+                {
+                    Error("Error7");
+                    return;
+                }
+                road.RoadDirList[i] = cbb_Dir[i].SelectedIndex;
+            }
+            // Signed hundredths, high byte first: -2 m is FF 38.
+            short value = (short)(shift * 100);
+            byte[] data = { 0x9A, (byte)(value >> 8), (byte)value, 0, 0, 0, 0, 0 };
+            if ("CAN".Equals(typeStr))
+            {
+                if (!Can_Functionl.Connect(baudIndexForm))
+                {
+                    Error("Error22");
+                    Can_Functionl.Close();
+                    return;
+                }
+                int radarNo = Can_Instruction.ReadNOMR72(2000, new uint[] { 0x60A, 0x60B, 0x700, 0x201, 0x600, 0x701 });
+                if (radarNo == -1)
+                {
+                    Can_Functionl.Close();
+                    return;
+                }
+                Can_Functionl.str_RadarNo = radarNo;
+                Can_Functionl.SendInstruction(data, (uint)(0x500 + (radarNo << 4)), false);
+                Can_Functionl.Close();
+            }
+            else if ("COM".Equals(typeStr))
+            {
+                try
+                {
+                    Serial_PortUtil port = new Serial_PortUtil(com, baud, "None", "8", "One");
+                    port.OpenPort();
+                    port.SendInstruction(data, 0x500);
+                    System.Threading.Thread.Sleep(100);
+                    port.ClosePort();
+                }
+                catch (Exception)
+                {
+                    Error("Error68");
+                    return;
+                }
+            }
+            roadParams = last = road;
+            this.Close();
         }
     }
 }

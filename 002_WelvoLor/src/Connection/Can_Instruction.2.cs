@@ -103,6 +103,16 @@ namespace WelvoLor.Connection
         {
             byte[] d = ReceiveData(str_FrameID).FirstOrDefault();
             if (d == null) return false;
+            AreaSR73F(d, aInfo);
+            return true;
+        }
+
+        /// <summary>
+        /// 区域(SR73F) from the 8 data bytes of an area report (also as RadarAreaSetForm gets it
+        /// over serial).
+        /// </summary>
+        public static void AreaSR73F(byte[] d, AreaInfo aInfo)
+        {
             aInfo.b_Activation = 0x01;
             aInfo.b_CoordinatesValid = 0x01;
             aInfo.areaId = d[0] >> 6;
@@ -112,7 +122,6 @@ namespace WelvoLor.Connection
             aInfo.p_LongTwo = ((d[4] << 5) + ((d[5] >> 3) & 0x1F)) * 0.2m - 500;
             aInfo.p_LatTwo = ((((d[5] & 0x07) << 8) + d[6]) * 0.2m) - 204.6m;
             aInfo.isFirst = false;
-            return true;
         }
 
         /// <summary>
