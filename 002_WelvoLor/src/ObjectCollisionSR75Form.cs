@@ -1,7 +1,18 @@
+using CCWin.SkinControl;
+using NanoradarLib;
+using System;
+using System.Threading;
 using System.Windows.Forms;
+using WelvoLor.Connection;
+using WelvoLor.Tools;
 
 namespace WelvoLor
 {
+    /// <summary>
+    /// SR75 zones 1 to 3, each enabled or not, with its corners (X across, Y along the radar), warning
+    /// flag and maximum target number. They are written on 0x405, the ID MainForm asks the zones on;
+    /// the radar reports them on 0x406 in the same layout (AreaStatusFor75).
+    /// </summary>
     public partial class ObjectCollisionSR75Form : Form
     {
         public bool con_Sign;
@@ -9,8 +20,160 @@ namespace WelvoLor
         public string com;
         public int str_Refresh;
 
+        /// <summary>SR75 zone command ID (plus the radar number shifted four bits left on CAN).</summary>
+        private const uint str_SR75AreaNum = 0x405;
+
+        private static readonly string[] corners = { "X1", "Y1", "X2", "Y2" };
+
+        private Serial_PortUtil str_SerPort = null;
+
         public ObjectCollisionSR75Form()
         {
+            InitializeComponent();
+        }
+
+        private void ObjectCollisionSR75Form_Load(object sender, EventArgs e)
+        {
+            ReadType();
+            PubClass.SetLogo(this);
+            PubClass.SetPanelColor(Controls);
+            skinMenuStrip1.ItemHover = skinPanel4.BackColor;
+            PubClass.CarriagEvent(panel1);
+            PubClass.str_Coordinate = Location;
+            panel1.MouseMove += (s, a) => Location = PubClass.str_Coordinate;
+            foreach (SkinTextBox box in txt_Point) box.SkinTxt.KeyPress += PubClass._KeyPress;
+            foreach (SkinTextBox box in txt_MaxNum) box.SkinTxt.KeyPress += TextLimit._IDFilter;
+            LoadLanguage();
+        }
+
+        /// <summary>Zone n (1 to 3) is kept under SR75_Area_n, SR75_Point_n_X1..Y2, SR75_Warning_n and SR75_MaxNum_n.</summary>
+        private void ReadType()
+        {
+            for (int i = 0; i < 3; i++)
+            {
+                cb_Area[i].Checked = bool.Parse(ConfigXML.GetKeyString("SR75_Area_" + (i + 1), "false"));
+                cb_Warning[i].Checked = bool.Parse(ConfigXML.GetKeyString("SR75_Warning_" + (i + 1), "false"));
+                txt_MaxNum[i].Text = ConfigXML.GetKeyString("SR75_MaxNum_" + (i + 1), "0");
+                for (int c = 0; c < 4; c++) txt_Point[i, c].Text = ConfigXML.GetKeyString("SR75_Point_" + (i + 1) + "_" + corners[c], "0");
+            }
+        }
+
+        private void LoadLanguage()
+        {
+            Text = MultiLanguage.LanguageText("CurrencyInfo", "System_Name");
+            ts_Main.Text = MultiLanguage.LanguageText("ObjectCollisionSR75Form", "ts_Main");
+            lb_Warning.Text = MultiLanguage.LanguageText("ObjectCollisionSR75Form", "lb_Warning");
+            lb_MaxNum.Text = MultiLanguage.LanguageText("ObjectCollisionSR75Form", "lb_MaxNum");
+            for (int i = 0; i < 3; i++) cb_Area[i].Text = MultiLanguage.LanguageText("ObjectCollisionSR75Form", "cb_Area") + " " + (i + 1);
+            but_Application.Text = MultiLanguage.LanguageText("ObjectForm", "but_Application");
+        }
+
+        private static void Error(string section, string key)
+        {
+            MessageBox.Show(MultiLanguage.LanguageText(section, key), MultiLanguage.LanguageText("CurrencyInfo", "Prompt"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        private bool InRange(int corner, int min, int max)
+        {
+            for (int i = 0; i < 3; i++)
+            {
+                int value = int.Parse(txt_Point[i, corner].Text);
+                if (value < min || value > max) return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Checks every zone, then writes zones 1 to 3 in turn: an enabled zone with its corners, an
+        /// unused one as not set. With no zone enabled the main window is told to refresh.
+        /// </summary>
+        private void but_Application_Click(object sender, EventArgs e)
+        {
+            if (con_Sign)
+            {
+                Error("ErrorInfo", "Error43");
+                return;
+            }
+            if (PubClass.ReNum(skinPanel4) > 0)
+            {
+                Error("ErrorInfo", "Error38");
+                return;
+            }
+            // X takes 11 bits from -204.6 and Y 13 bits from -500, both in steps of 0.2.
+            if (!InRange(0, -204, 204) || !InRange(2, -204, 204))
+            {
+                Error("ObjectCollisionSR75Form", "ErrorX");
+                return;
+            }
+            if (!InRange(1, -500, 1138) || !InRange(3, -500, 1138))
+            {
+                Error("ObjectCollisionSR75Form", "ErrorY");
+                return;
+            }
+
+            bool Sign = !string.IsNullOrEmpty(com);
+            uint id = str_SR75AreaNum;
+            if (!Sign)
+            {
+                if (!ConnectCAN()) return;
+                id += (uint)(Can_Functionl.str_RadarNo << 4);
+            }
+            else
+            {
+                str_SerPort = new Serial_PortUtil(com, baudIndexForm.ToString(), "None", "8", "One");
+                str_SerPort.OpenPort();
+            }
+
+            for (int i = 0; i < 3; i++)
+            {
+                byte[] data = cb_Area[i].Checked
+                    ? ARS_Instruction.SendData_SR75Collision(i + 1, int.Parse(txt_Point[i, 0].Text), int.Parse(txt_Point[i, 1].Text),
+                        int.Parse(txt_Point[i, 2].Text), int.Parse(txt_Point[i, 3].Text), cb_Warning[i].Checked, int.Parse(txt_MaxNum[i].Text))
+                    : ARS_Instruction.SendData_SR75Appoint(i + 1);
+                if (!Sign) Can_Functionl.SendInstruction(data, id, false);
+                else str_SerPort.SendInstruction(data, id);
+                Thread.Sleep(5);
+
+                ConfigXML.SetKeyValue("SR75_Area_" + (i + 1), cb_Area[i].Checked.ToString());
+                ConfigXML.SetKeyValue("SR75_Warning_" + (i + 1), cb_Warning[i].Checked.ToString());
+                ConfigXML.SetKeyValue("SR75_MaxNum_" + (i + 1), txt_MaxNum[i].Text.Trim());
+                for (int c = 0; c < 4; c++) ConfigXML.SetKeyValue("SR75_Point_" + (i + 1) + "_" + corners[c], txt_Point[i, c].Text.Trim());
+            }
+            if (!cb_Area[0].Checked && !cb_Area[1].Checked && !cb_Area[2].Checked) str_Refresh = (int)PubClass.RefreshConfig.Want;
+
+            CloseCAN();
+            Close();
+        }
+
+        private bool ConnectCAN()
+        {
+            if (!Can_Functionl.Connect(baudIndexForm))
+            {
+                Error("ErrorInfo", "Error22");
+                Can_Functionl.Close();
+                return false;
+            }
+            int radarNO = Can_Instruction.ReadNOMR72(2000, new uint[] { 0x60A, 0x60B, 0x700, 0x201, 0x600, 0x701 });
+            if (radarNO == -1)
+            {
+                Can_Functionl.Close();
+                return false;
+            }
+            Can_Functionl.str_RadarNo = radarNO;
+            return true;
+        }
+
+        private void CloseCAN()
+        {
+            Thread.Sleep(100);
+            Can_Functionl.Close();
+            if (str_SerPort != null) str_SerPort.ClosePort();
+            str_SerPort = null;
+        }
+
+        private void ts_Close_Click(object sender, EventArgs e)
+        {
+            Close();
         }
     }
 }
