@@ -101,7 +101,29 @@ namespace WelvoLor.Connection
         /// </summary>
         public static bool ReadAreaCallSR73F(uint str_FrameID, ref AreaInfo aInfo)
         {
-            byte[] d = ReceiveData(str_FrameID).FirstOrDefault();
+            return DecodeArea(ReceiveData(str_FrameID).FirstOrDefault(), aInfo);
+        }
+
+        private static readonly Queue<byte[]> areasSR71 = new Queue<byte[]>();
+
+        /// <summary>
+        /// 区域(SR71): AreaStatusFor71 decodes the same layout as AreaStatus. The radar reports
+        /// each of its areas in a frame of its own, often in one pass: the frames after the first
+        /// wait for the next calls.
+        /// </summary>
+        public static bool ReadAreaCallSR71(uint str_FrameID, ref AreaInfo aInfo)
+        {
+            if (areasSR71.Count == 0)
+                foreach (byte[] d in ReceiveData(str_FrameID)) areasSR71.Enqueue(d);
+            return DecodeArea(areasSR71.Count == 0 ? null : areasSR71.Dequeue(), aInfo);
+        }
+
+        /// <summary>
+        /// The area frame's 8 data bytes into aInfo (the layout of MainForm's AreaStatus and
+        /// AreaStatusFor71); false for no frame.
+        /// </summary>
+        internal static bool DecodeArea(byte[] d, AreaInfo aInfo)
+        {
             if (d == null) return false;
             aInfo.b_Activation = 0x01;
             aInfo.b_CoordinatesValid = 0x01;
@@ -113,14 +135,6 @@ namespace WelvoLor.Connection
             aInfo.p_LatTwo = ((((d[5] & 0x07) << 8) + d[6]) * 0.2m) - 204.6m;
             aInfo.isFirst = false;
             return true;
-        }
-
-        /// <summary>
-        /// 区域(SR71): AreaStatusFor71 decodes the same layout as AreaStatus.
-        /// </summary>
-        public static bool ReadAreaCallSR71(uint str_FrameID, ref AreaInfo aInfo)
-        {
-            return ReadAreaCallSR73F(str_FrameID, ref aInfo);
         }
 
         /// <summary>

@@ -1046,8 +1046,56 @@ namespace WelvoLor.Interface {
             }
         }
 
-        // The CAN read; an empty placeholder until the SR71/SR75 settings issue writes it.
-        private void ReadParam() { }
+        /// <summary>
+        /// The CAN read: the seven requests of the serial read, their replies decoded into the
+        /// same boxes (data byte n of a reply is buff[4 + n] there). Apply is enabled as there.
+        /// </summary>
+        private void ReadParam() {
+            SR71Link link = new SR71Link(typeStr,baudIndexForm,com,baud);
+            if (!link.FindRadar()) return;
+            int num = 0;
+            byte[] d = link.Read(0x04);
+            if (d != null) {
+                Select(cbb_RadarId,d[1]);
+                Select(cbb_FreqId,d[2]);
+                num++;
+            }
+            if ((d = link.Read(0x1A)) != null) {
+                tb_ShiftH.Text = (BitConverter.ToInt16(new byte[] { d[2],d[1] },0) / 100.0).ToString();
+                num++;
+            }
+            if ((d = link.Read(0x1E)) != null) {
+                Select(cbb_Mutilpath,d[1]);
+                Select(cbb_ClusterAbility,d[5]);
+                Select(cbb_AlarmRain,d[6]);
+                Select(cbb_AlarmCloud,d[7]);
+                num++;
+            }
+            if ((d = link.Read(0x16)) != null) {
+                cbb_SceneMode.SelectedIndex = d[3] < 2 ? d[3] : (d[3] > 2 && d[3] <= cbb_SceneMode.Items.Count ? d[3] - 1 : -1);
+                tb_Linmindu.Text = d[2].ToString();
+                num++;
+            }
+            if ((d = link.Read(0x12)) != null) {
+                tb_AngleCorrect.Text = (BitConverter.ToInt16(new byte[] { d[4],d[3] },0) / 100.0).ToString();
+                tb_InstallHeight.Text = (BitConverter.ToInt16(new byte[] { d[2],(byte)(d[1] & 0x07) },0) / 100.0).ToString();
+                num++;
+            }
+            if ((d = link.Read(0x13)) != null) {
+                Select(cbb_AreaFilterMode,d[1]);
+                num++;
+            }
+            if ((d = link.Read(0x14)) != null) {
+                tb_DistanceCorrect.Text = (BitConverter.ToInt16(new byte[] { d[4],d[3] },0) / 100.0).ToString();
+                num++;
+            }
+            if (PubClass.CommonMR76.Contains(radar_type) || num == 7)
+                but_Application.Enabled = true;
+        }
+
+        private static void Select(ComboBox cbb,byte value) {
+            cbb.SelectedIndex = value < cbb.Items.Count ? value : -1;
+        }
 
         /// <summary>
         /// The ID and false-alarm combo boxes are not switched by status. The two handler calls at

@@ -1,7 +1,19 @@
+using CCWin.SkinControl;
+using NanoradarLib;
+using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.Windows.Forms;
+using WelvoLor.Connection;
+using WelvoLor.Tools;
 
 namespace WelvoLor.Interface
 {
+    /// <summary>
+    /// The three guard areas of the SR71, areas 0 to 2 in a row each: the most targets the area
+    /// puts out, then its corners in m (X longitudinal, Y lateral). They are read from the
+    /// radar's 0x404 area reports (serial ID 0x0404); a checked row is written back.
+    /// </summary>
     public partial class RadarAreaSetSR71Form : Form
     {
         public bool con_Sign;
@@ -10,8 +22,141 @@ namespace WelvoLor.Interface
         public string com;
         public string baud;
 
+        private readonly CheckBox[] rows;
+        private readonly SkinTextBox[][] boxes = new SkinTextBox[3][];
+
+        /// <summary>
+        /// The rows' five boxes (output limit, X1, Y1, X2, Y2) are made here, under the headers.
+        /// </summary>
         public RadarAreaSetSR71Form()
         {
+            InitializeComponent();
+            rows = new CheckBox[] { cb_A, cb_B, cb_C };
+            string[] hints = { "[0,63]", "[-500,1138]", "[-204,204]", "[-500,1138]", "[-204,204]" };
+            for (int i = 0; i < boxes.Length; i++)
+            {
+                boxes[i] = new SkinTextBox[hints.Length];
+                for (int j = 0; j < hints.Length; j++)
+                {
+                    boxes[i][j] = new SkinTextBox();
+                    boxes[i][j].Location = new Point(90 + 80 * j, 66 + 34 * i);
+                    boxes[i][j].Size = new Size(76, 28);
+                    boxes[i][j].Padding = new Padding(5);
+                    boxes[i][j].TextAlign = HorizontalAlignment.Center;
+                    boxes[i][j].WaterText = hints[j];
+                    skinPanel1.Controls.Add(boxes[i][j]);
+                }
+            }
+        }
+
+        private void RadarAreaSetSR71Form_Load(object sender, EventArgs e)
+        {
+            PubClass.SetLogo(this);
+            PubClass.SetPanelColor(this.Controls);
+            skinMenuStrip1.ItemHover = skinPanel1.BackColor;
+            PubClass.CarriagEvent(panel1);
+            PubClass.str_Coordinate = this.Location;
+            panel1.MouseMove += (s, a) => this.Location = PubClass.str_Coordinate;
+
+            this.Text = MultiLanguage.LanguageText("CurrencyInfo", "System_Name");
+            ts_Main.Text = MultiLanguage.LanguageText("MainForm", "ts_3AreaConfig");
+            lb_Max.Text = MultiLanguage.LanguageText("RadarAreaSetSR71Form", "lb_Max");
+            for (int i = 0; i < rows.Length; i++)
+                rows[i].Text = MultiLanguage.LanguageText("RadarAreaSetSR71Form", "Area") + " " + i;
+            but_Read.Text = MultiLanguage.LanguageText("ModeSetForm", "but_Read");
+            but_Application.Text = MultiLanguage.LanguageText("ModeSetForm", "but_Application");
+        }
+
+        private void ts_Close_Click(object sender, EventArgs e)
+        {
+            Can_Functionl.Close();
+            this.Close();
+        }
+
+        private void but_Read_Click(object sender, EventArgs e)
+        {
+            if (con_Sign)
+            {
+                SR71Link.Error("Error43");
+                return;
+            }
+            foreach (SkinTextBox[] row in boxes)
+                foreach (SkinTextBox box in row) box.Text = string.Empty;
+            SR71Link link = new SR71Link(typeStr, baudIndexForm, com, baud);
+            if (!link.Open()) return;
+            // The areas come as the radar reports them, one frame each, until all three are in
+            // or 2 s have passed.
+            Dictionary<int, AreaInfo> areas = new Dictionary<int, AreaInfo>();
+            for (DateTime start = DateTime.Now; areas.Count < 3 && (DateTime.Now - start).TotalMilliseconds < 2000; )
+            {
+                AreaInfo a = new AreaInfo();
+                if ((link.IsCan ? Can_Instruction.ReadAreaSR71(100, 0x404, ref a)
+                                : Can_Instruction.DecodeArea(link.Next(0x0404, -1), a)) && a.areaId < 3)
+                    areas[a.areaId] = a;
+            }
+            link.Close();
+            foreach (AreaInfo a in areas.Values)
+            {
+                decimal[] v = { a.maxOutNum, a.p_LongOne, a.p_LatOne, a.p_LongTwo, a.p_LatTwo };
+                for (int i = 0; i < v.Length; i++) boxes[a.areaId][i].Text = ((double)v[i]).ToString();
+            }
+        }
+
+        private void but_Application_Click(object sender, EventArgs e)
+        {
+            if (con_Sign)
+            {
+                SR71Link.Error("Error43");
+                return;
+            }
+            List<byte[]> frames = new List<byte[]>();
+            for (int i = 0; i < rows.Length; i++)
+            {
+                if (!rows[i].Checked) continue;
+                double[] v = new double[5];
+                for (int j = 0; j < v.Length; j++)
+                    if (!double.TryParse(boxes[i][j].Text, out v[j]))
+                    {
+                        SR71Link.Error("Error7");
+                        return;
+                    }
+                if (v[0] < 0 || v[0] > 63 || v[0] != Math.Floor(v[0]))
+                {
+                    SR71Link.Error("Error7");
+                    return;
+                }
+                if (v[1] < -500 || v[1] > 1138 || v[3] < -500 || v[3] > 1138)
+                {
+                    SR71Link.Error("Error48");
+                    return;
+                }
+                if (v[2] < -204 || v[2] > 204 || v[4] < -204 || v[4] > 204)
+                {
+                    SR71Link.Error("Error49");
+                    return;
+                }
+                frames.Add(AreaFrame(i, (int)v[0], v[1], v[2], v[3], v[4]));
+            }
+            SR71Link link = new SR71Link(typeStr, baudIndexForm, com, baud);
+            if (!link.Open()) return;
+            foreach (byte[] frame in frames) link.Write(frame);
+            link.Close();
+            this.Close();
+        }
+
+        /// <summary>
+        /// The code has no write frame for the areas, so this is the layout of the 0x404 report
+        /// that MainForm's AreaStatusFor71 decodes: the area ID in the top 2 bits of byte 0 and
+        /// the output limit in its low 6, then per corner X as (x + 500) / 0.2 in 13 bits and Y
+        /// as (y + 204.6) / 0.2 in 11 bits; byte 7 stays 0.
+        /// </summary>
+        private static byte[] AreaFrame(int areaId, int maxOut, double x1, double y1, double x2, double y2)
+        {
+            int l1 = Convert.ToInt32((x1 + 500) / 0.2), w1 = Convert.ToInt32((y1 + 204.6) / 0.2);
+            int l2 = Convert.ToInt32((x2 + 500) / 0.2), w2 = Convert.ToInt32((y2 + 204.6) / 0.2);
+            return new byte[] { (byte)((areaId << 6) | maxOut),
+                (byte)(l1 >> 5), (byte)(((l1 & 0x1F) << 3) | (w1 >> 8)), (byte)w1,
+                (byte)(l2 >> 5), (byte)(((l2 & 0x1F) << 3) | (w2 >> 8)), (byte)w2, 0x00 };
         }
     }
 }
