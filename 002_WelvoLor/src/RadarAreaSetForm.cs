@@ -137,7 +137,7 @@ namespace WelvoLor
                 for (int i = 0; i < 200 && reply == null; i++) Thread.Sleep(10);
                 port.ClosePort();
                 if (replyId == 0x402)
-                    Can_Instruction.AreaSR73F(reply, info);
+                    Can_Instruction.DecodeArea(reply, info);
                 else if (replyId == 0x400 && (reply[0] & 0xC0) == 0xC0)
                 {
                     // The SR60 report, decoded as MainForm's handleOtherData does: activation and

@@ -101,18 +101,30 @@ namespace WelvoLor.Connection
         /// </summary>
         public static bool ReadAreaCallSR73F(uint str_FrameID, ref AreaInfo aInfo)
         {
-            byte[] d = ReceiveData(str_FrameID).FirstOrDefault();
-            if (d == null) return false;
-            AreaSR73F(d, aInfo);
-            return true;
+            return DecodeArea(ReceiveData(str_FrameID).FirstOrDefault(), aInfo);
+        }
+
+        private static readonly Queue<byte[]> areasSR71 = new Queue<byte[]>();
+
+        /// <summary>
+        /// 区域(SR71): AreaStatusFor71 decodes the same layout as AreaStatus. The radar reports
+        /// each of its areas in a frame of its own, often in one pass: the frames after the first
+        /// wait for the next calls.
+        /// </summary>
+        public static bool ReadAreaCallSR71(uint str_FrameID, ref AreaInfo aInfo)
+        {
+            if (areasSR71.Count == 0)
+                foreach (byte[] d in ReceiveData(str_FrameID)) areasSR71.Enqueue(d);
+            return DecodeArea(areasSR71.Count == 0 ? null : areasSR71.Dequeue(), aInfo);
         }
 
         /// <summary>
-        /// 区域(SR73F) from the 8 data bytes of an area report (also as RadarAreaSetForm gets it
-        /// over serial).
+        /// The area frame's 8 data bytes into aInfo (the layout of MainForm's AreaStatus and
+        /// AreaStatusFor71; RadarAreaSetForm decodes its serial replies with it too); false for no frame.
         /// </summary>
-        public static void AreaSR73F(byte[] d, AreaInfo aInfo)
+        internal static bool DecodeArea(byte[] d, AreaInfo aInfo)
         {
+            if (d == null) return false;
             aInfo.b_Activation = 0x01;
             aInfo.b_CoordinatesValid = 0x01;
             aInfo.areaId = d[0] >> 6;
@@ -122,14 +134,7 @@ namespace WelvoLor.Connection
             aInfo.p_LongTwo = ((d[4] << 5) + ((d[5] >> 3) & 0x1F)) * 0.2m - 500;
             aInfo.p_LatTwo = ((((d[5] & 0x07) << 8) + d[6]) * 0.2m) - 204.6m;
             aInfo.isFirst = false;
-        }
-
-        /// <summary>
-        /// 区域(SR71): AreaStatusFor71 decodes the same layout as AreaStatus.
-        /// </summary>
-        public static bool ReadAreaCallSR71(uint str_FrameID, ref AreaInfo aInfo)
-        {
-            return ReadAreaCallSR73F(str_FrameID, ref aInfo);
+            return true;
         }
 
         /// <summary>
