@@ -773,7 +773,8 @@ namespace WelvoLor.Connection
                 {
                     for (int i = 0; i < 8; i++)
                     {
-                        if (str_Buffer.Length - 1-LengthCount > 0)
+                        // Index 0 from the end is the image's last byte: only bytes past it are padded.
+                        if (str_Buffer.Length - 1-LengthCount >= 0)
                             byteSend[i] = str_Buffer[LengthCount];
                         else
                         {
