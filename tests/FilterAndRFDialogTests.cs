@@ -38,7 +38,7 @@ namespace WelvoLor.Tests
             {
                 form.Show();
                 Assert.Equal(MultiLanguage.LanguageText("FilterForSR75Form", "ModeSetConf"), Support.Get<Label>(form, "ts_Main").Text);
-                ComboBox mode = Support.Get<ComboBox>(form, "cbb_Mode");
+                ComboBox mode = Support.Get<ComboBox>(form, "cbb_AreaFilterMode");
                 Assert.Equal(1, Support.Boxes(Support.Get<Button>(form, "but_Read").PerformClick));
 
                 form.con_Sign = false;

@@ -144,7 +144,7 @@ namespace WelvoLor.Interface
 
         private CCWin.SkinControl.SkinPanel skinPanel1;
         private System.Windows.Forms.Panel panel1;
-        private System.Windows.Forms.Label ts_Main;
+        protected System.Windows.Forms.Label ts_Main;
         private CCWin.SkinControl.SkinMenuStrip skinMenuStrip1;
         private System.Windows.Forms.ToolStripMenuItem ts_Close;
         private System.Windows.Forms.Label lb_AreaFilterMode;
