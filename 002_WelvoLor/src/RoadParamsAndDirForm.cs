@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using NanoradarLib;
-using WelvoLor.Connection;
+using WelvoLor.Interface;
 using WelvoLor.Tools;
 
 namespace WelvoLor
@@ -161,40 +161,11 @@ namespace WelvoLor
             // Signed hundredths, high byte first: -2 m is FF 38.
             short value = (short)(shift * 100);
             byte[] data = { 0x9A, (byte)(value >> 8), (byte)value, 0, 0, 0, 0, 0 };
-            if ("CAN".Equals(typeStr))
-            {
-                if (!Can_Functionl.Connect(baudIndexForm))
-                {
-                    Error("Error22");
-                    Can_Functionl.Close();
-                    return;
-                }
-                int radarNo = Can_Instruction.ReadNOMR72(2000, new uint[] { 0x60A, 0x60B, 0x700, 0x201, 0x600, 0x701 });
-                if (radarNo == -1)
-                {
-                    Can_Functionl.Close();
-                    return;
-                }
-                Can_Functionl.str_RadarNo = radarNo;
-                Can_Functionl.SendInstruction(data, (uint)(0x500 + (radarNo << 4)), false);
-                Can_Functionl.Close();
-            }
-            else if ("COM".Equals(typeStr))
-            {
-                try
-                {
-                    Serial_PortUtil port = new Serial_PortUtil(com, baud, "None", "8", "One");
-                    port.OpenPort();
-                    port.SendInstruction(data, 0x500);
-                    System.Threading.Thread.Sleep(100);
-                    port.ClosePort();
-                }
-                catch (Exception)
-                {
-                    Error("Error68");
-                    return;
-                }
-            }
+            // Sent as ParamsForSR71Form sends its ShiftH: 0x500 + (n << 4) on CAN, AA AA 00 05 on serial.
+            SR71Link link = new SR71Link(typeStr, baudIndexForm, com, baud);
+            if (!link.Open()) return;
+            link.Write(data);
+            link.Close();
             roadParams = last = road;
             this.Close();
         }
