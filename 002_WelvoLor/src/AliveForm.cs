@@ -66,7 +66,7 @@ namespace WelvoLor
             if (!Can_Functionl.Connect(int.Parse(ConfigXML.GetKeyString("BaudIndex_CAN", "0"))))
             {
                 Can_Functionl.Close();
-                Error("Error22");
+                PubClass.ShowError("Error22");
                 return null;
             }
             int n = Can_Instruction.ReadNOMR72(2000, new uint[] { 0x60A, 0x60B, 0x700, 0x201, 0x600, 0x701 });
@@ -104,7 +104,7 @@ namespace WelvoLor
             }
             catch (Exception)
             {
-                Error("Error68");
+                PubClass.ShowError("Error68");
                 return null;
             }
             finally
@@ -112,12 +112,6 @@ namespace WelvoLor
                 if (port != null) port.ClosePort();
             }
             return id;
-        }
-
-        private static void Error(string key)
-        {
-            MessageBox.Show(MultiLanguage.LanguageText("ErrorInfo", key),
-                MultiLanguage.LanguageText("CurrencyInfo", "Prompt"), MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
     }
 }

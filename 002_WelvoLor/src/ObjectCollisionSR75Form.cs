@@ -68,11 +68,6 @@ namespace WelvoLor
             but_Application.Text = MultiLanguage.LanguageText("ObjectForm", "but_Application");
         }
 
-        private static void Error(string section, string key)
-        {
-            MessageBox.Show(MultiLanguage.LanguageText(section, key), MultiLanguage.LanguageText("CurrencyInfo", "Prompt"), MessageBoxButtons.OK, MessageBoxIcon.Error);
-        }
-
         private bool InRange(int corner, int min, int max)
         {
             for (int i = 0; i < 3; i++)
@@ -91,23 +86,23 @@ namespace WelvoLor
         {
             if (con_Sign)
             {
-                Error("ErrorInfo", "Error43");
+                PubClass.ShowError("Error43");
                 return;
             }
             if (PubClass.ReNum(skinPanel4) > 0)
             {
-                Error("ErrorInfo", "Error38");
+                PubClass.ShowError("Error38");
                 return;
             }
             // X takes 11 bits from -204.6 and Y 13 bits from -500, both in steps of 0.2.
             if (!InRange(0, -204, 204) || !InRange(2, -204, 204))
             {
-                Error("ObjectCollisionSR75Form", "ErrorX");
+                PubClass.ShowError("ErrorX", "ObjectCollisionSR75Form");
                 return;
             }
             if (!InRange(1, -500, 1138) || !InRange(3, -500, 1138))
             {
-                Error("ObjectCollisionSR75Form", "ErrorY");
+                PubClass.ShowError("ErrorY", "ObjectCollisionSR75Form");
                 return;
             }
 
@@ -149,7 +144,7 @@ namespace WelvoLor
         {
             if (!Can_Functionl.Connect(baudIndexForm))
             {
-                Error("ErrorInfo", "Error22");
+                PubClass.ShowError("Error22");
                 Can_Functionl.Close();
                 return false;
             }

@@ -64,13 +64,6 @@ namespace WelvoLor
             this.Close();
         }
 
-        private void Error(string key)
-        {
-            MessageBox.Show(MultiLanguage.LanguageText("ErrorInfo", key),
-                            MultiLanguage.LanguageText("CurrencyInfo", "Prompt"),
-                            MessageBoxButtons.OK, MessageBoxIcon.Error);
-        }
-
         /// <summary>
         /// The serial port in the 14-byte AA AA frame mode MainForm uses for these radars, or null
         /// (Error68) when it does not open.
@@ -86,7 +79,7 @@ namespace WelvoLor
             }
             catch (Exception)
             {
-                Error("Error68");
+                PubClass.ShowError("Error68");
                 return null;
             }
         }
@@ -98,7 +91,7 @@ namespace WelvoLor
         {
             if (con_Sign)
             {
-                Error("Error43");
+                PubClass.ShowError("Error43");
                 return;
             }
             foreach (Control box in new Control[] { tb_MaxOut, tb_Long1, tb_Lat1, tb_Long2, tb_Lat2 })
@@ -109,7 +102,7 @@ namespace WelvoLor
             {
                 if (!Can_Functionl.Connect(baudIndexForm))
                 {
-                    Error("Error22");
+                    PubClass.ShowError("Error22");
                     Can_Functionl.Close();
                     return;
                 }
@@ -192,20 +185,20 @@ namespace WelvoLor
         {
             if (con_Sign)
             {
-                Error("Error43");
+                PubClass.ShowError("Error43");
                 return;
             }
             byte[] frame = AreaFrame();
             if (frame == null)
             {
-                Error("Error7");
+                PubClass.ShowError("Error7");
                 return;
             }
             if ("CAN".Equals(typeStr))
             {
                 if (!Can_Functionl.Connect(baudIndexForm))
                 {
-                    Error("Error22");
+                    PubClass.ShowError("Error22");
                     Can_Functionl.Close();
                     return;
                 }

@@ -78,13 +78,6 @@ namespace WelvoLor
             cbb_OutType.Items.Add(MultiLanguage.LanguageText("MainForm", "ts_Cluster"));
         }
 
-        private void Error(string key)
-        {
-            MessageBox.Show(MultiLanguage.LanguageText("ErrorInfo", key),
-                            MultiLanguage.LanguageText("CurrencyInfo", "Prompt"),
-                            MessageBoxButtons.OK, MessageBoxIcon.Error);
-        }
-
         /// <summary>
         /// 读取: the boxes are emptied, then filled from the first state frame within 2 s; without
         /// one they stay empty.
@@ -93,7 +86,7 @@ namespace WelvoLor
         {
             if (con_Sign)
             {
-                Error("Error43");
+                PubClass.ShowError("Error43");
                 return;
             }
             foreach (Control box in new Control[] { tb_MaxDis, tb_ID, tb_RxState, tb_NVMSave })
@@ -102,7 +95,7 @@ namespace WelvoLor
                 cbb.SelectedIndex = -1;
             if (!Can_Functionl.Connect(baudIndexForm))
             {
-                Error("Error22");
+                PubClass.ShowError("Error22");
                 Can_Functionl.Close();
                 return;
             }
@@ -135,14 +128,14 @@ namespace WelvoLor
         {
             if (con_Sign)
             {
-                Error("Error43");
+                PubClass.ShowError("Error43");
                 return;
             }
             int maxDis;
             if (!int.TryParse(tb_MaxDis.Text, out maxDis) || maxDis < 0 || maxDis > 2046 ||
                 Array.Exists(new[] { cbb_Power, cbb_Sort, cbb_RCS, cbb_Extended, cbb_Quality, cbb_Relay, cbb_OutType }, c => c.SelectedIndex < 0))
             {
-                Error("Error7");
+                PubClass.ShowError("Error7");
                 return;
             }
             byte[][] frames =
@@ -159,7 +152,7 @@ namespace WelvoLor
             };
             if (!Can_Functionl.Connect(baudIndexForm))
             {
-                Error("Error22");
+                PubClass.ShowError("Error22");
                 Can_Functionl.Close();
                 return;
             }

@@ -123,13 +123,6 @@ namespace WelvoLor
             tb_ShiftH.Text = string.Empty;
         }
 
-        private void Error(string key)
-        {
-            MessageBox.Show(MultiLanguage.LanguageText("ErrorInfo", key),
-                            MultiLanguage.LanguageText("CurrencyInfo", "Prompt"),
-                            MessageBoxButtons.OK, MessageBoxIcon.Error);
-        }
-
         /// <summary>
         /// 应用: the shift must be in [-25, 25] m (Error92) and each shown lane needs a width above
         /// 0 (Error7). Over CAN the frame goes to 0x500 + n&lt;&lt;4, over serial as AA AA 00 05 .. 55 55.
@@ -138,13 +131,13 @@ namespace WelvoLor
         {
             if (con_Sign)
             {
-                Error("Error43");
+                PubClass.ShowError("Error43");
                 return;
             }
             double shift;
             if (!double.TryParse(tb_ShiftH.Text, out shift) || Math.Abs(shift) > 25)
             {
-                Error("Error92");
+                PubClass.ShowError("Error92");
                 return;
             }
             int num = cbb_RoadNum.SelectedIndex;
@@ -153,7 +146,7 @@ namespace WelvoLor
             {
                 if (!double.TryParse(tb_Width[i].Text, out road.RoadWidthList[i]) || road.RoadWidthList[i] <= 0)
                 {
-                    Error("Error7");
+                    PubClass.ShowError("Error7");
                     return;
                 }
                 road.RoadDirList[i] = cbb_Dir[i].SelectedIndex;

@@ -51,7 +51,7 @@ namespace WelvoLor.Interface
         {
             if (con_Sign)
             {
-                SR71Link.Error("Error43");
+                PubClass.ShowError("Error43");
                 return;
             }
             cbb_AreaFilterMode.SelectedIndex = -1;
@@ -66,12 +66,12 @@ namespace WelvoLor.Interface
         {
             if (con_Sign)
             {
-                SR71Link.Error("Error43");
+                PubClass.ShowError("Error43");
                 return;
             }
             if (cbb_AreaFilterMode.SelectedIndex < 0)
             {
-                SR71Link.Error("Error78");
+                PubClass.ShowError("Error78");
                 return;
             }
             SR71Link link = new SR71Link(typeStr, baudIndexForm, com, baud);

@@ -52,20 +52,13 @@ namespace WelvoLor.Interface
             this.Close();
         }
 
-        private static void ShowError(string section, string key)
-        {
-            MessageBox.Show(MultiLanguage.LanguageText(section, key),
-                            MultiLanguage.LanguageText("CurrencyInfo", "Prompt"),
-                            MessageBoxButtons.OK, MessageBoxIcon.Error);
-        }
-
         // The code has no RF request or write frame: both use the layout of the state report that
         // Can_Instruction.ReadRFOnOff decodes (the state in data byte 0), the read only waits for it.
         private void but_Read_Click(object sender, EventArgs e)
         {
             if (con_Sign)
             {
-                ShowError("ErrorInfo", "Error43");
+                PubClass.ShowError("Error43");
                 return;
             }
             int state = -1;
@@ -86,12 +79,12 @@ namespace WelvoLor.Interface
         {
             if (con_Sign)
             {
-                ShowError("ErrorInfo", "Error43");
+                PubClass.ShowError("Error43");
                 return;
             }
             if (cbb_State.SelectedIndex < 0)
             {
-                ShowError("RFOnOrOffForm", "Error_State");
+                PubClass.ShowError("Error_State", "RFOnOrOffForm");
                 return;
             }
             SR71Link link = new SR71Link(typeStr, baudIndexForm, com, baud);

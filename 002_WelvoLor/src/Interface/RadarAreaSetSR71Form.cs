@@ -77,7 +77,7 @@ namespace WelvoLor.Interface
         {
             if (con_Sign)
             {
-                SR71Link.Error("Error43");
+                PubClass.ShowError("Error43");
                 return;
             }
             foreach (SkinTextBox[] row in boxes)
@@ -106,7 +106,7 @@ namespace WelvoLor.Interface
         {
             if (con_Sign)
             {
-                SR71Link.Error("Error43");
+                PubClass.ShowError("Error43");
                 return;
             }
             List<byte[]> frames = new List<byte[]>();
@@ -117,22 +117,22 @@ namespace WelvoLor.Interface
                 for (int j = 0; j < v.Length; j++)
                     if (!double.TryParse(boxes[i][j].Text, out v[j]))
                     {
-                        SR71Link.Error("Error7");
+                        PubClass.ShowError("Error7");
                         return;
                     }
                 if (v[0] < 0 || v[0] > 63 || v[0] != Math.Floor(v[0]))
                 {
-                    SR71Link.Error("Error7");
+                    PubClass.ShowError("Error7");
                     return;
                 }
                 if (v[1] < -500 || v[1] > 1138 || v[3] < -500 || v[3] > 1138)
                 {
-                    SR71Link.Error("Error48");
+                    PubClass.ShowError("Error48");
                     return;
                 }
                 if (v[2] < -204 || v[2] > 204 || v[4] < -204 || v[4] > 204)
                 {
-                    SR71Link.Error("Error49");
+                    PubClass.ShowError("Error49");
                     return;
                 }
                 frames.Add(AreaFrame(i, (int)v[0], v[1], v[2], v[3], v[4]));

@@ -43,7 +43,7 @@ namespace WelvoLor.Interface
             {
                 if (!Can_Functionl.Connect(baudIndex))
                 {
-                    Error("Error22");
+                    PubClass.ShowError("Error22");
                     Can_Functionl.Close();
                     return false;
                 }
@@ -55,7 +55,7 @@ namespace WelvoLor.Interface
             comUp = new COMForUpgrade();
             if (comUp.OpenDevice(com, int.Parse(baud), "None", "8", "One")) return true;
             comUp = null;
-            Error("Error68");
+            PubClass.ShowError("Error68");
             return false;
         }
 
@@ -139,13 +139,6 @@ namespace WelvoLor.Interface
             if (comUp != null) comUp.CloseDevice();
             comUp = null;
             Can_Functionl.Close();
-        }
-
-        public static void Error(string key)
-        {
-            MessageBox.Show(MultiLanguage.LanguageText("ErrorInfo", key),
-                            MultiLanguage.LanguageText("CurrencyInfo", "Prompt"),
-                            MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         private void Send(byte[] frame)

@@ -50,7 +50,7 @@ namespace WelvoLor.Interface
         {
             if (con_Sign)
             {
-                SR71Link.Error("Error43");
+                PubClass.ShowError("Error43");
                 return;
             }
             tb_Linmindu.Text = string.Empty;
@@ -65,13 +65,13 @@ namespace WelvoLor.Interface
         {
             if (con_Sign)
             {
-                SR71Link.Error("Error43");
+                PubClass.ShowError("Error43");
                 return;
             }
             int linmindu;
             if (!int.TryParse(tb_Linmindu.Text, out linmindu))
             {
-                SR71Link.Error("Error88");
+                PubClass.ShowError("Error88");
                 return;
             }
             SR71Link link = new SR71Link(typeStr, baudIndexForm, com, baud);

@@ -199,6 +199,16 @@ namespace NanoradarLib
         }
 
         /// <summary>
+        /// The dialogs' error box: the text of the key (section ErrorInfo unless named) under the
+        /// Prompt caption.
+        /// </summary>
+        public static void ShowError(string key, string section = "ErrorInfo")
+        {
+            MessageBox.Show(MultiLanguage.LanguageText(section, key), MultiLanguage.LanguageText("CurrencyInfo", "Prompt"),
+                            MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        /// <summary>
         /// Frees the memory a closed camera left behind.
         /// </summary>
         public static void ClearMemory()
