@@ -98,10 +98,8 @@ namespace WelvoLor.Tests
         {
             using (new ConfigBackup())
             {
-                ConfigImpl.loadConfig();
-                using (MainForm main = new MainForm())
+                using (MainForm main = Support.OpenMain())
                 {
-                    main.Show();
                     ComboBox cameras = Support.Get<ComboBox>(main, "cb_Manufacturer");
                     VideoSourcePlayer player = Support.Get<VideoSourcePlayer>(main, "pic_videoSource");
                     Button video = Support.Get<Button>(main, "but_Video");

@@ -23,11 +23,8 @@ namespace WelvoLor.Tests
         /// <summary>Opens the dialog of the menu item for the radar type (CAN, admin) and hands it to inside.</summary>
         private static void FromMenu(string type, string item, Action<Form> inside)
         {
-            UserInfo.GetInstance().UserName_Info = "admin";
-            ConfigImpl.loadConfig();
-            using (MainForm main = new MainForm())
+            using (MainForm main = Support.OpenMain())
             {
-                main.Show();
                 Support.Get<ComboBox>(main, "cb_Type").SelectedItem = type;
                 Assert.Equal(1, Support.Modal(Support.Get<ToolStripItem>(main, item).PerformClick, inside));
             }

@@ -18,10 +18,7 @@ namespace WelvoLor.Tests
 
         public FilterTests()
         {
-            UserInfo.GetInstance().UserName_Info = "admin";
-            ConfigImpl.loadConfig();
-            main = new MainForm();
-            main.Show();
+            main = Support.OpenMain();
         }
 
         public void Dispose()

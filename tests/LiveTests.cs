@@ -34,11 +34,7 @@ namespace WelvoLor.Tests
             ConfigXML.SetKeyValue("RadarName", type);
             ConfigXML.SetKeyValue("FileRoute", dir);
             ConfigXML.SetKeyValue("CsvOrtxt", csv.ToString());
-            UserInfo.GetInstance().UserName_Info = "admin";
-            ConfigImpl.loadConfig();
-            MainForm main = new MainForm();
-            main.Show();
-            return main;
+            return Support.OpenMain();
         }
 
         /// <summary>A packet from "ID b0 .. b7" in hex.</summary>

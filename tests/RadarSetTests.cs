@@ -131,12 +131,9 @@ namespace WelvoLor.Tests
         [Fact]
         public void LanesAreDrawnByTheChartAndKeptWhenTheDialogIsClosed()
         {
-            UserInfo.GetInstance().UserName_Info = "admin";
-            ConfigImpl.loadConfig();
             using (CanBus bus = new CanBus("61A 00 00 00 00 00 00 00 00"))
-            using (MainForm main = new MainForm())
+            using (MainForm main = Support.OpenMain())
             {
-                main.Show();
                 Support.Get<ComboBox>(main, "cb_Type").SelectedItem = "SR73F";
                 ToolStripItem item = Support.Get<ToolStripItem>(main, "ts_RoadConfig");
                 PlotSurface2D plot = Support.Get<PlotSurface2D>(main, "myPlot");

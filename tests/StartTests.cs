@@ -22,15 +22,6 @@ namespace WelvoLor.Tests
             backup.Dispose();
         }
 
-        private static MainForm Open(string user)
-        {
-            UserInfo.GetInstance().UserName_Info = user;
-            ConfigImpl.loadConfig();
-            MainForm main = new MainForm();
-            main.Show();
-            return main;
-        }
-
         [Fact]
         public void LoginAcceptsAShippedAccountAndRefusesAWrongPassword()
         {
@@ -56,14 +47,14 @@ namespace WelvoLor.Tests
         public void MenusFollowTheRadarTypeLinkAndUser()
         {
             // The saved type ARS408 has only CAN; in object mode the user sees System and Object.
-            using (MainForm main = Open("user"))
+            using (MainForm main = Support.OpenMain("user"))
             {
                 Assert.True(Support.Get<ToolStripItem>(main, "ts_Object").Available);
                 Assert.False(Support.Get<ToolStripItem>(main, "ts_RadarSet").Available);
                 Assert.False(Support.Get<ToolStripItem>(main, "ts_Cluster").Available);
                 Assert.False(Support.Get<RadioButton>(main, "rb_COM").Enabled);
             }
-            using (MainForm main = Open("admin"))
+            using (MainForm main = Support.OpenMain("admin"))
             {
                 Support.Get<ComboBox>(main, "cb_Type").SelectedItem = "SR71";
                 Assert.True(Support.Get<RadioButton>(main, "rb_CAN").Checked);
@@ -79,7 +70,7 @@ namespace WelvoLor.Tests
         [Fact]
         public void ChartSettingsAreSavedAndDrawn()
         {
-            using (MainForm main = Open("admin"))
+            using (MainForm main = Support.OpenMain("admin"))
             {
                 PlotSurface2D plot = Support.Get<PlotSurface2D>(main, "myPlot");
                 Assert.Equal(0, GridPixels(plot));

@@ -22,6 +22,16 @@ namespace WelvoLor.Tests
             throw new MissingFieldException(target.GetType().Name, name);
         }
 
+        /// <summary>The main window as Program opens it after a login of this user, shown.</summary>
+        public static MainForm OpenMain(string user = "admin")
+        {
+            NanoradarLib.UserInfo.GetInstance().UserName_Info = user;
+            NanoradarLib.ConfigImpl.loadConfig();
+            MainForm main = new MainForm();
+            main.Show();
+            return main;
+        }
+
         /// <summary>Runs the action, closing every modal window (message boxes) it opens; returns how many opened.</summary>
         public static int Boxes(Action action)
         {

@@ -36,11 +36,8 @@ namespace WelvoLor.Tests
         [Fact]
         public void SystemMenuItemsOpenTheirDialogs()
         {
-            UserInfo.GetInstance().UserName_Info = "admin";
-            ConfigImpl.loadConfig();
-            using (MainForm main = new MainForm())
+            using (MainForm main = Support.OpenMain())
             {
-                main.Show();
                 Support.Get<ComboBox>(main, "cb_Type").SelectedItem = "SR61";
                 List<string> opened = new List<string>();
                 foreach (string item in new[] { "ts_System_Save", "ts_System_Pass", "ts_System_Txt", "ts_SR75_Txt" })
