@@ -59,7 +59,7 @@ namespace WelvoLor.Tests
                 Assert.Equal(1, Support.Boxes(() => Click(form, "but_Application")));
                 rows[1][1].Text = "-5";
                 Click(form, "but_Application");
-                Assert.Equal(new[] { "510 4A 4D 5B F5 51 44 09 00" }, bus.Sent);
+                Assert.Equal(new[] { "411 4A 4D 5B F5 51 44 09 00" }, bus.Sent);
                 Assert.False(form.Visible);
             }
         }

@@ -184,17 +184,17 @@ namespace WelvoLor
 
         #endregion
 
-        private CCWin.SkinControl.SkinPanel skinPanel4;
+        protected CCWin.SkinControl.SkinPanel skinPanel4;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Label ts_Main;
-        private CCWin.SkinControl.SkinMenuStrip skinMenuStrip1;
+        protected CCWin.SkinControl.SkinMenuStrip skinMenuStrip1;
         private System.Windows.Forms.ToolStripMenuItem ts_Close;
-        private CCWin.SkinControl.SkinButton but_Application;
-        private CCWin.SkinControl.SkinCheckBox chb_All;
-        private CCWin.SkinControl.SkinCheckBox chb_Moving;
-        private CCWin.SkinControl.SkinCheckBox chb_Oncoming;
-        private CCWin.SkinControl.SkinCheckBox chb_Stationary;
-        private CCWin.SkinControl.SkinCheckBox chb_Crossing;
-        private CCWin.SkinControl.SkinCheckBox chb_CrossingStationary;
+        protected CCWin.SkinControl.SkinButton but_Application;
+        protected CCWin.SkinControl.SkinCheckBox chb_All;
+        protected CCWin.SkinControl.SkinCheckBox chb_Moving;
+        protected CCWin.SkinControl.SkinCheckBox chb_Oncoming;
+        protected CCWin.SkinControl.SkinCheckBox chb_Stationary;
+        protected CCWin.SkinControl.SkinCheckBox chb_Crossing;
+        protected CCWin.SkinControl.SkinCheckBox chb_CrossingStationary;
     }
 }

@@ -11,10 +11,19 @@ namespace WelvoLor
     /// <summary>
     /// 聚类显示：which clusters the chart shows, by motion. Each box's Tag names both its key in
     /// Config.xml and its ClusterSate property; RadarClsParse reads the property for every frame,
-    /// so the chart follows a toggle at once.
+    /// so the chart follows a toggle at once. ObjectForm is this dialog for objects.
     /// </summary>
     public partial class ClusterForm : Form
     {
+        /// <summary>The state whose properties the boxes' Tags name.</summary>
+        protected object state = ClusterSate.GetInstance();
+
+        /// <summary>The MainForm key of the menu item, used as the title.</summary>
+        protected string titleKey = "ts_Cluster_Type";
+
+        /// <summary>The language section of the boxes' texts.</summary>
+        protected string textSection = "ClusterTypeForm";
+
         public ClusterForm()
         {
             InitializeComponent();
@@ -70,10 +79,10 @@ namespace WelvoLor
         void LoadLanguage()
         {
             this.Text = MultiLanguage.LanguageText("CurrencyInfo", "System_Name");
-            ts_Main.Text = MultiLanguage.LanguageText("MainForm", "ts_Cluster_Type");
+            ts_Main.Text = MultiLanguage.LanguageText("MainForm", titleKey);
             but_Application.Text = MultiLanguage.LanguageText("ClusterForm", "but_Application");
             foreach (SkinCheckBox chb in skinPanel4.Controls.OfType<SkinCheckBox>())
-                chb.Text = MultiLanguage.LanguageText("ClusterTypeForm", chb.Name);
+                chb.Text = MultiLanguage.LanguageText(textSection, chb.Name);
         }
         #endregion
 
@@ -89,9 +98,9 @@ namespace WelvoLor
         void chb_CheckedChanged(object sender, EventArgs e)
         {
             SkinCheckBox chb = (SkinCheckBox)sender;
-            // "Checked"/"UnChecked" are the exact strings RadarClsParse compares; the key keeps
-            // "True"/"False", which MainForm reads back with bool.Parse at start.
-            typeof(ClusterSate).GetProperty((string)chb.Tag).SetValue(ClusterSate.GetInstance(), chb.Checked ? "Checked" : "UnChecked", null);
+            // "Checked"/"UnChecked" are the exact strings the cluster and object parsers compare;
+            // the key keeps "True"/"False", which MainForm reads back with bool.Parse at start.
+            state.GetType().GetProperty((string)chb.Tag).SetValue(state, chb.Checked ? "Checked" : "UnChecked", null);
             ConfigXML.SetKeyValue((string)chb.Tag, chb.Checked.ToString());
         }
         #endregion

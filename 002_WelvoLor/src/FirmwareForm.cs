@@ -92,12 +92,12 @@ namespace WelvoLor
             string path = tb_File.Text.Trim();
             if (!File.Exists(path))
             {
-                Prompt("FirmwareForm", "Error_File", MessageBoxIcon.Error);
+                PubClass.ShowError("Error_File", "FirmwareForm");
                 return;
             }
             if (!Can_Functionl.Connect(baudIndexForm))
             {
-                Prompt("ErrorInfo", "Error22", MessageBoxIcon.Error);
+                PubClass.ShowError("Error22");
                 Can_Functionl.Close();
                 return;
             }
@@ -141,7 +141,7 @@ namespace WelvoLor
                 inputState(true);
                 ShowVersions(before, after);
                 if (result == "Success") pb_Progress.Value = pb_Progress.Maximum;
-                Prompt("FirmwareForm", result, result == "Success" ? MessageBoxIcon.Information : MessageBoxIcon.Error);
+                PubClass.ShowError(result, "FirmwareForm", result == "Success" ? MessageBoxIcon.Information : MessageBoxIcon.Error);
             }));
         }
 
@@ -171,12 +171,6 @@ namespace WelvoLor
             but_Open.Enabled = v;
             but_Upgrade.Enabled = v;
             ts_Close.Enabled = v;
-        }
-
-        private static void Prompt(string section, string key, MessageBoxIcon icon)
-        {
-            MessageBox.Show(MultiLanguage.LanguageText(section, key),
-                MultiLanguage.LanguageText("CurrencyInfo", "Prompt"), MessageBoxButtons.OK, icon);
         }
     }
 }

@@ -728,37 +728,18 @@ namespace WelvoLor
 
         /// <summary>
         /// CAN接收线程: polls the adapter while b_Sate and queues each frame (ID and a fresh copy of
-        /// its 8 data bytes) for RadarDataHandle. The close branch ends it by Thread.Abort, so the
-        /// receive buffer is freed in finally.
+        /// its 8 data bytes) for RadarDataHandle.
         /// </summary>
-        private unsafe void RadarDataReceived()
+        private void RadarDataReceived()
         {
-            const uint con_maxlen = 256;
-            int size = System.Runtime.InteropServices.Marshal.SizeOf(typeof(Can_Functionl.VCI_CAN_OBJ));
-            IntPtr pt = System.Runtime.InteropServices.Marshal.AllocHGlobal(size * (int)con_maxlen);
-            try
+            while (b_Sate)
             {
-                while (b_Sate)
+                List<TargetInfo.RadarPktValid_T> frames = Connection.Can_Instruction.ReceiveFrames();
+                lock (obj)
                 {
-                    uint res = Can_Functionl.VCI_Receive(Can_Functionl.str_DevType, Can_Functionl.str_DevIndex,
-                        Can_Functionl.str_CanIndex, pt, con_maxlen, 0);
-                    for (int i = 0; i < res; i++)
-                    {
-                        Can_Functionl.VCI_CAN_OBJ vci = (Can_Functionl.VCI_CAN_OBJ)System.Runtime.InteropServices.Marshal
-                            .PtrToStructure(IntPtr.Add(pt, i * size), typeof(Can_Functionl.VCI_CAN_OBJ));
-                        TargetInfo.RadarPktValid_T pkt = new TargetInfo.RadarPktValid_T { ID = (ushort)vci.ID, Param = new byte[8] };
-                        for (int j = 0; j < 8; j++) pkt.Param[j] = vci.Data[j];
-                        lock (obj)
-                        {
-                            str_RadarPktValid_List.Add(pkt);
-                        }
-                    }
-                    if (res == 0) Thread.Sleep(1);
+                    str_RadarPktValid_List.AddRange(frames);
                 }
-            }
-            finally
-            {
-                System.Runtime.InteropServices.Marshal.FreeHGlobal(pt);
+                if (frames.Count == 0) Thread.Sleep(1);
             }
         }
 

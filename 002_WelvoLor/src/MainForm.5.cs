@@ -59,7 +59,7 @@ namespace WelvoLor
         /// </summary>
         /// <param name="RadarPktValid">最后四包</param>
         /// <param name="RadarState">雷达状态</param>
-        private void RadarStateParse(ref TargetInfo.RadarPktValid_T RadarPktValid, ref TargetInfo.RadarStateStruct RadarState)
+        internal static void RadarStateParse(ref TargetInfo.RadarPktValid_T RadarPktValid, ref TargetInfo.RadarStateStruct RadarState)
         {
             try
             {
@@ -128,7 +128,7 @@ namespace WelvoLor
         /// </summary>
         /// <param name="obj_T">结构体</param>
         /// <returns></returns>
-        private Tools.AreaInfo AreaStatusFor71(TargetInfo.RadarPktValid_T obj_T)
+        internal static Tools.AreaInfo AreaStatusFor71(TargetInfo.RadarPktValid_T obj_T)
         {
             // A fresh AreaInfo is returned. If decoding throws, the caller gets an object whose
             // fields are all still default.

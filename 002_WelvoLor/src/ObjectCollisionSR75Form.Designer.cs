@@ -186,6 +186,7 @@ namespace WelvoLor
             box.Size = new Size(80, 28);
             box.SkinTxt.Font = new Font("微软雅黑", 9F);
             box.TextAlign = HorizontalAlignment.Center;
+            box.Text = "0";
             this.skinPanel4.Controls.Add(box);
             return box;
         }

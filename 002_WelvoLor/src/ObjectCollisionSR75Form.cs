@@ -23,8 +23,6 @@ namespace WelvoLor
         /// <summary>SR75 zone command ID (plus the radar number shifted four bits left on CAN).</summary>
         private const uint str_SR75AreaNum = 0x405;
 
-        private static readonly string[] corners = { "X1", "Y1", "X2", "Y2" };
-
         private Serial_PortUtil str_SerPort = null;
 
         public ObjectCollisionSR75Form()
@@ -34,7 +32,6 @@ namespace WelvoLor
 
         private void ObjectCollisionSR75Form_Load(object sender, EventArgs e)
         {
-            ReadType();
             PubClass.SetLogo(this);
             PubClass.SetPanelColor(Controls);
             skinMenuStrip1.ItemHover = skinPanel4.BackColor;
@@ -44,18 +41,6 @@ namespace WelvoLor
             foreach (SkinTextBox box in txt_Point) box.SkinTxt.KeyPress += PubClass._KeyPress;
             foreach (SkinTextBox box in txt_MaxNum) box.SkinTxt.KeyPress += TextLimit._IDFilter;
             LoadLanguage();
-        }
-
-        /// <summary>Zone n (1 to 3) is kept under SR75_Area_n, SR75_Point_n_X1..Y2, SR75_Warning_n and SR75_MaxNum_n.</summary>
-        private void ReadType()
-        {
-            for (int i = 0; i < 3; i++)
-            {
-                cb_Area[i].Checked = bool.Parse(ConfigXML.GetKeyString("SR75_Area_" + (i + 1), "false"));
-                cb_Warning[i].Checked = bool.Parse(ConfigXML.GetKeyString("SR75_Warning_" + (i + 1), "false"));
-                txt_MaxNum[i].Text = ConfigXML.GetKeyString("SR75_MaxNum_" + (i + 1), "0");
-                for (int c = 0; c < 4; c++) txt_Point[i, c].Text = ConfigXML.GetKeyString("SR75_Point_" + (i + 1) + "_" + corners[c], "0");
-            }
         }
 
         private void LoadLanguage()
@@ -128,11 +113,6 @@ namespace WelvoLor
                 if (!Sign) Can_Functionl.SendInstruction(data, id, false);
                 else str_SerPort.SendInstruction(data, id);
                 Thread.Sleep(5);
-
-                ConfigXML.SetKeyValue("SR75_Area_" + (i + 1), cb_Area[i].Checked.ToString());
-                ConfigXML.SetKeyValue("SR75_Warning_" + (i + 1), cb_Warning[i].Checked.ToString());
-                ConfigXML.SetKeyValue("SR75_MaxNum_" + (i + 1), txt_MaxNum[i].Text.Trim());
-                for (int c = 0; c < 4; c++) ConfigXML.SetKeyValue("SR75_Point_" + (i + 1) + "_" + corners[c], txt_Point[i, c].Text.Trim());
             }
             if (!cb_Area[0].Checked && !cb_Area[1].Checked && !cb_Area[2].Checked) str_Refresh = (int)PubClass.RefreshConfig.Want;
 

@@ -130,7 +130,7 @@ namespace WelvoLor
                 for (int i = 0; i < 200 && reply == null; i++) Thread.Sleep(10);
                 port.ClosePort();
                 if (replyId == 0x402)
-                    Can_Instruction.DecodeArea(reply, info);
+                    info = MainForm.AreaStatusFor71(new TargetInfo.RadarPktValid_T { Param = reply });
                 else if (replyId == 0x400 && (reply[0] & 0xC0) == 0xC0)
                 {
                     // The SR60 report, decoded as MainForm's handleOtherData does: activation and
@@ -155,24 +155,32 @@ namespace WelvoLor
         }
 
         /// <summary>
-        /// The boxes in the layout of the area report (MainForm.AreaStatus): byte 0 the area ID
-        /// (2 bits) and the output limit (6 bits), then per corner 13 bits longitudinal
-        /// ((m + 500) / 0.2) and 11 bits lateral ((m + 204.6) / 0.2). Null when a box is empty or
-        /// out of its field.
+        /// The boxes as AreaFrame's frame; null when a box is empty or out of its field.
         /// </summary>
         private byte[] AreaFrame()
         {
             int maxOut;
             decimal long1, lat1, long2, lat2;
-            if (cbb_AreaId.SelectedIndex < 0 || !int.TryParse(tb_MaxOut.Text, out maxOut) || maxOut < 0 || maxOut > 0x3F ||
+            if (cbb_AreaId.SelectedIndex < 0 || !int.TryParse(tb_MaxOut.Text, out maxOut) ||
                 !decimal.TryParse(tb_Long1.Text, out long1) || !decimal.TryParse(tb_Lat1.Text, out lat1) ||
                 !decimal.TryParse(tb_Long2.Text, out long2) || !decimal.TryParse(tb_Lat2.Text, out lat2))
                 return null;
+            return AreaFrame(cbb_AreaId.SelectedIndex, maxOut, long1, lat1, long2, lat2);
+        }
+
+        /// <summary>
+        /// An area in the layout of the area report (MainForm.AreaStatus), the frame this dialog and
+        /// RadarAreaSetSR71Form write: byte 0 the area ID (2 bits) and the output limit (6 bits),
+        /// then per corner 13 bits longitudinal ((m + 500) / 0.2) and 11 bits lateral
+        /// ((m + 204.6) / 0.2); byte 7 stays 0. Null when a value is out of its field.
+        /// </summary>
+        internal static byte[] AreaFrame(int areaId, int maxOut, decimal long1, decimal lat1, decimal long2, decimal lat2)
+        {
             int x1 = (int)Math.Round((long1 + 500) / 0.2m), y1 = (int)Math.Round((lat1 + 204.6m) / 0.2m);
             int x2 = (int)Math.Round((long2 + 500) / 0.2m), y2 = (int)Math.Round((lat2 + 204.6m) / 0.2m);
-            if (Math.Min(Math.Min(x1, x2), Math.Min(y1, y2)) < 0 || Math.Max(x1, x2) > 0x1FFF || Math.Max(y1, y2) > 0x7FF)
+            if (maxOut < 0 || maxOut > 0x3F || Math.Min(Math.Min(x1, x2), Math.Min(y1, y2)) < 0 || Math.Max(x1, x2) > 0x1FFF || Math.Max(y1, y2) > 0x7FF)
                 return null;
-            return new byte[] { (byte)(cbb_AreaId.SelectedIndex << 6 | maxOut),
+            return new byte[] { (byte)(areaId << 6 | maxOut),
                                 (byte)(x1 >> 5), (byte)((x1 & 0x1F) << 3 | y1 >> 8), (byte)y1,
                                 (byte)(x2 >> 5), (byte)((x2 & 0x1F) << 3 | y2 >> 8), (byte)y2, 0 };
         }

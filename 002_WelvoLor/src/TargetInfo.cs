@@ -1,3 +1,4 @@
+using AForge;
 using AForge.Video;
 using NanoradarLib;
 using System;

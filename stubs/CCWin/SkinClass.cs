@@ -2,8 +2,8 @@
 namespace CCWin.SkinClass
 {
     /// <summary>Mouse state of a skinned control.</summary>
-    public enum ControlState { Normal, Hover, Pressed }
+    public enum ControlState { Normal }
 
     /// <summary>Which corners of a skinned area are rounded.</summary>
-    public enum RoundStyle { None, All }
+    public enum RoundStyle { All }
 }

@@ -15,26 +15,40 @@ namespace WelvoLor.Connection
     public partial class Can_Instruction
     {
         /// <summary>
-        /// One VCI_Receive pass: the 8 data bytes of every frame whose ID &amp; 0xFF0F is str_FrameID.
+        /// One VCI_Receive pass: every frame's ID and a fresh copy of its 8 data bytes. The buffer
+        /// is freed in finally, as MainForm's receive thread is ended by Thread.Abort.
         /// </summary>
-        private static unsafe List<byte[]> ReceiveData(uint str_FrameID)
+        internal static unsafe List<TargetInfo.RadarPktValid_T> ReceiveFrames()
         {
-            List<byte[]> found = new List<byte[]>();
+            List<TargetInfo.RadarPktValid_T> found = new List<TargetInfo.RadarPktValid_T>();
             int size = Marshal.SizeOf(typeof(Can_Functionl.VCI_CAN_OBJ));
             IntPtr pt = Marshal.AllocHGlobal(size * (Int32)con_maxlen);
-            UInt32 count = Can_Functionl.VCI_Receive(Can_Functionl.str_DevType, Can_Functionl.str_DevIndex,
-                Can_Functionl.str_CanIndex, pt, con_maxlen, 0);
-            for (int i = 0; i < count; i++)
+            try
             {
-                Can_Functionl.VCI_CAN_OBJ vci = (Can_Functionl.VCI_CAN_OBJ)
-                    Marshal.PtrToStructure(IntPtr.Add(pt, i * size), typeof(Can_Functionl.VCI_CAN_OBJ));
-                if ((vci.ID & 0xFF0F) != str_FrameID) continue;
-                byte[] data = new byte[8];
-                for (int j = 0; j < 8; j++) data[j] = vci.Data[j];
-                found.Add(data);
+                UInt32 count = Can_Functionl.VCI_Receive(Can_Functionl.str_DevType, Can_Functionl.str_DevIndex,
+                    Can_Functionl.str_CanIndex, pt, con_maxlen, 0);
+                for (int i = 0; i < count; i++)
+                {
+                    Can_Functionl.VCI_CAN_OBJ vci = (Can_Functionl.VCI_CAN_OBJ)
+                        Marshal.PtrToStructure(IntPtr.Add(pt, i * size), typeof(Can_Functionl.VCI_CAN_OBJ));
+                    TargetInfo.RadarPktValid_T pkt = new TargetInfo.RadarPktValid_T { ID = (ushort)vci.ID, Param = new byte[8] };
+                    for (int j = 0; j < 8; j++) pkt.Param[j] = vci.Data[j];
+                    found.Add(pkt);
+                }
             }
-            Marshal.FreeHGlobal(pt);
+            finally
+            {
+                Marshal.FreeHGlobal(pt);
+            }
             return found;
+        }
+
+        /// <summary>
+        /// One VCI_Receive pass: the 8 data bytes of every frame whose ID &amp; 0xFF0F is str_FrameID.
+        /// </summary>
+        internal static List<byte[]> ReceiveData(uint str_FrameID)
+        {
+            return ReceiveFrames().Where(pkt => (pkt.ID & 0xFF0F) == str_FrameID).Select(pkt => pkt.Param).ToList();
         }
 
         /// <summary>
@@ -71,17 +85,8 @@ namespace WelvoLor.Connection
         {
             byte[] d = ReceiveData(str_FrameID).FirstOrDefault();
             if (d == null) return false;
-            stateInfo.MaxDis = ((d[1] << 2) + ((d[2] & 0xC0) >> 6)) * 2;
-            stateInfo.RadarPower = ((d[3] & 0x03) << 1) + ((d[4] & 0x80) >> 7);
-            stateInfo.Sort = (d[4] & 0x70) >> 4;
-            stateInfo.ID = d[4] & 0x07;
-            stateInfo.RxState = (d[5] & 0xC0) >> 6;
-            stateInfo.ExtInfo = (d[5] & 0x20) >> 5;
-            stateInfo.QualityInfo = (d[5] & 0x10) >> 4;
-            stateInfo.OutType = (d[5] & 0x0C) >> 2;
-            stateInfo.Rlay = (d[5] & 0x02) >> 1;
-            stateInfo.RCS = (d[7] & 0x1C) >> 2;
-            stateInfo.NVMSave = (d[0] & 0x80) >> 7;
+            TargetInfo.RadarPktValid_T pkt = new TargetInfo.RadarPktValid_T { Param = d };
+            MainForm.RadarStateParse(ref pkt, ref stateInfo);
             return true;
         }
 
@@ -97,44 +102,23 @@ namespace WelvoLor.Connection
         }
 
         /// <summary>
-        /// 区域(SR73F), decoded as MainForm's AreaStatus.
+        /// 区域(SR73F): the layout of MainForm's AreaStatus, which AreaStatusFor71 decodes into a
+        /// fresh AreaInfo.
         /// </summary>
         public static bool ReadAreaCallSR73F(uint str_FrameID, ref AreaInfo aInfo)
         {
-            return DecodeArea(ReceiveData(str_FrameID).FirstOrDefault(), aInfo);
+            byte[] d = ReceiveData(str_FrameID).FirstOrDefault();
+            if (d == null) return false;
+            aInfo = MainForm.AreaStatusFor71(new TargetInfo.RadarPktValid_T { Param = d });
+            return true;
         }
 
-        private static readonly Queue<byte[]> areasSR71 = new Queue<byte[]>();
-
         /// <summary>
-        /// 区域(SR71): AreaStatusFor71 decodes the same layout as AreaStatus. The radar reports
-        /// each of its areas in a frame of its own, often in one pass: the frames after the first
-        /// wait for the next calls.
+        /// 区域(SR71), decoded as MainForm's AreaStatusFor71: the first report of the pass.
         /// </summary>
         public static bool ReadAreaCallSR71(uint str_FrameID, ref AreaInfo aInfo)
         {
-            if (areasSR71.Count == 0)
-                foreach (byte[] d in ReceiveData(str_FrameID)) areasSR71.Enqueue(d);
-            return DecodeArea(areasSR71.Count == 0 ? null : areasSR71.Dequeue(), aInfo);
-        }
-
-        /// <summary>
-        /// The area frame's 8 data bytes into aInfo (the layout of MainForm's AreaStatus and
-        /// AreaStatusFor71; RadarAreaSetForm decodes its serial replies with it too); false for no frame.
-        /// </summary>
-        internal static bool DecodeArea(byte[] d, AreaInfo aInfo)
-        {
-            if (d == null) return false;
-            aInfo.b_Activation = 0x01;
-            aInfo.b_CoordinatesValid = 0x01;
-            aInfo.areaId = d[0] >> 6;
-            aInfo.maxOutNum = d[0] & 0x3F;
-            aInfo.p_LongOne = ((d[1] << 5) + (d[2] >> 3)) * 0.2m - 500;
-            aInfo.p_LatOne = ((((d[2] & 0x07) << 8) + d[3]) * 0.2m) - 204.6m;
-            aInfo.p_LongTwo = ((d[4] << 5) + ((d[5] >> 3) & 0x1F)) * 0.2m - 500;
-            aInfo.p_LatTwo = ((((d[5] & 0x07) << 8) + d[6]) * 0.2m) - 204.6m;
-            aInfo.isFirst = false;
-            return true;
+            return ReadAreaCallSR73F(str_FrameID, ref aInfo);
         }
 
         /// <summary>

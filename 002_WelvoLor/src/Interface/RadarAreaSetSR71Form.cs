@@ -3,6 +3,8 @@ using NanoradarLib;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using WelvoLor.Connection;
 using WelvoLor.Tools;
@@ -12,7 +14,8 @@ namespace WelvoLor.Interface
     /// <summary>
     /// The three guard areas of the SR71, areas 0 to 2 in a row each: the most targets the area
     /// puts out, then its corners in m (X longitudinal, Y lateral). They are read from the
-    /// radar's 0x404 area reports (serial ID 0x0404); a checked row is written back.
+    /// radar's 0x404 area reports (serial ID 0x0404); a checked row is written back as
+    /// RadarAreaSetForm writes its area, to ARS_Instruction.str_AreaNum (plus n &lt;&lt; 4 on CAN).
     /// </summary>
     public partial class RadarAreaSetSR71Form : Form
     {
@@ -89,10 +92,14 @@ namespace WelvoLor.Interface
             Dictionary<int, AreaInfo> areas = new Dictionary<int, AreaInfo>();
             for (DateTime start = DateTime.Now; areas.Count < 3 && (DateTime.Now - start).TotalMilliseconds < 2000; )
             {
-                AreaInfo a = new AreaInfo();
-                if ((link.IsCan ? Can_Instruction.ReadAreaSR71(100, 0x404, ref a)
-                                : Can_Instruction.DecodeArea(link.Next(0x0404, -1), a)) && a.areaId < 3)
-                    areas[a.areaId] = a;
+                // Over CAN the reports of one receive pass, over serial the next report.
+                List<byte[]> reports = link.IsCan ? Can_Instruction.ReceiveData(0x404) : new List<byte[]> { link.Next(0x0404, -1) };
+                foreach (byte[] d in reports.Where(r => r != null))
+                {
+                    AreaInfo a = MainForm.AreaStatusFor71(new TargetInfo.RadarPktValid_T { Param = d });
+                    if (a.areaId < 3) areas[a.areaId] = a;
+                }
+                if (link.IsCan) Thread.Sleep(10);
             }
             link.Close();
             foreach (AreaInfo a in areas.Values)
@@ -135,28 +142,13 @@ namespace WelvoLor.Interface
                     PubClass.ShowError("Error49");
                     return;
                 }
-                frames.Add(AreaFrame(i, (int)v[0], v[1], v[2], v[3], v[4]));
+                frames.Add(RadarAreaSetForm.AreaFrame(i, (int)v[0], (decimal)v[1], (decimal)v[2], (decimal)v[3], (decimal)v[4]));
             }
             SR71Link link = new SR71Link(typeStr, baudIndexForm, com, baud);
             if (!link.Open()) return;
-            foreach (byte[] frame in frames) link.Write(frame);
+            foreach (byte[] frame in frames) link.Write(frame, (ushort)ARS_Instruction.str_AreaNum);
             link.Close();
             this.Close();
-        }
-
-        /// <summary>
-        /// The code has no write frame for the areas, so this is the layout of the 0x404 report
-        /// that MainForm's AreaStatusFor71 decodes: the area ID in the top 2 bits of byte 0 and
-        /// the output limit in its low 6, then per corner X as (x + 500) / 0.2 in 13 bits and Y
-        /// as (y + 204.6) / 0.2 in 11 bits; byte 7 stays 0.
-        /// </summary>
-        private static byte[] AreaFrame(int areaId, int maxOut, double x1, double y1, double x2, double y2)
-        {
-            int l1 = Convert.ToInt32((x1 + 500) / 0.2), w1 = Convert.ToInt32((y1 + 204.6) / 0.2);
-            int l2 = Convert.ToInt32((x2 + 500) / 0.2), w2 = Convert.ToInt32((y2 + 204.6) / 0.2);
-            return new byte[] { (byte)((areaId << 6) | maxOut),
-                (byte)(l1 >> 5), (byte)(((l1 & 0x1F) << 3) | (w1 >> 8)), (byte)w1,
-                (byte)(l2 >> 5), (byte)(((l2 & 0x1F) << 3) | (w2 >> 8)), (byte)w2, 0x00 };
         }
     }
 }

@@ -14,6 +14,7 @@ namespace WelvoLor.Interface
     /// serial it goes as AA AA 00 05, the 8 bytes, 55 55. A read request is the command alone, and
     /// the reply carries the command | 0x80 in byte 0 and the values in the bytes after it, on
     /// 0x501 (serial AA AA 01 05; the CAN reply ID is not in the code, 0x501 + n &lt;&lt; 4 is taken).
+    /// Write also takes another frame ID, e.g. the area frame's 0x401.
     /// </summary>
     internal class SR71Link
     {
@@ -21,7 +22,7 @@ namespace WelvoLor.Interface
         private readonly int baudIndex;
         private readonly List<byte> buff = new List<byte>();
         private COMForUpgrade comUp;
-        private uint id;
+        private int radarNo;
 
         public SR71Link(string typeStr, int baudIndex, string com, string baud)
         {
@@ -68,16 +69,16 @@ namespace WelvoLor.Interface
             int n = Can_Instruction.ReadNOMR72(2000, new uint[] { 0x60A, 0x60B, 0x700, 0x201, 0x600, 0x701 });
             if (n == -1) return false;
             Can_Functionl.str_RadarNo = n;
-            id = (uint)(0x500 + (n << 4));
+            radarNo = n;
             return true;
         }
 
         /// <summary>
-        /// Sends one 8-byte frame; frames are spaced 100 ms apart on CAN and 500 ms on serial.
+        /// Sends one 8-byte frame with this ID; frames are spaced 100 ms apart on CAN and 500 ms on serial.
         /// </summary>
-        public void Write(byte[] frame)
+        public void Write(byte[] frame, ushort frameId = 0x500)
         {
-            Send(frame);
+            Send(frame, frameId);
             Thread.Sleep(IsCan ? 100 : 500);
         }
 
@@ -93,7 +94,7 @@ namespace WelvoLor.Interface
                 int count = comUp.GetBufferCount();
                 if (count > 0) comUp.Receiv(ref read, 0, count);
             }
-            Send(new byte[] { cmd, 0, 0, 0, 0, 0, 0, 0 });
+            Send(new byte[] { cmd, 0, 0, 0, 0, 0, 0, 0 }, 0x500);
             if (!IsCan) return Next(0x0501, cmd | 0x80);
             for (int i = 0; i < 150; i++)
             {
@@ -141,14 +142,14 @@ namespace WelvoLor.Interface
             Can_Functionl.Close();
         }
 
-        private void Send(byte[] frame)
+        private void Send(byte[] frame, ushort frameId)
         {
             if (IsCan)
             {
-                Can_Functionl.SendInstruction(frame, id, false);
+                Can_Functionl.SendInstruction(frame, (uint)(frameId + (radarNo << 4)), false);
                 return;
             }
-            List<byte> usart_send = new List<byte>() { 0xAA, 0xAA, 0x00, 0x05 };
+            List<byte> usart_send = new List<byte>() { 0xAA, 0xAA, (byte)frameId, (byte)(frameId >> 8) };
             usart_send.AddRange(frame);
             usart_send.Add(0x55);
             usart_send.Add(0x55);

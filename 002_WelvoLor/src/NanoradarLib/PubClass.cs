@@ -200,12 +200,12 @@ namespace NanoradarLib
 
         /// <summary>
         /// The dialogs' error box: the text of the key (section ErrorInfo unless named) under the
-        /// Prompt caption.
+        /// Prompt caption, with the error icon unless another is named.
         /// </summary>
-        public static void ShowError(string key, string section = "ErrorInfo")
+        public static void ShowError(string key, string section = "ErrorInfo", MessageBoxIcon icon = MessageBoxIcon.Error)
         {
             MessageBox.Show(MultiLanguage.LanguageText(section, key), MultiLanguage.LanguageText("CurrencyInfo", "Prompt"),
-                            MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            MessageBoxButtons.OK, icon);
         }
 
         /// <summary>
