@@ -185,8 +185,8 @@ namespace WelvoLor
         #endregion
 
         protected CCWin.SkinControl.SkinPanel skinPanel4;
-        private System.Windows.Forms.Panel panel1;
-        private System.Windows.Forms.Label ts_Main;
+        protected System.Windows.Forms.Panel panel1;
+        protected System.Windows.Forms.Label ts_Main;
         protected CCWin.SkinControl.SkinMenuStrip skinMenuStrip1;
         private System.Windows.Forms.ToolStripMenuItem ts_Close;
         protected CCWin.SkinControl.SkinButton but_Application;

@@ -28,36 +28,53 @@ namespace WelvoLor
             this.skinPanel4.Controls.Add(this.chb_Birc_Type);
             this.skinPanel4.Controls.Add(this.chb_Wide_Type);
             //
+            // panel1
+            //
+            this.panel1.Size = new System.Drawing.Size(398, 31);
+            //
+            // ts_Main
+            //
+            this.ts_Main.Location = new System.Drawing.Point(3, 7);
+            this.ts_Main.Text = "Object display";
+            //
             // skinMenuStrip1
             //
             this.skinMenuStrip1.Location = new System.Drawing.Point(364, 0);
+            this.skinMenuStrip1.Size = new System.Drawing.Size(35, 26);
             //
             // but_Application
             //
             this.but_Application.Location = new System.Drawing.Point(150, 300);
+            this.but_Application.Size = new System.Drawing.Size(100, 30);
             //
             // chb_All
             //
+            this.chb_All.Location = new System.Drawing.Point(40, 50);
             this.chb_All.Tag = "Object_All";
             //
             // chb_Moving
             //
+            this.chb_Moving.Location = new System.Drawing.Point(40, 80);
             this.chb_Moving.Tag = "Object_Moving";
             //
             // chb_Oncoming
             //
+            this.chb_Oncoming.Location = new System.Drawing.Point(40, 110);
             this.chb_Oncoming.Tag = "Object_Oncoming";
             //
             // chb_Stationary
             //
+            this.chb_Stationary.Location = new System.Drawing.Point(40, 140);
             this.chb_Stationary.Tag = "Object_Stationary";
             //
             // chb_Crossing
             //
+            this.chb_Crossing.Location = new System.Drawing.Point(40, 170);
             this.chb_Crossing.Tag = "Object_Crossing";
             //
             // chb_CrossingStationary
             //
+            this.chb_CrossingStationary.Location = new System.Drawing.Point(40, 200);
             this.chb_CrossingStationary.Tag = "Object_CrossingStationary";
             //
             // chb_All_Type
@@ -134,6 +151,8 @@ namespace WelvoLor
             //
             // ObjectForm
             //
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(400, 350);
             this.Name = "ObjectForm";
             this.skinPanel4.ResumeLayout(false);
