@@ -29,7 +29,7 @@ namespace WelvoLor
             skinMenuStrip1.ItemHover = skinPanel4.BackColor;
             PubClass.CarriagEvent(panel1);
             PubClass.str_Coordinate = this.Location;
-            panel1.MouseMove += (s, a) => Location = PubClass.str_Coordinate;
+            panel1.MouseMove += new MouseEventHandler(this._MouseMove);
             Serial_PortUtil.SetPortNameValues(cbb_Port);
             Serial_PortUtil.SetBauRateValues(cbb_Baud);
             if (cbb_Port.Items.Count > 0) cbb_Port.SelectedIndex = 0;
@@ -39,6 +39,11 @@ namespace WelvoLor
             rb_COM.Text = MultiLanguage.LanguageText("AliveForm", "rb_COM");
             lb_Baud.Text = MultiLanguage.LanguageText("AliveForm", "lb_Baud");
             but_Check.Text = MultiLanguage.LanguageText("AliveForm", "but_Check");
+        }
+
+        public void _MouseMove(object sender, MouseEventArgs e)
+        {
+            this.Location = PubClass.str_Coordinate;
         }
 
         private void ts_Close_Click(object sender, EventArgs e)

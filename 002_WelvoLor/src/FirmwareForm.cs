@@ -44,11 +44,16 @@ namespace WelvoLor
             skinMenuStrip1.ItemHover = skinPanel4.BackColor;
             PubClass.CarriagEvent(panel1);
             PubClass.str_Coordinate = this.Location;
-            panel1.MouseMove += (s, a) => Location = PubClass.str_Coordinate;
+            panel1.MouseMove += new MouseEventHandler(this._MouseMove);
             radarName = ConfigXML.GetKeyString("RadarName", "ARS408");
             LoadLanguage();
             // The event is static: subscribed before any download, unsubscribed when the form closes.
             Can_Instruction.ProcessDe += ShowProgress;
+        }
+
+        public void _MouseMove(object sender, MouseEventArgs e)
+        {
+            this.Location = PubClass.str_Coordinate;
         }
 
         private void FirmwareForm_FormClosed(object sender, FormClosedEventArgs e)

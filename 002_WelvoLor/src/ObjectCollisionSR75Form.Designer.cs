@@ -1,7 +1,3 @@
-using System.Drawing;
-using System.Windows.Forms;
-using CCWin.SkinControl;
-
 namespace WelvoLor
 {
     partial class ObjectCollisionSR75Form
@@ -25,29 +21,69 @@ namespace WelvoLor
             this.skinMenuStrip1 = new CCWin.SkinControl.SkinMenuStrip();
             this.ts_Close = new System.Windows.Forms.ToolStripMenuItem();
             this.but_Application = new CCWin.SkinControl.SkinButton();
+            this.lb_X1 = new System.Windows.Forms.Label();
+            this.lb_Y1 = new System.Windows.Forms.Label();
+            this.lb_X2 = new System.Windows.Forms.Label();
+            this.lb_Y2 = new System.Windows.Forms.Label();
+            this.lb_Warning = new System.Windows.Forms.Label();
+            this.lb_MaxNum = new System.Windows.Forms.Label();
+            this.cb_Area1 = new CCWin.SkinControl.SkinCheckBox();
+            this.txt_Point1_X1 = new CCWin.SkinControl.SkinTextBox();
+            this.txt_Point1_Y1 = new CCWin.SkinControl.SkinTextBox();
+            this.txt_Point1_X2 = new CCWin.SkinControl.SkinTextBox();
+            this.txt_Point1_Y2 = new CCWin.SkinControl.SkinTextBox();
+            this.cb_Warning1 = new CCWin.SkinControl.SkinCheckBox();
+            this.txt_MaxNum1 = new CCWin.SkinControl.SkinTextBox();
+            this.cb_Area2 = new CCWin.SkinControl.SkinCheckBox();
+            this.txt_Point2_X1 = new CCWin.SkinControl.SkinTextBox();
+            this.txt_Point2_Y1 = new CCWin.SkinControl.SkinTextBox();
+            this.txt_Point2_X2 = new CCWin.SkinControl.SkinTextBox();
+            this.txt_Point2_Y2 = new CCWin.SkinControl.SkinTextBox();
+            this.cb_Warning2 = new CCWin.SkinControl.SkinCheckBox();
+            this.txt_MaxNum2 = new CCWin.SkinControl.SkinTextBox();
+            this.cb_Area3 = new CCWin.SkinControl.SkinCheckBox();
+            this.txt_Point3_X1 = new CCWin.SkinControl.SkinTextBox();
+            this.txt_Point3_Y1 = new CCWin.SkinControl.SkinTextBox();
+            this.txt_Point3_X2 = new CCWin.SkinControl.SkinTextBox();
+            this.txt_Point3_Y2 = new CCWin.SkinControl.SkinTextBox();
+            this.cb_Warning3 = new CCWin.SkinControl.SkinCheckBox();
+            this.txt_MaxNum3 = new CCWin.SkinControl.SkinTextBox();
             this.skinPanel4.SuspendLayout();
             this.panel1.SuspendLayout();
             this.skinMenuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
-            // the column heads, then zones 1 to 3, one row each: enabled, X1, Y1, X2, Y2, warning, maximum targets
-            // 
-            for (int c = 0; c < 4; c++) this.Head(new string[] { "X1 (m)", "Y1 (m)", "X2 (m)", "Y2 (m)" }[c], 105 + c * 90);
-            this.lb_Warning = this.Head("报警", 455);
-            this.lb_MaxNum = this.Head("最大目标数", 510);
-            for (int i = 0; i < 3; i++)
-            {
-                int top = 70 + i * 36;
-                this.cb_Area[i] = this.Check("cb_Area" + (i + 1), "防区" + (i + 1), 15, top, 80);
-                for (int c = 0; c < 4; c++) this.txt_Point[i, c] = this.Box("txt_Point" + (i + 1) + "_" + c, 100 + c * 90, top);
-                this.cb_Warning[i] = this.Check("cb_Warning" + (i + 1), "", 465, top, 20);
-                this.txt_MaxNum[i] = this.Box("txt_MaxNum" + (i + 1), 515, top);
-            }
-            // 
             // skinPanel4
             // 
             this.skinPanel4.BackColor = System.Drawing.Color.FromArgb(0, 52, 63);
             this.skinPanel4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.skinPanel4.Controls.Add(this.lb_X1);
+            this.skinPanel4.Controls.Add(this.lb_Y1);
+            this.skinPanel4.Controls.Add(this.lb_X2);
+            this.skinPanel4.Controls.Add(this.lb_Y2);
+            this.skinPanel4.Controls.Add(this.lb_Warning);
+            this.skinPanel4.Controls.Add(this.lb_MaxNum);
+            this.skinPanel4.Controls.Add(this.cb_Area1);
+            this.skinPanel4.Controls.Add(this.txt_Point1_X1);
+            this.skinPanel4.Controls.Add(this.txt_Point1_Y1);
+            this.skinPanel4.Controls.Add(this.txt_Point1_X2);
+            this.skinPanel4.Controls.Add(this.txt_Point1_Y2);
+            this.skinPanel4.Controls.Add(this.cb_Warning1);
+            this.skinPanel4.Controls.Add(this.txt_MaxNum1);
+            this.skinPanel4.Controls.Add(this.cb_Area2);
+            this.skinPanel4.Controls.Add(this.txt_Point2_X1);
+            this.skinPanel4.Controls.Add(this.txt_Point2_Y1);
+            this.skinPanel4.Controls.Add(this.txt_Point2_X2);
+            this.skinPanel4.Controls.Add(this.txt_Point2_Y2);
+            this.skinPanel4.Controls.Add(this.cb_Warning2);
+            this.skinPanel4.Controls.Add(this.txt_MaxNum2);
+            this.skinPanel4.Controls.Add(this.cb_Area3);
+            this.skinPanel4.Controls.Add(this.txt_Point3_X1);
+            this.skinPanel4.Controls.Add(this.txt_Point3_Y1);
+            this.skinPanel4.Controls.Add(this.txt_Point3_X2);
+            this.skinPanel4.Controls.Add(this.txt_Point3_Y2);
+            this.skinPanel4.Controls.Add(this.cb_Warning3);
+            this.skinPanel4.Controls.Add(this.txt_MaxNum3);
             this.skinPanel4.Controls.Add(this.but_Application);
             this.skinPanel4.Controls.Add(this.panel1);
             this.skinPanel4.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -55,6 +91,306 @@ namespace WelvoLor
             this.skinPanel4.Name = "skinPanel4";
             this.skinPanel4.Size = new System.Drawing.Size(620, 230);
             this.skinPanel4.TabIndex = 60;
+            // 
+            // lb_X1
+            // 
+            this.lb_X1.AutoSize = true;
+            this.lb_X1.Font = new System.Drawing.Font("微软雅黑", 9F);
+            this.lb_X1.ForeColor = System.Drawing.Color.White;
+            this.lb_X1.Location = new System.Drawing.Point(105, 44);
+            this.lb_X1.Name = "lb_X1";
+            this.lb_X1.Text = "X1 (m)";
+            // 
+            // lb_Y1
+            // 
+            this.lb_Y1.AutoSize = true;
+            this.lb_Y1.Font = new System.Drawing.Font("微软雅黑", 9F);
+            this.lb_Y1.ForeColor = System.Drawing.Color.White;
+            this.lb_Y1.Location = new System.Drawing.Point(195, 44);
+            this.lb_Y1.Name = "lb_Y1";
+            this.lb_Y1.Text = "Y1 (m)";
+            // 
+            // lb_X2
+            // 
+            this.lb_X2.AutoSize = true;
+            this.lb_X2.Font = new System.Drawing.Font("微软雅黑", 9F);
+            this.lb_X2.ForeColor = System.Drawing.Color.White;
+            this.lb_X2.Location = new System.Drawing.Point(285, 44);
+            this.lb_X2.Name = "lb_X2";
+            this.lb_X2.Text = "X2 (m)";
+            // 
+            // lb_Y2
+            // 
+            this.lb_Y2.AutoSize = true;
+            this.lb_Y2.Font = new System.Drawing.Font("微软雅黑", 9F);
+            this.lb_Y2.ForeColor = System.Drawing.Color.White;
+            this.lb_Y2.Location = new System.Drawing.Point(375, 44);
+            this.lb_Y2.Name = "lb_Y2";
+            this.lb_Y2.Text = "Y2 (m)";
+            // 
+            // lb_Warning
+            // 
+            this.lb_Warning.AutoSize = true;
+            this.lb_Warning.Font = new System.Drawing.Font("微软雅黑", 9F);
+            this.lb_Warning.ForeColor = System.Drawing.Color.White;
+            this.lb_Warning.Location = new System.Drawing.Point(455, 44);
+            this.lb_Warning.Name = "lb_Warning";
+            this.lb_Warning.Text = "报警";
+            // 
+            // lb_MaxNum
+            // 
+            this.lb_MaxNum.AutoSize = true;
+            this.lb_MaxNum.Font = new System.Drawing.Font("微软雅黑", 9F);
+            this.lb_MaxNum.ForeColor = System.Drawing.Color.White;
+            this.lb_MaxNum.Location = new System.Drawing.Point(510, 44);
+            this.lb_MaxNum.Name = "lb_MaxNum";
+            this.lb_MaxNum.Text = "最大目标数";
+            // 
+            // cb_Area1
+            // 
+            this.cb_Area1.BackColor = System.Drawing.Color.Transparent;
+            this.cb_Area1.Font = new System.Drawing.Font("微软雅黑", 9F);
+            this.cb_Area1.ForeColor = System.Drawing.Color.White;
+            this.cb_Area1.Location = new System.Drawing.Point(15, 73);
+            this.cb_Area1.Name = "cb_Area1";
+            this.cb_Area1.Size = new System.Drawing.Size(80, 21);
+            this.cb_Area1.Text = "防区1";
+            this.cb_Area1.UseVisualStyleBackColor = false;
+            // 
+            // txt_Point1_X1
+            // 
+            this.txt_Point1_X1.BackColor = System.Drawing.Color.White;
+            this.txt_Point1_X1.Location = new System.Drawing.Point(100, 70);
+            this.txt_Point1_X1.MaxLength = 5;
+            this.txt_Point1_X1.Name = "txt_Point1_X1";
+            this.txt_Point1_X1.Padding = new System.Windows.Forms.Padding(5);
+            this.txt_Point1_X1.Size = new System.Drawing.Size(80, 28);
+            this.txt_Point1_X1.SkinTxt.Font = new System.Drawing.Font("微软雅黑", 9F);
+            this.txt_Point1_X1.Text = "0";
+            this.txt_Point1_X1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // txt_Point1_Y1
+            // 
+            this.txt_Point1_Y1.BackColor = System.Drawing.Color.White;
+            this.txt_Point1_Y1.Location = new System.Drawing.Point(190, 70);
+            this.txt_Point1_Y1.MaxLength = 5;
+            this.txt_Point1_Y1.Name = "txt_Point1_Y1";
+            this.txt_Point1_Y1.Padding = new System.Windows.Forms.Padding(5);
+            this.txt_Point1_Y1.Size = new System.Drawing.Size(80, 28);
+            this.txt_Point1_Y1.SkinTxt.Font = new System.Drawing.Font("微软雅黑", 9F);
+            this.txt_Point1_Y1.Text = "0";
+            this.txt_Point1_Y1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // txt_Point1_X2
+            // 
+            this.txt_Point1_X2.BackColor = System.Drawing.Color.White;
+            this.txt_Point1_X2.Location = new System.Drawing.Point(280, 70);
+            this.txt_Point1_X2.MaxLength = 5;
+            this.txt_Point1_X2.Name = "txt_Point1_X2";
+            this.txt_Point1_X2.Padding = new System.Windows.Forms.Padding(5);
+            this.txt_Point1_X2.Size = new System.Drawing.Size(80, 28);
+            this.txt_Point1_X2.SkinTxt.Font = new System.Drawing.Font("微软雅黑", 9F);
+            this.txt_Point1_X2.Text = "0";
+            this.txt_Point1_X2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // txt_Point1_Y2
+            // 
+            this.txt_Point1_Y2.BackColor = System.Drawing.Color.White;
+            this.txt_Point1_Y2.Location = new System.Drawing.Point(370, 70);
+            this.txt_Point1_Y2.MaxLength = 5;
+            this.txt_Point1_Y2.Name = "txt_Point1_Y2";
+            this.txt_Point1_Y2.Padding = new System.Windows.Forms.Padding(5);
+            this.txt_Point1_Y2.Size = new System.Drawing.Size(80, 28);
+            this.txt_Point1_Y2.SkinTxt.Font = new System.Drawing.Font("微软雅黑", 9F);
+            this.txt_Point1_Y2.Text = "0";
+            this.txt_Point1_Y2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // cb_Warning1
+            // 
+            this.cb_Warning1.BackColor = System.Drawing.Color.Transparent;
+            this.cb_Warning1.Font = new System.Drawing.Font("微软雅黑", 9F);
+            this.cb_Warning1.ForeColor = System.Drawing.Color.White;
+            this.cb_Warning1.Location = new System.Drawing.Point(465, 73);
+            this.cb_Warning1.Name = "cb_Warning1";
+            this.cb_Warning1.Size = new System.Drawing.Size(20, 21);
+            this.cb_Warning1.Text = "";
+            this.cb_Warning1.UseVisualStyleBackColor = false;
+            // 
+            // txt_MaxNum1
+            // 
+            this.txt_MaxNum1.BackColor = System.Drawing.Color.White;
+            this.txt_MaxNum1.Location = new System.Drawing.Point(515, 70);
+            this.txt_MaxNum1.MaxLength = 5;
+            this.txt_MaxNum1.Name = "txt_MaxNum1";
+            this.txt_MaxNum1.Padding = new System.Windows.Forms.Padding(5);
+            this.txt_MaxNum1.Size = new System.Drawing.Size(80, 28);
+            this.txt_MaxNum1.SkinTxt.Font = new System.Drawing.Font("微软雅黑", 9F);
+            this.txt_MaxNum1.Text = "0";
+            this.txt_MaxNum1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // cb_Area2
+            // 
+            this.cb_Area2.BackColor = System.Drawing.Color.Transparent;
+            this.cb_Area2.Font = new System.Drawing.Font("微软雅黑", 9F);
+            this.cb_Area2.ForeColor = System.Drawing.Color.White;
+            this.cb_Area2.Location = new System.Drawing.Point(15, 109);
+            this.cb_Area2.Name = "cb_Area2";
+            this.cb_Area2.Size = new System.Drawing.Size(80, 21);
+            this.cb_Area2.Text = "防区2";
+            this.cb_Area2.UseVisualStyleBackColor = false;
+            // 
+            // txt_Point2_X1
+            // 
+            this.txt_Point2_X1.BackColor = System.Drawing.Color.White;
+            this.txt_Point2_X1.Location = new System.Drawing.Point(100, 106);
+            this.txt_Point2_X1.MaxLength = 5;
+            this.txt_Point2_X1.Name = "txt_Point2_X1";
+            this.txt_Point2_X1.Padding = new System.Windows.Forms.Padding(5);
+            this.txt_Point2_X1.Size = new System.Drawing.Size(80, 28);
+            this.txt_Point2_X1.SkinTxt.Font = new System.Drawing.Font("微软雅黑", 9F);
+            this.txt_Point2_X1.Text = "0";
+            this.txt_Point2_X1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // txt_Point2_Y1
+            // 
+            this.txt_Point2_Y1.BackColor = System.Drawing.Color.White;
+            this.txt_Point2_Y1.Location = new System.Drawing.Point(190, 106);
+            this.txt_Point2_Y1.MaxLength = 5;
+            this.txt_Point2_Y1.Name = "txt_Point2_Y1";
+            this.txt_Point2_Y1.Padding = new System.Windows.Forms.Padding(5);
+            this.txt_Point2_Y1.Size = new System.Drawing.Size(80, 28);
+            this.txt_Point2_Y1.SkinTxt.Font = new System.Drawing.Font("微软雅黑", 9F);
+            this.txt_Point2_Y1.Text = "0";
+            this.txt_Point2_Y1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // txt_Point2_X2
+            // 
+            this.txt_Point2_X2.BackColor = System.Drawing.Color.White;
+            this.txt_Point2_X2.Location = new System.Drawing.Point(280, 106);
+            this.txt_Point2_X2.MaxLength = 5;
+            this.txt_Point2_X2.Name = "txt_Point2_X2";
+            this.txt_Point2_X2.Padding = new System.Windows.Forms.Padding(5);
+            this.txt_Point2_X2.Size = new System.Drawing.Size(80, 28);
+            this.txt_Point2_X2.SkinTxt.Font = new System.Drawing.Font("微软雅黑", 9F);
+            this.txt_Point2_X2.Text = "0";
+            this.txt_Point2_X2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // txt_Point2_Y2
+            // 
+            this.txt_Point2_Y2.BackColor = System.Drawing.Color.White;
+            this.txt_Point2_Y2.Location = new System.Drawing.Point(370, 106);
+            this.txt_Point2_Y2.MaxLength = 5;
+            this.txt_Point2_Y2.Name = "txt_Point2_Y2";
+            this.txt_Point2_Y2.Padding = new System.Windows.Forms.Padding(5);
+            this.txt_Point2_Y2.Size = new System.Drawing.Size(80, 28);
+            this.txt_Point2_Y2.SkinTxt.Font = new System.Drawing.Font("微软雅黑", 9F);
+            this.txt_Point2_Y2.Text = "0";
+            this.txt_Point2_Y2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // cb_Warning2
+            // 
+            this.cb_Warning2.BackColor = System.Drawing.Color.Transparent;
+            this.cb_Warning2.Font = new System.Drawing.Font("微软雅黑", 9F);
+            this.cb_Warning2.ForeColor = System.Drawing.Color.White;
+            this.cb_Warning2.Location = new System.Drawing.Point(465, 109);
+            this.cb_Warning2.Name = "cb_Warning2";
+            this.cb_Warning2.Size = new System.Drawing.Size(20, 21);
+            this.cb_Warning2.Text = "";
+            this.cb_Warning2.UseVisualStyleBackColor = false;
+            // 
+            // txt_MaxNum2
+            // 
+            this.txt_MaxNum2.BackColor = System.Drawing.Color.White;
+            this.txt_MaxNum2.Location = new System.Drawing.Point(515, 106);
+            this.txt_MaxNum2.MaxLength = 5;
+            this.txt_MaxNum2.Name = "txt_MaxNum2";
+            this.txt_MaxNum2.Padding = new System.Windows.Forms.Padding(5);
+            this.txt_MaxNum2.Size = new System.Drawing.Size(80, 28);
+            this.txt_MaxNum2.SkinTxt.Font = new System.Drawing.Font("微软雅黑", 9F);
+            this.txt_MaxNum2.Text = "0";
+            this.txt_MaxNum2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // cb_Area3
+            // 
+            this.cb_Area3.BackColor = System.Drawing.Color.Transparent;
+            this.cb_Area3.Font = new System.Drawing.Font("微软雅黑", 9F);
+            this.cb_Area3.ForeColor = System.Drawing.Color.White;
+            this.cb_Area3.Location = new System.Drawing.Point(15, 145);
+            this.cb_Area3.Name = "cb_Area3";
+            this.cb_Area3.Size = new System.Drawing.Size(80, 21);
+            this.cb_Area3.Text = "防区3";
+            this.cb_Area3.UseVisualStyleBackColor = false;
+            // 
+            // txt_Point3_X1
+            // 
+            this.txt_Point3_X1.BackColor = System.Drawing.Color.White;
+            this.txt_Point3_X1.Location = new System.Drawing.Point(100, 142);
+            this.txt_Point3_X1.MaxLength = 5;
+            this.txt_Point3_X1.Name = "txt_Point3_X1";
+            this.txt_Point3_X1.Padding = new System.Windows.Forms.Padding(5);
+            this.txt_Point3_X1.Size = new System.Drawing.Size(80, 28);
+            this.txt_Point3_X1.SkinTxt.Font = new System.Drawing.Font("微软雅黑", 9F);
+            this.txt_Point3_X1.Text = "0";
+            this.txt_Point3_X1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // txt_Point3_Y1
+            // 
+            this.txt_Point3_Y1.BackColor = System.Drawing.Color.White;
+            this.txt_Point3_Y1.Location = new System.Drawing.Point(190, 142);
+            this.txt_Point3_Y1.MaxLength = 5;
+            this.txt_Point3_Y1.Name = "txt_Point3_Y1";
+            this.txt_Point3_Y1.Padding = new System.Windows.Forms.Padding(5);
+            this.txt_Point3_Y1.Size = new System.Drawing.Size(80, 28);
+            this.txt_Point3_Y1.SkinTxt.Font = new System.Drawing.Font("微软雅黑", 9F);
+            this.txt_Point3_Y1.Text = "0";
+            this.txt_Point3_Y1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // txt_Point3_X2
+            // 
+            this.txt_Point3_X2.BackColor = System.Drawing.Color.White;
+            this.txt_Point3_X2.Location = new System.Drawing.Point(280, 142);
+            this.txt_Point3_X2.MaxLength = 5;
+            this.txt_Point3_X2.Name = "txt_Point3_X2";
+            this.txt_Point3_X2.Padding = new System.Windows.Forms.Padding(5);
+            this.txt_Point3_X2.Size = new System.Drawing.Size(80, 28);
+            this.txt_Point3_X2.SkinTxt.Font = new System.Drawing.Font("微软雅黑", 9F);
+            this.txt_Point3_X2.Text = "0";
+            this.txt_Point3_X2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // txt_Point3_Y2
+            // 
+            this.txt_Point3_Y2.BackColor = System.Drawing.Color.White;
+            this.txt_Point3_Y2.Location = new System.Drawing.Point(370, 142);
+            this.txt_Point3_Y2.MaxLength = 5;
+            this.txt_Point3_Y2.Name = "txt_Point3_Y2";
+            this.txt_Point3_Y2.Padding = new System.Windows.Forms.Padding(5);
+            this.txt_Point3_Y2.Size = new System.Drawing.Size(80, 28);
+            this.txt_Point3_Y2.SkinTxt.Font = new System.Drawing.Font("微软雅黑", 9F);
+            this.txt_Point3_Y2.Text = "0";
+            this.txt_Point3_Y2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // cb_Warning3
+            // 
+            this.cb_Warning3.BackColor = System.Drawing.Color.Transparent;
+            this.cb_Warning3.Font = new System.Drawing.Font("微软雅黑", 9F);
+            this.cb_Warning3.ForeColor = System.Drawing.Color.White;
+            this.cb_Warning3.Location = new System.Drawing.Point(465, 145);
+            this.cb_Warning3.Name = "cb_Warning3";
+            this.cb_Warning3.Size = new System.Drawing.Size(20, 21);
+            this.cb_Warning3.Text = "";
+            this.cb_Warning3.UseVisualStyleBackColor = false;
+            // 
+            // txt_MaxNum3
+            // 
+            this.txt_MaxNum3.BackColor = System.Drawing.Color.White;
+            this.txt_MaxNum3.Location = new System.Drawing.Point(515, 142);
+            this.txt_MaxNum3.MaxLength = 5;
+            this.txt_MaxNum3.Name = "txt_MaxNum3";
+            this.txt_MaxNum3.Padding = new System.Windows.Forms.Padding(5);
+            this.txt_MaxNum3.Size = new System.Drawing.Size(80, 28);
+            this.txt_MaxNum3.SkinTxt.Font = new System.Drawing.Font("微软雅黑", 9F);
+            this.txt_MaxNum3.Text = "0";
+            this.txt_MaxNum3.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // but_Application
             // 
@@ -148,61 +484,38 @@ namespace WelvoLor
             this.ResumeLayout(false);
         }
 
-        private Label Head(string text, int left)
-        {
-            Label label = new Label();
-            label.AutoSize = true;
-            label.Font = new Font("微软雅黑", 9F);
-            label.ForeColor = Color.White;
-            label.Location = new Point(left, 44);
-            label.Text = text;
-            this.skinPanel4.Controls.Add(label);
-            return label;
-        }
-
-        private SkinCheckBox Check(string name, string text, int left, int top, int width)
-        {
-            SkinCheckBox check = new SkinCheckBox();
-            check.BackColor = Color.Transparent;
-            check.Font = new Font("微软雅黑", 9F);
-            check.ForeColor = Color.White;
-            check.Location = new Point(left, top + 3);
-            check.Name = name;
-            check.Size = new Size(width, 21);
-            check.Text = text;
-            check.UseVisualStyleBackColor = false;
-            this.skinPanel4.Controls.Add(check);
-            return check;
-        }
-
-        private SkinTextBox Box(string name, int left, int top)
-        {
-            SkinTextBox box = new SkinTextBox();
-            box.BackColor = Color.White;
-            box.Location = new Point(left, top);
-            box.MaxLength = 5;
-            box.Name = name;
-            box.Padding = new Padding(5);
-            box.Size = new Size(80, 28);
-            box.SkinTxt.Font = new Font("微软雅黑", 9F);
-            box.TextAlign = HorizontalAlignment.Center;
-            box.Text = "0";
-            this.skinPanel4.Controls.Add(box);
-            return box;
-        }
-
-        private SkinPanel skinPanel4;
-        private Panel panel1;
-        private Label ts_Main;
-        private SkinMenuStrip skinMenuStrip1;
-        private ToolStripMenuItem ts_Close;
-        private SkinButton but_Application;
-        private Label lb_Warning;
-        private Label lb_MaxNum;
-        private SkinCheckBox[] cb_Area = new SkinCheckBox[3];
-        private SkinCheckBox[] cb_Warning = new SkinCheckBox[3];
-        /// <summary>The corners of zones 1 to 3: [zone, X1 / Y1 / X2 / Y2].</summary>
-        private SkinTextBox[,] txt_Point = new SkinTextBox[3, 4];
-        private SkinTextBox[] txt_MaxNum = new SkinTextBox[3];
+        private CCWin.SkinControl.SkinPanel skinPanel4;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Label ts_Main;
+        private CCWin.SkinControl.SkinMenuStrip skinMenuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem ts_Close;
+        private CCWin.SkinControl.SkinButton but_Application;
+        private System.Windows.Forms.Label lb_X1;
+        private System.Windows.Forms.Label lb_Y1;
+        private System.Windows.Forms.Label lb_X2;
+        private System.Windows.Forms.Label lb_Y2;
+        private System.Windows.Forms.Label lb_Warning;
+        private System.Windows.Forms.Label lb_MaxNum;
+        private CCWin.SkinControl.SkinCheckBox cb_Area1;
+        private CCWin.SkinControl.SkinTextBox txt_Point1_X1;
+        private CCWin.SkinControl.SkinTextBox txt_Point1_Y1;
+        private CCWin.SkinControl.SkinTextBox txt_Point1_X2;
+        private CCWin.SkinControl.SkinTextBox txt_Point1_Y2;
+        private CCWin.SkinControl.SkinCheckBox cb_Warning1;
+        private CCWin.SkinControl.SkinTextBox txt_MaxNum1;
+        private CCWin.SkinControl.SkinCheckBox cb_Area2;
+        private CCWin.SkinControl.SkinTextBox txt_Point2_X1;
+        private CCWin.SkinControl.SkinTextBox txt_Point2_Y1;
+        private CCWin.SkinControl.SkinTextBox txt_Point2_X2;
+        private CCWin.SkinControl.SkinTextBox txt_Point2_Y2;
+        private CCWin.SkinControl.SkinCheckBox cb_Warning2;
+        private CCWin.SkinControl.SkinTextBox txt_MaxNum2;
+        private CCWin.SkinControl.SkinCheckBox cb_Area3;
+        private CCWin.SkinControl.SkinTextBox txt_Point3_X1;
+        private CCWin.SkinControl.SkinTextBox txt_Point3_Y1;
+        private CCWin.SkinControl.SkinTextBox txt_Point3_X2;
+        private CCWin.SkinControl.SkinTextBox txt_Point3_Y2;
+        private CCWin.SkinControl.SkinCheckBox cb_Warning3;
+        private CCWin.SkinControl.SkinTextBox txt_MaxNum3;
     }
 }

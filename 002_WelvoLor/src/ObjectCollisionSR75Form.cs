@@ -25,9 +25,19 @@ namespace WelvoLor
 
         private Serial_PortUtil str_SerPort = null;
 
+        private readonly SkinCheckBox[] cb_Area, cb_Warning;
+        /// <summary>The corners of zones 1 to 3: [zone, X1 / Y1 / X2 / Y2].</summary>
+        private readonly SkinTextBox[,] txt_Point;
+        private readonly SkinTextBox[] txt_MaxNum;
+
         public ObjectCollisionSR75Form()
         {
             InitializeComponent();
+            cb_Area = new SkinCheckBox[] { cb_Area1, cb_Area2, cb_Area3 };
+            cb_Warning = new SkinCheckBox[] { cb_Warning1, cb_Warning2, cb_Warning3 };
+            txt_Point = new SkinTextBox[,] { { txt_Point1_X1, txt_Point1_Y1, txt_Point1_X2, txt_Point1_Y2 },
+                { txt_Point2_X1, txt_Point2_Y1, txt_Point2_X2, txt_Point2_Y2 }, { txt_Point3_X1, txt_Point3_Y1, txt_Point3_X2, txt_Point3_Y2 } };
+            txt_MaxNum = new SkinTextBox[] { txt_MaxNum1, txt_MaxNum2, txt_MaxNum3 };
         }
 
         private void ObjectCollisionSR75Form_Load(object sender, EventArgs e)
@@ -37,10 +47,15 @@ namespace WelvoLor
             skinMenuStrip1.ItemHover = skinPanel4.BackColor;
             PubClass.CarriagEvent(panel1);
             PubClass.str_Coordinate = Location;
-            panel1.MouseMove += (s, a) => Location = PubClass.str_Coordinate;
+            panel1.MouseMove += new MouseEventHandler(this._MouseMove);
             foreach (SkinTextBox box in txt_Point) box.SkinTxt.KeyPress += PubClass._KeyPress;
             foreach (SkinTextBox box in txt_MaxNum) box.SkinTxt.KeyPress += TextLimit._IDFilter;
             LoadLanguage();
+        }
+
+        public void _MouseMove(object sender, MouseEventArgs e)
+        {
+            this.Location = PubClass.str_Coordinate;
         }
 
         private void LoadLanguage()

@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Windows.Forms;
 using NanoradarLib;
 using WelvoLor.Interface;
@@ -27,23 +26,17 @@ namespace WelvoLor
         private static RoadParams last;
 
         private const int RoadMax = 8;
-        private readonly Label[] lb_Road = new Label[RoadMax];
-        private readonly TextBox[] tb_Width = new TextBox[RoadMax];
-        private readonly ComboBox[] cbb_Dir = new ComboBox[RoadMax];
+        private readonly Label[] lb_Road;
+        private readonly TextBox[] tb_Width;
+        /// <summary>The lanes' directions (item index = RoadDirList code).</summary>
+        private readonly ComboBox[] cbb_Dir;
 
         public RoadParamsAndDirForm()
         {
             InitializeComponent();
-            // One row a lane under the column headers: its width and its direction (item index =
-            // RoadDirList code).
-            for (int i = 0; i < RoadMax; i++)
-            {
-                int y = lb_Width.Bottom + 3 + (lb_Width.Height + 3) * i;
-                lb_Road[i] = new Label { Bounds = new Rectangle(lb_RoadNum.Left, y, lb_RoadNum.Width, lb_Width.Height), ForeColor = Color.White, TextAlign = ContentAlignment.MiddleRight };
-                tb_Width[i] = new TextBox { Bounds = new Rectangle(lb_Width.Left, y, lb_Width.Width, lb_Width.Height), TextAlign = HorizontalAlignment.Center };
-                cbb_Dir[i] = new ComboBox { Bounds = new Rectangle(lb_Dir.Left, y, lb_Dir.Width, lb_Width.Height), DropDownStyle = ComboBoxStyle.DropDownList };
-                skinPanel1.Controls.AddRange(new Control[] { lb_Road[i], tb_Width[i], cbb_Dir[i] });
-            }
+            lb_Road = new Label[] { lb_Road1, lb_Road2, lb_Road3, lb_Road4, lb_Road5, lb_Road6, lb_Road7, lb_Road8 };
+            tb_Width = new TextBox[] { tb_Width1, tb_Width2, tb_Width3, tb_Width4, tb_Width5, tb_Width6, tb_Width7, tb_Width8 };
+            cbb_Dir = new ComboBox[] { cbb_Dir1, cbb_Dir2, cbb_Dir3, cbb_Dir4, cbb_Dir5, cbb_Dir6, cbb_Dir7, cbb_Dir8 };
         }
 
         protected override CreateParams CreateParams

@@ -29,7 +29,7 @@ namespace WelvoLor.Interface
             skinMenuStrip1.ItemHover = skinPanel1.BackColor;
             PubClass.CarriagEvent(panel1);
             PubClass.str_Coordinate = this.Location;
-            panel1.MouseMove += (s, a) => this.Location = PubClass.str_Coordinate;
+            panel1.MouseMove += new MouseEventHandler(this._MouseMove);
 
             this.Text = MultiLanguage.LanguageText("CurrencyInfo", "System_Name");
             ts_Main.Text = MultiLanguage.LanguageText("MainForm", "ts_FilterModeConfig");
@@ -39,6 +39,11 @@ namespace WelvoLor.Interface
             // Index 0 or 1 is sent unchanged as the filter mode.
             cbb_AreaFilterMode.Items.Add(MultiLanguage.LanguageText("ParamsFor71Form", "Item_Show"));
             cbb_AreaFilterMode.Items.Add(MultiLanguage.LanguageText("ParamsFor71Form", "Item_None"));
+        }
+
+        public void _MouseMove(object sender, MouseEventArgs e)
+        {
+            this.Location = PubClass.str_Coordinate;
         }
 
         private void ts_Close_Click(object sender, EventArgs e)

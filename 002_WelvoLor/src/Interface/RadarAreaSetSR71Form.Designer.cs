@@ -30,6 +30,21 @@ namespace WelvoLor.Interface
             this.cb_A = new System.Windows.Forms.CheckBox();
             this.cb_B = new System.Windows.Forms.CheckBox();
             this.cb_C = new System.Windows.Forms.CheckBox();
+            this.tb_A_Max = new CCWin.SkinControl.SkinTextBox();
+            this.tb_A_X1 = new CCWin.SkinControl.SkinTextBox();
+            this.tb_A_Y1 = new CCWin.SkinControl.SkinTextBox();
+            this.tb_A_X2 = new CCWin.SkinControl.SkinTextBox();
+            this.tb_A_Y2 = new CCWin.SkinControl.SkinTextBox();
+            this.tb_B_Max = new CCWin.SkinControl.SkinTextBox();
+            this.tb_B_X1 = new CCWin.SkinControl.SkinTextBox();
+            this.tb_B_Y1 = new CCWin.SkinControl.SkinTextBox();
+            this.tb_B_X2 = new CCWin.SkinControl.SkinTextBox();
+            this.tb_B_Y2 = new CCWin.SkinControl.SkinTextBox();
+            this.tb_C_Max = new CCWin.SkinControl.SkinTextBox();
+            this.tb_C_X1 = new CCWin.SkinControl.SkinTextBox();
+            this.tb_C_Y1 = new CCWin.SkinControl.SkinTextBox();
+            this.tb_C_X2 = new CCWin.SkinControl.SkinTextBox();
+            this.tb_C_Y2 = new CCWin.SkinControl.SkinTextBox();
             this.but_Read = new CCWin.SkinControl.SkinButton();
             this.but_Application = new CCWin.SkinControl.SkinButton();
             this.skinPanel1.SuspendLayout();
@@ -52,6 +67,21 @@ namespace WelvoLor.Interface
             this.skinPanel1.Controls.Add(this.cb_B);
             this.skinPanel1.Controls.Add(this.cb_C);
             this.skinPanel1.Controls.Add(this.panel1);
+            this.skinPanel1.Controls.Add(this.tb_A_Max);
+            this.skinPanel1.Controls.Add(this.tb_A_X1);
+            this.skinPanel1.Controls.Add(this.tb_A_Y1);
+            this.skinPanel1.Controls.Add(this.tb_A_X2);
+            this.skinPanel1.Controls.Add(this.tb_A_Y2);
+            this.skinPanel1.Controls.Add(this.tb_B_Max);
+            this.skinPanel1.Controls.Add(this.tb_B_X1);
+            this.skinPanel1.Controls.Add(this.tb_B_Y1);
+            this.skinPanel1.Controls.Add(this.tb_B_X2);
+            this.skinPanel1.Controls.Add(this.tb_B_Y2);
+            this.skinPanel1.Controls.Add(this.tb_C_Max);
+            this.skinPanel1.Controls.Add(this.tb_C_X1);
+            this.skinPanel1.Controls.Add(this.tb_C_Y1);
+            this.skinPanel1.Controls.Add(this.tb_C_X2);
+            this.skinPanel1.Controls.Add(this.tb_C_Y2);
             this.skinPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.skinPanel1.Name = "skinPanel1";
             // 
@@ -174,6 +204,141 @@ namespace WelvoLor.Interface
             this.cb_C.Size = new System.Drawing.Size(76, 21);
             this.cb_C.Text = "区域 2";
             // 
+            // tb_A_Max
+            // 
+            this.tb_A_Max.Location = new System.Drawing.Point(90, 66);
+            this.tb_A_Max.Name = "tb_A_Max";
+            this.tb_A_Max.Padding = new System.Windows.Forms.Padding(5);
+            this.tb_A_Max.Size = new System.Drawing.Size(76, 28);
+            this.tb_A_Max.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tb_A_Max.WaterText = "[0,63]";
+            // 
+            // tb_A_X1
+            // 
+            this.tb_A_X1.Location = new System.Drawing.Point(170, 66);
+            this.tb_A_X1.Name = "tb_A_X1";
+            this.tb_A_X1.Padding = new System.Windows.Forms.Padding(5);
+            this.tb_A_X1.Size = new System.Drawing.Size(76, 28);
+            this.tb_A_X1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tb_A_X1.WaterText = "[-500,1138]";
+            // 
+            // tb_A_Y1
+            // 
+            this.tb_A_Y1.Location = new System.Drawing.Point(250, 66);
+            this.tb_A_Y1.Name = "tb_A_Y1";
+            this.tb_A_Y1.Padding = new System.Windows.Forms.Padding(5);
+            this.tb_A_Y1.Size = new System.Drawing.Size(76, 28);
+            this.tb_A_Y1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tb_A_Y1.WaterText = "[-204,204]";
+            // 
+            // tb_A_X2
+            // 
+            this.tb_A_X2.Location = new System.Drawing.Point(330, 66);
+            this.tb_A_X2.Name = "tb_A_X2";
+            this.tb_A_X2.Padding = new System.Windows.Forms.Padding(5);
+            this.tb_A_X2.Size = new System.Drawing.Size(76, 28);
+            this.tb_A_X2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tb_A_X2.WaterText = "[-500,1138]";
+            // 
+            // tb_A_Y2
+            // 
+            this.tb_A_Y2.Location = new System.Drawing.Point(410, 66);
+            this.tb_A_Y2.Name = "tb_A_Y2";
+            this.tb_A_Y2.Padding = new System.Windows.Forms.Padding(5);
+            this.tb_A_Y2.Size = new System.Drawing.Size(76, 28);
+            this.tb_A_Y2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tb_A_Y2.WaterText = "[-204,204]";
+            // 
+            // tb_B_Max
+            // 
+            this.tb_B_Max.Location = new System.Drawing.Point(90, 100);
+            this.tb_B_Max.Name = "tb_B_Max";
+            this.tb_B_Max.Padding = new System.Windows.Forms.Padding(5);
+            this.tb_B_Max.Size = new System.Drawing.Size(76, 28);
+            this.tb_B_Max.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tb_B_Max.WaterText = "[0,63]";
+            // 
+            // tb_B_X1
+            // 
+            this.tb_B_X1.Location = new System.Drawing.Point(170, 100);
+            this.tb_B_X1.Name = "tb_B_X1";
+            this.tb_B_X1.Padding = new System.Windows.Forms.Padding(5);
+            this.tb_B_X1.Size = new System.Drawing.Size(76, 28);
+            this.tb_B_X1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tb_B_X1.WaterText = "[-500,1138]";
+            // 
+            // tb_B_Y1
+            // 
+            this.tb_B_Y1.Location = new System.Drawing.Point(250, 100);
+            this.tb_B_Y1.Name = "tb_B_Y1";
+            this.tb_B_Y1.Padding = new System.Windows.Forms.Padding(5);
+            this.tb_B_Y1.Size = new System.Drawing.Size(76, 28);
+            this.tb_B_Y1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tb_B_Y1.WaterText = "[-204,204]";
+            // 
+            // tb_B_X2
+            // 
+            this.tb_B_X2.Location = new System.Drawing.Point(330, 100);
+            this.tb_B_X2.Name = "tb_B_X2";
+            this.tb_B_X2.Padding = new System.Windows.Forms.Padding(5);
+            this.tb_B_X2.Size = new System.Drawing.Size(76, 28);
+            this.tb_B_X2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tb_B_X2.WaterText = "[-500,1138]";
+            // 
+            // tb_B_Y2
+            // 
+            this.tb_B_Y2.Location = new System.Drawing.Point(410, 100);
+            this.tb_B_Y2.Name = "tb_B_Y2";
+            this.tb_B_Y2.Padding = new System.Windows.Forms.Padding(5);
+            this.tb_B_Y2.Size = new System.Drawing.Size(76, 28);
+            this.tb_B_Y2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tb_B_Y2.WaterText = "[-204,204]";
+            // 
+            // tb_C_Max
+            // 
+            this.tb_C_Max.Location = new System.Drawing.Point(90, 134);
+            this.tb_C_Max.Name = "tb_C_Max";
+            this.tb_C_Max.Padding = new System.Windows.Forms.Padding(5);
+            this.tb_C_Max.Size = new System.Drawing.Size(76, 28);
+            this.tb_C_Max.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tb_C_Max.WaterText = "[0,63]";
+            // 
+            // tb_C_X1
+            // 
+            this.tb_C_X1.Location = new System.Drawing.Point(170, 134);
+            this.tb_C_X1.Name = "tb_C_X1";
+            this.tb_C_X1.Padding = new System.Windows.Forms.Padding(5);
+            this.tb_C_X1.Size = new System.Drawing.Size(76, 28);
+            this.tb_C_X1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tb_C_X1.WaterText = "[-500,1138]";
+            // 
+            // tb_C_Y1
+            // 
+            this.tb_C_Y1.Location = new System.Drawing.Point(250, 134);
+            this.tb_C_Y1.Name = "tb_C_Y1";
+            this.tb_C_Y1.Padding = new System.Windows.Forms.Padding(5);
+            this.tb_C_Y1.Size = new System.Drawing.Size(76, 28);
+            this.tb_C_Y1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tb_C_Y1.WaterText = "[-204,204]";
+            // 
+            // tb_C_X2
+            // 
+            this.tb_C_X2.Location = new System.Drawing.Point(330, 134);
+            this.tb_C_X2.Name = "tb_C_X2";
+            this.tb_C_X2.Padding = new System.Windows.Forms.Padding(5);
+            this.tb_C_X2.Size = new System.Drawing.Size(76, 28);
+            this.tb_C_X2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tb_C_X2.WaterText = "[-500,1138]";
+            // 
+            // tb_C_Y2
+            // 
+            this.tb_C_Y2.Location = new System.Drawing.Point(410, 134);
+            this.tb_C_Y2.Name = "tb_C_Y2";
+            this.tb_C_Y2.Padding = new System.Windows.Forms.Padding(5);
+            this.tb_C_Y2.Size = new System.Drawing.Size(76, 28);
+            this.tb_C_Y2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tb_C_Y2.WaterText = "[-204,204]";
+            // 
             // but_Read
             // 
             this.but_Read.BaseColor = System.Drawing.Color.FromArgb(33, 117, 235);
@@ -226,6 +391,21 @@ namespace WelvoLor.Interface
         private System.Windows.Forms.CheckBox cb_A;
         private System.Windows.Forms.CheckBox cb_B;
         private System.Windows.Forms.CheckBox cb_C;
+        private CCWin.SkinControl.SkinTextBox tb_A_Max;
+        private CCWin.SkinControl.SkinTextBox tb_A_X1;
+        private CCWin.SkinControl.SkinTextBox tb_A_Y1;
+        private CCWin.SkinControl.SkinTextBox tb_A_X2;
+        private CCWin.SkinControl.SkinTextBox tb_A_Y2;
+        private CCWin.SkinControl.SkinTextBox tb_B_Max;
+        private CCWin.SkinControl.SkinTextBox tb_B_X1;
+        private CCWin.SkinControl.SkinTextBox tb_B_Y1;
+        private CCWin.SkinControl.SkinTextBox tb_B_X2;
+        private CCWin.SkinControl.SkinTextBox tb_B_Y2;
+        private CCWin.SkinControl.SkinTextBox tb_C_Max;
+        private CCWin.SkinControl.SkinTextBox tb_C_X1;
+        private CCWin.SkinControl.SkinTextBox tb_C_Y1;
+        private CCWin.SkinControl.SkinTextBox tb_C_X2;
+        private CCWin.SkinControl.SkinTextBox tb_C_Y2;
         private CCWin.SkinControl.SkinButton but_Read;
         private CCWin.SkinControl.SkinButton but_Application;
     }

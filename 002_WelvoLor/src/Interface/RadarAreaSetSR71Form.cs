@@ -2,7 +2,6 @@ using CCWin.SkinControl;
 using NanoradarLib;
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -26,30 +25,15 @@ namespace WelvoLor.Interface
         public string baud;
 
         private readonly CheckBox[] rows;
-        private readonly SkinTextBox[][] boxes = new SkinTextBox[3][];
+        /// <summary>The rows' five boxes: output limit, X1, Y1, X2, Y2.</summary>
+        private readonly SkinTextBox[][] boxes;
 
-        /// <summary>
-        /// The rows' five boxes (output limit, X1, Y1, X2, Y2) are made here, under the headers.
-        /// </summary>
         public RadarAreaSetSR71Form()
         {
             InitializeComponent();
             rows = new CheckBox[] { cb_A, cb_B, cb_C };
-            string[] hints = { "[0,63]", "[-500,1138]", "[-204,204]", "[-500,1138]", "[-204,204]" };
-            for (int i = 0; i < boxes.Length; i++)
-            {
-                boxes[i] = new SkinTextBox[hints.Length];
-                for (int j = 0; j < hints.Length; j++)
-                {
-                    boxes[i][j] = new SkinTextBox();
-                    boxes[i][j].Location = new Point(90 + 80 * j, 66 + 34 * i);
-                    boxes[i][j].Size = new Size(76, 28);
-                    boxes[i][j].Padding = new Padding(5);
-                    boxes[i][j].TextAlign = HorizontalAlignment.Center;
-                    boxes[i][j].WaterText = hints[j];
-                    skinPanel1.Controls.Add(boxes[i][j]);
-                }
-            }
+            boxes = new SkinTextBox[][] { new SkinTextBox[] { tb_A_Max, tb_A_X1, tb_A_Y1, tb_A_X2, tb_A_Y2 },
+                new SkinTextBox[] { tb_B_Max, tb_B_X1, tb_B_Y1, tb_B_X2, tb_B_Y2 }, new SkinTextBox[] { tb_C_Max, tb_C_X1, tb_C_Y1, tb_C_X2, tb_C_Y2 } };
         }
 
         private void RadarAreaSetSR71Form_Load(object sender, EventArgs e)
@@ -59,7 +43,7 @@ namespace WelvoLor.Interface
             skinMenuStrip1.ItemHover = skinPanel1.BackColor;
             PubClass.CarriagEvent(panel1);
             PubClass.str_Coordinate = this.Location;
-            panel1.MouseMove += (s, a) => this.Location = PubClass.str_Coordinate;
+            panel1.MouseMove += new MouseEventHandler(this._MouseMove);
 
             this.Text = MultiLanguage.LanguageText("CurrencyInfo", "System_Name");
             ts_Main.Text = MultiLanguage.LanguageText("MainForm", "ts_3AreaConfig");
@@ -68,6 +52,11 @@ namespace WelvoLor.Interface
                 rows[i].Text = MultiLanguage.LanguageText("RadarAreaSetSR71Form", "Area") + " " + i;
             but_Read.Text = MultiLanguage.LanguageText("ModeSetForm", "but_Read");
             but_Application.Text = MultiLanguage.LanguageText("ModeSetForm", "but_Application");
+        }
+
+        public void _MouseMove(object sender, MouseEventArgs e)
+        {
+            this.Location = PubClass.str_Coordinate;
         }
 
         private void ts_Close_Click(object sender, EventArgs e)

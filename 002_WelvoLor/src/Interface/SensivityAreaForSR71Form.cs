@@ -30,7 +30,7 @@ namespace WelvoLor.Interface
             skinMenuStrip1.ItemHover = skinPanel1.BackColor;
             PubClass.CarriagEvent(panel1);
             PubClass.str_Coordinate = this.Location;
-            panel1.MouseMove += (s, a) => this.Location = PubClass.str_Coordinate;
+            panel1.MouseMove += new MouseEventHandler(this._MouseMove);
             tb_Linmindu.SkinTxt.KeyPress += new KeyPressEventHandler(TextLimit._Sensitivity);
 
             this.Text = MultiLanguage.LanguageText("CurrencyInfo", "System_Name");
@@ -38,6 +38,11 @@ namespace WelvoLor.Interface
             lb_Linmindu.Text = MultiLanguage.LanguageText("ParamsFor71Form", "cb_Linmindu");
             but_Read.Text = MultiLanguage.LanguageText("ModeSetForm", "but_Read");
             but_Application.Text = MultiLanguage.LanguageText("ModeSetForm", "but_Application");
+        }
+
+        public void _MouseMove(object sender, MouseEventArgs e)
+        {
+            this.Location = PubClass.str_Coordinate;
         }
 
         private void ts_Close_Click(object sender, EventArgs e)
