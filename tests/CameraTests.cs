@@ -31,15 +31,6 @@ namespace WelvoLor.Tests
 
         private ushort Port { get { return (ushort)((IPEndPoint)camera.LocalEndpoint).Port; } }
 
-        private static ushort ClosedPort()
-        {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            ushort port = (ushort)((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
-
         /// <summary>The camera's end of the session; true once the program has closed it.</summary>
         private static bool Closed(Socket session)
         {
@@ -47,37 +38,38 @@ namespace WelvoLor.Tests
             return session.Receive(new byte[1]) == 0;
         }
 
-        [Fact]
-        public void CameraPreviewLogsInShowsAndStopsAndFailsOnAClosedPort()
+        [Theory]
+        // The main window logs in to type 0 on port 8000 and type 1 on port 37777 of CameraIP
+        // (127.0.0.1 in the shipped settings).
+        [InlineData(0, 8000)]
+        [InlineData(1, 37777)]
+        public void NetworkCameraOpensAndClosesThroughTheVideoButtonAndIsRefusedWithoutIt(int type, int port)
         {
-            CameraPreview.DataInput input = new CameraPreview.DataInput { UserName = "admin", UserPassword = "pass", UserIP = "127.0.0.1", UserPort = Port };
-            CameraPreview preview = new CameraPreview();
-            Assert.True(preview.Preview(input, window.Handle));
-            Assert.True(preview.m_lUserID >= 0 && preview.m_lRealHandle >= 0);
-            using (Socket session = camera.AcceptSocket())
+            using (new ConfigBackup())
+            using (MainForm main = Support.OpenMain())
             {
-                new CameraPreview().Stop(preview.m_lUserID, preview.m_lRealHandle);
-                Assert.True(Closed(session));
+                Button video = Support.Get<Button>(main, "but_Video");
+                Support.Get<ComboBox>(main, "cb_Manufacturer").SelectedIndex = type;
+                Assert.Equal(1, Support.Boxes(video.PerformClick));
+                Assert.Equal(MultiLanguage.LanguageText("MainForm", "but_Video"), video.Text);
+
+                TcpListener listener = new TcpListener(IPAddress.Loopback, port);
+                listener.Start();
+                try
+                {
+                    Assert.Equal(0, Support.Boxes(video.PerformClick));
+                    Assert.Equal(MultiLanguage.LanguageText("MainForm", "but_Video_Close"), video.Text);
+                    using (Socket session = listener.AcceptSocket())
+                    {
+                        video.PerformClick();
+                        Assert.True(Closed(session));
+                    }
+                }
+                finally
+                {
+                    listener.Stop();
+                }
             }
-
-            input.UserPort = ClosedPort();
-            Assert.False(new CameraPreview().Preview(input, window.Handle));
-        }
-
-        [Fact]
-        public void CameraDahuaLogsInShowsAndLogsOutAndFailsOnAClosedPort()
-        {
-            Camera_DAHUA.DataInput input = new Camera_DAHUA.DataInput { UserName = "admin", UserPassword = "pass", UserIP = "127.0.0.1", UserPort = Port };
-            IntPtr login = Camera_DAHUA.Login(input, window.Handle);
-            Assert.NotEqual(IntPtr.Zero, login);
-            using (Socket session = camera.AcceptSocket())
-            {
-                Camera_DAHUA.Logout(login);
-                Assert.True(Closed(session));
-            }
-
-            input.UserPort = ClosedPort();
-            Assert.Equal(IntPtr.Zero, Camera_DAHUA.Login(input, window.Handle));
         }
 
         [Fact]
@@ -91,7 +83,6 @@ namespace WelvoLor.Tests
                 Assert.True(Closed(session));
             }
         }
-    
 
         [Fact]
         public void UsbViewPlaysGoesFullScreenAndStopsThroughTheMainWindow()

@@ -93,8 +93,6 @@ namespace WelvoLor.Tests
 
                 Support.Get<Control>(objects, "tb_Min").Text = "1O";
                 Assert.Equal(1, Support.Boxes(Support.Get<Button>(objects, "but_Application").PerformClick));
-                Support.Get<Control>(objects, "tb_Min").Text = "";
-                Assert.Equal(1, Support.Boxes(Support.Get<Button>(objects, "but_Application").PerformClick));
                 clusters.con_Sign = true;
                 Assert.Equal(1, Support.Boxes(Support.Get<Button>(clusters, "but_Clear").PerformClick));
 

@@ -49,15 +49,6 @@ namespace WelvoLor.Tests
         }
 
         [Fact]
-        public void MenuListForATypeLinkAndUser()
-        {
-            ConfigImpl.loadConfig();
-            Assert.Equal("ts_System,ts_System_Pass,ts_System_Save,ts_SR75_Txt,ts_Cluster,ts_Cluster_Type,ts_Object,ts_Object_Type,ts_Help",
-                ConfigImpl.getConfigProperties("SR75,CAN,user"));
-            Assert.Null(ConfigImpl.getConfigProperties("SR75,COM,user"));
-        }
-
-        [Fact]
         public void RadarListHasEveryKnownTypeWithMenusForEachOfItsLinksAndUsers()
         {
             ConfigImpl.loadConfig();

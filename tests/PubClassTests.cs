@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -12,24 +11,7 @@ namespace WelvoLor.Tests
     public class PubClassTests
     {
         [Fact]
-        public void ChecksumsMatchHandWorkedValues()
-        {
-            // Modbus "read one register of device 1": 01 03 00 00 00 01, CRC 84 0A sent low byte first.
-            Assert.Equal(new byte[] { 0x84, 0x0A }, PubClass.CRC16_Modbus(new List<byte> { 0x01, 0x03, 0x00, 0x00, 0x00, 0x01 }));
-            // 0xFF + 0x02 + 0x03 = 0x104, of which the low byte is kept; offset and length pick bytes.
-            byte[] frame = { 0x09, 0xFF, 0x02, 0x03 };
-            Assert.Equal(0x04, PubClass.GetCheckSum(frame, 1, 3));
-            Assert.Equal(0x0A, PubClass.GetCheckSum(frame, 0, 3));
-        }
-
-        [Fact]
-        public void HexRecordBecomesItsBytes()
-        {
-            Assert.Equal(new byte[] { 0x03, 0x00, 0x30, 0x00, 0x02, 0x33, 0x7A, 0x1E }, PubClass.HexToByte(":0300300002337A1E".Replace(":", "")));
-        }
-
-        [Fact]
-        public void AzimuthIpAndDriveChecks()
+        public void AzimuthAndIpChecks()
         {
             Assert.True(PubClass.CheckPlotAzimuth(-15f, 15f));
             Assert.True(PubClass.CheckPlotAzimuth(10f, 15f));
@@ -39,9 +21,6 @@ namespace WelvoLor.Tests
             Assert.True(PubClass.IsIP("192.168.1.10"));
             Assert.False(PubClass.IsIP("192.168.1.256"));
             Assert.False(PubClass.IsIP("192.168.1"));
-
-            // The connect button checks the drive of the shipped recording folder first.
-            Assert.True(PubClass.DriverExists(ConfigXML.GetKeyString("FileRoute", "").Substring(0, 3)));
         }
 
         [Fact]

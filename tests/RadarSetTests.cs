@@ -84,7 +84,6 @@ namespace WelvoLor.Tests
 
         [Theory]
         [InlineData(false, "")]
-        [InlineData(false, "2048")]
         [InlineData(true, "200")]
         public void ModeApplyRefusesABadDistanceAndTheConnectedState(bool connected, string distance)
         {

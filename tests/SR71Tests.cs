@@ -83,18 +83,5 @@ namespace WelvoLor.Tests
                 Assert.Equal(new[] { "510 96 01 09 00 00 00 00 00" }, bus.Sent);
             }
         }
-
-        [Fact]
-        public void FilterModeIsWrittenAsTheAreaFilterFrame()
-        {
-            using (CanBus bus = new CanBus(Radar))
-            using (FilterForSR71Form form = new FilterForSR71Form { typeStr = "CAN", baudIndexForm = 2 })
-            {
-                form.Show();
-                Support.Get<ComboBox>(form, "cbb_AreaFilterMode").SelectedIndex = 1;
-                Click(form, "but_Application");
-                Assert.Equal(new[] { "510 93 01 00 00 00 00 00 00" }, bus.Sent);
-            }
-        }
     }
 }

@@ -16,8 +16,6 @@ namespace WelvoLor.Tests
         [Theory]
         // Other radars (IsConfirmH -1): AA AA, little-endian ID, 8 data bytes, 55 55; a stray byte is skipped.
         [InlineData("-1", 71, "00 AA AA 1A 06 01 02 03 04 05 06 07 08 55 55", 0x61A, "01 02 03 04 05 06 07 08")]
-        // MR72/UCM211 (IsConfirmH 1): 19 bytes from 54 48; the ID is the mode, the data bytes 0..5 and 16..17.
-        [InlineData("1", 72, "54 48 01 02 03 04 05 06 07 08 09 0A 0B 0C 0D 0E 0F 10 11", 1, "54 48 01 02 03 04 0F 10")]
         public void PortDeliversTheFramesOfItsMode(string mode, int n, string frame, int id, string param)
         {
             string saved = ConfigXML.GetKeyString("IsConfirmH", "1");

@@ -68,6 +68,22 @@ namespace WelvoLor.Tests
         }
 
         [Fact]
+        public void LanguageItemsSwitchTheTextsAndKeepTheChoice()
+        {
+            using (MainForm main = Support.OpenMain())
+            {
+                Label baud = Support.Get<Label>(main, "lb_Baud");
+                Support.Get<ToolStripItem>(main, "la_English").PerformClick();
+                Assert.Equal("Baud rate:", baud.Text);
+                Assert.Equal("English", ConfigXML.GetKeyString("Language", ""));
+
+                Support.Get<ToolStripItem>(main, "la_Chinese").PerformClick();
+                Assert.Equal("波特率：", baud.Text);
+                Assert.Equal("ChineseSimplified", ConfigXML.GetKeyString("Language", ""));
+            }
+        }
+
+        [Fact]
         public void ChartSettingsAreSavedAndDrawn()
         {
             using (MainForm main = Support.OpenMain("admin"))
