@@ -133,6 +133,16 @@ namespace WelvoLor.Tests
                 });
                 Assert.Equal(!answer, open);
                 Assert.Equal(new[] { "202 34 52 0B FF 80 20 08 94" }, bus.Sent);
+
+                // Simulate unticked with an empty ID: nothing can be built, and the user is told.
+                using (TargetSimulationForm form = new TargetSimulationForm { typeStr = "CAN", baudIndexForm = 2 })
+                {
+                    form.Show();
+                    Support.Get<CheckBox>(form, "cb_Enbale").Checked = false;
+                    Support.Get<Control>(form, "tb_ID").Text = string.Empty;
+                    Assert.Equal(1, Support.Boxes(Support.Get<Button>(form, "but_Application").PerformClick));
+                }
+                Assert.Single(bus.Sent);
             }
         }
     }

@@ -103,6 +103,19 @@ namespace WelvoLor.Tests
         }
 
         [Fact]
+        public void Sr71StatusFrameShowsTheSpeedAndTheSceneMode()
+        {
+            ConfigXML.SetKeyValue("ShowIndoorLabel", "true");
+            using (MainForm main = Open("SR71", false))
+            {
+                // Byte 7 of 0x60A is the scene: 1 indoor, else outdoor.
+                Call(main, "handleData", Pkt("60A 00 00 00 00 40 00 00 01"));
+                Assert.Equal(MultiLanguage.LanguageText("MainForm", "Indoor"), Support.Get<Control>(main, "lb_SenceMode").Text);
+                Assert.EndsWith("km/h", Support.Get<Control>(main, "lb_SpeedValue").Text);
+            }
+        }
+
+        [Fact]
         public void ClusterVelocitiesAreLongitudinalThenLateralAsForObjects()
         {
             using (MainForm main = Open("ARS408", false))

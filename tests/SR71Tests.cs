@@ -19,18 +19,23 @@ namespace WelvoLor.Tests
             Support.Get<Button>(form, button).PerformClick();
         }
 
-        [Fact]
-        public void CanReadFillsTheBoxesFromTheRepliesOfItsSevenRequests()
+        [Theory]
+        [InlineData("CAN")]
+        [InlineData("COM")]
+        public void ReadFillsTheBoxesFromTheRepliesOfItsSevenRequests(string link)
         {
-            using (CanBus bus = new CanBus(Radar,
-                "511 84 03 01 00 00 00 00 00", "511 9A FF 38 00 00 00 00 00", "511 9E 01 00 00 00 05 01 00",
-                "511 96 00 07 03 00 00 00 00", "511 92 01 5E FF 6A 00 00 00", "511 93 01 00 00 00 00 00 00",
-                "511 94 00 00 00 7D 00 00 00"))
-            using (ParamsForSR71Form form = new ParamsForSR71Form { typeStr = "CAN", baudIndexForm = 2, radar_type = "SR71" })
+            // The distance correction comes back where Apply writes it: 1.25 as 00 7D in data bytes 5 and 6.
+            string[] replies = { "84 03 01 00 00 00 00 00", "9A FF 38 00 00 00 00 00", "9E 01 00 00 00 05 01 00",
+                "96 00 07 03 00 00 00 00", "92 01 5E FF 6A 00 00 00", "93 01 00 00 00 00 00 00", "94 00 00 00 00 00 7D 00" };
+            using (CanBus bus = new CanBus(new[] { Radar }.Concat(replies.Select(r => "511 " + r)).ToArray()))
+            using (SerialRadar radar = link == "COM" ? new SerialRadar(76, replies.Select(r => "AA AA 01 05 " + r + " 55 55").ToArray()) : null)
+            using (ParamsForSR71Form form = new ParamsForSR71Form { typeStr = link, baudIndexForm = 2, radar_type = "SR71",
+                com = radar?.Port, baud = NanoradarLib.PubClass.COM_BAUD })
             {
                 form.Show();
                 Click(form, "but_Read");
-                Assert.Equal(new[] { "04", "1A", "1E", "16", "12", "13", "14" }.Select(c => "510 " + c + " 00 00 00 00 00 00 00"), bus.Sent);
+                if (link == "CAN")
+                    Assert.Equal(new[] { "04", "1A", "1E", "16", "12", "13", "14" }.Select(c => "510 " + c + " 00 00 00 00 00 00 00"), bus.Sent);
                 Assert.Equal(new[] { 3, 1, 1, 5, 1, 0, 2, 1 }, new[] { "cbb_RadarId", "cbb_FreqId", "cbb_Mutilpath",
                     "cbb_ClusterAbility", "cbb_AlarmRain", "cbb_AlarmCloud", "cbb_SceneMode", "cbb_AreaFilterMode" }
                     .Select(n => Support.Get<ComboBox>(form, n).SelectedIndex));

@@ -15,11 +15,15 @@ namespace WelvoLor.Tests
     {
         [Theory]
         // Other radars (IsConfirmH -1): AA AA, little-endian ID, 8 data bytes, 55 55; a stray byte is skipped.
-        [InlineData("-1", 71, "00 AA AA 1A 06 01 02 03 04 05 06 07 08 55 55", 0x61A, "01 02 03 04 05 06 07 08")]
-        public void PortDeliversTheFramesOfItsMode(string mode, int n, string frame, int id, string param)
+        [InlineData("-1", 71, 0.05, "00 AA AA 1A 06 01 02 03 04 05 06 07 08 55 55", 0x61A, "01 02 03 04 05 06 07 08")]
+        // Mode 1 (19 bytes: 0-5 and 16-17) and mode 0 (3 bytes), one frame a second: the first is
+        // dropped as the burst left from before the open, the next is parsed as soon as it is whole.
+        [InlineData("1", 72, 1, "54 48 03 20 FF FF 00 00 00 00 00 00 00 00 00 00 01 F4 00", 1, "54 48 03 20 FF FF 01 F4")]
+        [InlineData("0", 74, 1, "48 12 34", 0, "48 12 34 00 00 00 00 00")]
+        public void PortDeliversTheFramesOfItsMode(string mode, int n, double gap, string frame, int id, string param)
         {
             string saved = ConfigXML.GetKeyString("IsConfirmH", "1");
-            SerialRadar radar = new SerialRadar(n, frame);
+            SerialRadar radar = new SerialRadar(n, gap, frame);
             try
             {
                 // As MainForm's ComConnectWay: the mode in the settings, then open, then subscribe.
@@ -28,7 +32,7 @@ namespace WelvoLor.Tests
                 port.OpenPort();
                 string got = null;
                 port.DataReceived += e => got = got ?? e.DataReceived.ID + " " + BitConverter.ToString(e.DataReceived.Param).Replace('-', ' ');
-                for (int i = 0; i < 300 && got == null; i++) Thread.Sleep(10);
+                for (int i = 0; i < 200 && got == null; i++) Thread.Sleep(10);
                 port.ClosePort();
                 Assert.Equal(id + " " + param, got);
             }

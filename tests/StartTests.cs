@@ -105,6 +105,26 @@ namespace WelvoLor.Tests
             }
         }
 
+        [Fact]
+        public void LayoutIsRecordedForControlsOfSeparateContainersSharingATabIndex()
+        {
+            using (MainForm main = Support.OpenMain("admin"))
+            {
+                // Two groups, each with its own first control (TabIndex 0), as a designer numbers them.
+                Panel container = new Panel();
+                foreach (int left in new[] { 0, 100 })
+                {
+                    Panel group = new Panel { Left = left };
+                    group.Controls.Add(new Button());
+                    container.Controls.Add(group);
+                }
+                typeof(MainForm).GetMethod("GetAllInitInfo", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(main, new object[] { container });
+                Assert.All(container.Controls.Cast<Control>().SelectMany(g => g.Controls.Cast<Control>().Concat(new[] { g })),
+                    c => Assert.True(Support.Get<System.Collections.IDictionary>(main, "ControlsInfo").Contains(c)));
+            }
+        }
+
         private static int GridPixels(Control plot)
         {
             using (Bitmap bitmap = new Bitmap(plot.Width, plot.Height))

@@ -112,13 +112,16 @@ namespace WelvoLor.Tests
         private readonly Process radar;
         public readonly string Port;
 
-        public SerialRadar(int n, params string[] frames)
+        public SerialRadar(int n, params string[] frames) : this(n, 0.05, frames) { }
+
+        /// <summary>As above, one frame every gap seconds.</summary>
+        public SerialRadar(int n, double gap, params string[] frames)
         {
             Port = "/dev/ttyUSB" + n;
             string file = Path.GetTempFileName();
             File.WriteAllLines(file, frames);
             string script = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/serial/radar.sh");
-            radar = Process.Start(new ProcessStartInfo("bash", script + " " + file + " " + n) { UseShellExecute = false });
+            radar = Process.Start(new ProcessStartInfo("bash", script + " " + file + " " + n + " " + gap.ToString(System.Globalization.CultureInfo.InvariantCulture)) { UseShellExecute = false });
             for (int i = 0; i < 100 && !File.Exists(Port); i++) Thread.Sleep(20);
             File.Delete(file);
         }

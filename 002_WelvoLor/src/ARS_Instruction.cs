@@ -210,11 +210,10 @@ namespace WelvoLor
             // above 1 or an index above 15 spills into other bits, and the byte cast drops bits
             // above bit 7.
             Data[0] = (byte)((str_Type << 7) | (str_Index << 3) | 0x04 | 0X02);
-            // The high byte of each limit is ANDed with str_No, not with a fixed mask, so str_No
-            // decides which high bits survive.
-            Data[1] = (byte)(((int)str_Min >> 8) & (int)str_No);
+            // Each limit goes high byte first.
+            Data[1] = (byte)(((int)str_Min >> 8) & 0xFF);
             Data[2] = (byte)((int)str_Min & 0xFF);
-            Data[3] = (byte)(((int)str_Max >> 8) & (int)str_No);
+            Data[3] = (byte)(((int)str_Max >> 8) & 0xFF);
             Data[4] = (byte)((int)str_Max & 0xFF);
 
             return Data;     

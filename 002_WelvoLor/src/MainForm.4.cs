@@ -116,7 +116,7 @@ namespace WelvoLor
                                     lb_SpeedValue.Text = carSpeedStr + "km/h";
                                 }));
                             }
-                            else if (showDoorMode && PubClass.CommonSR71.Contains(cb_Type.Text))
+                            if (showDoorMode && PubClass.CommonSR71.Contains(cb_Type.Text))
                             {
                                 byte mode = radarPktValid_T.Param[7];
                                 this.Invoke(new MethodInvoker(() =>

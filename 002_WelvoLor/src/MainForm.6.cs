@@ -203,10 +203,10 @@ namespace WelvoLor
         private void GraphicsAngleLine(double str_Angle, double str_X)
         {
             // str_Angle is a full opening angle; dividing by 2*180 takes half of it in radians.
-            // The line ends at (str_X, str_X·tan(half)). For example, 90 and 10 give (10, 10),
-            // mirrored to (-10, 10).
+            // The half angle is measured from the Y axis, so the line ends at
+            // (str_X, str_X / tan(half)). For example, 90 and 10 give (10, 10), mirrored to (-10, 10).
             double str_A = Math.Tan(str_Angle * Math.PI / (2 * 180));
-            double str_Y = str_X * str_A;
+            double str_Y = str_X / str_A;
             //绘画右边分割线
             GraphicsLinePlot(str_Y, str_X);
             //绘画左边分割线
@@ -275,10 +275,9 @@ namespace WelvoLor
                 // An int's ToString is never empty, so every control is recorded.
                 if (!"".Equals(item.TabIndex.ToString().Trim()))
                 {
-                    // Each entry is stored as "centerX,centerY,width,height,fontSize" keyed by
-                    // TabIndex, so controls sharing a TabIndex share a key. Centers use integer
-                    // halves: Left 10 and Width 101 give 60.
-                    ControlsInfo.Add(item.TabIndex.ToString(), (item.Left + item.Width / 2).ToString() + "," +
+                    // Each entry is stored as "centerX,centerY,width,height,fontSize" keyed by the
+                    // control itself. Centers use integer halves: Left 10 and Width 101 give 60.
+                    ControlsInfo.Add(item, (item.Left + item.Width / 2).ToString() + "," +
                                           (item.Top + item.Height / 2).ToString() + "," + item.Width.ToString() + "," + item.Height.ToString() + "," + item.Font.Size.ToString());
                 }
                 // Children of a UserControl are not recorded.
@@ -314,9 +313,9 @@ namespace WelvoLor
                         // Children are rescaled before the container's own entry is applied.
                         ControlsChange(item);
                     }
-                    // This lookup needs an entry recorded by GetAllInitInfo for every TabIndex met
+                    // This lookup needs an entry recorded by GetAllInitInfo for every control met
                     // here.
-                    string[] array = ControlsInfo[item.TabIndex.ToString()].Split(new char[] { ',' });//name.ToString()对应字典的Key
+                    string[] array = ControlsInfo[item].Split(new char[] { ',' });
                     for (int i = 0; i < 5; i++)
                     {
                         comp[i] = Convert.ToDouble(array[i]);//获取窗体各控件的初始信息

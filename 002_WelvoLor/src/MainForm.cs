@@ -139,7 +139,7 @@ namespace WelvoLor
         #endregion
 
         #region 语言加载
-        Dictionary<string, string> ControlsInfo = new Dictionary<string, string>();
+        Dictionary<Control, string> ControlsInfo = new Dictionary<Control, string>();
 
         #endregion
 

@@ -221,8 +221,7 @@ namespace WelvoLor
             }
             catch (Exception)
             {
-                Console.WriteLine("Simulation Ex");
-
+                PubClass.ShowError("Error7");
             }
             finally
             {

@@ -48,9 +48,9 @@ namespace WelvoLor.Camera
             try
             {
                 videoSource = new VideoCaptureDevice(videoDevices[index].MonikerString);
-                // The same index picks both the device and its capability. Any exception,
+                // The index picks the device; it starts at its first capability. Any exception,
                 // including a bad index, is swallowed and the player is not started.
-                videoSource.VideoResolution = videoSource.VideoCapabilities[index];
+                videoSource.VideoResolution = videoSource.VideoCapabilities[0];
                 vsp.VideoSource = videoSource;               
                 vsp.Start();
             }

@@ -147,6 +147,7 @@ namespace WelvoLor.Connection
             if (comPort.IsOpen)
             {
                 str_Close = true;
+                System.Threading.Thread.MemoryBarrier();
                 curState = string.Empty;
                 while (lis_Invoke) Application.DoEvents();
                 comPort.Close();
@@ -235,17 +236,18 @@ namespace WelvoLor.Connection
         {
             try
             {
-                // ClosePort sets str_Close first, so events that arrive during closing leave
-                // without touching the port.
+                // lis_Invoke tells ClosePort that a handler is running, and is set before str_Close
+                // is tested: ClosePort sets str_Close first, so either it waits for this handler or
+                // this handler sees the flag and leaves without touching the port. The finally
+                // block clears it even when a read or handler throws.
+                lis_Invoke = true;
+                System.Threading.Thread.MemoryBarrier();
                 if (str_Close) return;
                 int n = 0;
-                // lis_Invoke tells ClosePort that a handler is running. The finally block clears
-                // it even when a read or handler throws.
-                lis_Invoke = true;
                 n = comPort.BytesToRead;
                 if (isConfirmH == 1)
                 {
-                    if (n > 19)
+                    if (n >= 19)
                     {
                         if (str_First == 0)
                         {
@@ -347,7 +349,7 @@ namespace WelvoLor.Connection
                 }
                 else if (isConfirmH == 0)
                 {
-                    if (n > 3)
+                    if (n >= 3)
                     {
                         if (str_First == 0)
                         {

@@ -1017,7 +1017,7 @@ namespace WelvoLor.Interface {
 
                         }
                         if (readStatus) {
-                            double Distance = BitConverter.ToInt16(new byte[] { buff[8],buff[7] },0) / 100.0;
+                            double Distance = BitConverter.ToInt16(new byte[] { buff[10],buff[9] },0) / 100.0;
                             tb_DistanceCorrect.Text = Distance.ToString();
                             num++;
                             break;
@@ -1086,7 +1086,7 @@ namespace WelvoLor.Interface {
                 num++;
             }
             if ((d = link.Read(0x14)) != null) {
-                tb_DistanceCorrect.Text = (BitConverter.ToInt16(new byte[] { d[4],d[3] },0) / 100.0).ToString();
+                tb_DistanceCorrect.Text = (BitConverter.ToInt16(new byte[] { d[6],d[5] },0) / 100.0).ToString();
                 num++;
             }
             if (PubClass.CommonMR76.Contains(radar_type) || num == 7)
