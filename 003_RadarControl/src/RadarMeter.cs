@@ -119,7 +119,7 @@ namespace RadarControl {
                 if (value != myWith)
                 {
                     myWith = value;
-                    OnPropertyChanged("SuccessRate");
+                    OnPropertyChanged("MyWith");
                 }
 
             }
@@ -448,8 +448,9 @@ namespace RadarControl {
                 else
                 {
                     // Otherwise the band is MyWith pixels thick, 12 when called from
-                    // OnChangeDistance. For example, num 500 draws a band from radius 488 to 500.
-                    innerDistance = num - MyWith;
+                    // OnChangeDistance, or reaches the centre when MyWith is wider than num. For
+                    // example, num 500 draws a band from radius 488 to 500.
+                    innerDistance = Math.Max(num - MyWith, 0);
                 }
 
                 startAngle = ((sectionNum - index - (sectionNum == 8 ? 1 : 0)) * ellipseAngle / sectionNum < 0 ? ellipseAngle + (sectionNum - index - (sectionNum == 8 ? 1 : 0)) * (ellipseAngle / sectionNum) : (sectionNum - index - (sectionNum == 8 ? 1 : 0)) * (ellipseAngle / sectionNum)) + (sectionNum == 8 ? (ellipseAngle / sectionNum / 2) : 0);
@@ -633,12 +634,12 @@ namespace RadarControl {
         /// <returns></returns>
         public System.Windows.Media.SolidColorBrush getBrush(double value, double maxvalue)
         {
-            // The colour depends on radius divided by maxScope. Ratios above 1, and a ratio of
-            // exactly 0, get a fully transparent brush.
+            // The colour depends on radius divided by maxScope. Ratios above 1, and ratios of 0
+            // or below, get a fully transparent brush.
             double getValue = value / maxvalue;
             System.Windows.Media.SolidColorBrush sb;
             int count;
-            if (getValue <= 1 && getValue != 0)
+            if (getValue <= 1 && getValue > 0)
             {
                 //绿白红 0.5
                 if (getValue > 0.5)
@@ -762,10 +763,10 @@ namespace RadarControl {
                 this.lab3.Content = maxScope / scope * 3 / 5 + "m";
                 this.lab4.Content = maxScope / scope * 4 / 5 + "m";
                 this.lab5.Content = maxScope / scope * 5 / 5 + "m";
-                // RangeMax is rounded to a whole number. A scope of 0 makes the quotient infinite
-                // and Convert.ToInt32 throws. The catch rethrows any failure as a plain Exception
-                // that carries only the message.
-                RangeMax = Convert.ToInt32(maxScope / scope * 5 / 5);
+                // RangeMax keeps any fraction, so it matches the outer ring label. A scope of 0
+                // makes the quotient infinite and Convert.ToDecimal throws. The catch rethrows any
+                // failure as a plain Exception that carries only the message.
+                RangeMax = (double)Convert.ToDecimal(maxScope / scope * 5 / 5);
                 // After rescaling, the six sectors are redrawn with fixed distances of 28, 26, 22,
                 // 20, 18 and 12 metres.
                 this.OnChangeDistance(1, 28);

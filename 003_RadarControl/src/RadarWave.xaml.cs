@@ -34,8 +34,8 @@ namespace RadarControl
         int test = 0;
 		/// <summary>
 		/// Only readings in (0, 100] redraw the wedge. Outside that range the previous geometry
-		/// stays, but the fill is still recomputed, so 0 or a value above 100 leaves the old shape
-		/// transparent.
+		/// stays, but the fill is still recomputed, so 0, a negative value or a value above 100 leaves
+		/// the old shape transparent.
 		/// </summary>
 		public void SetPath(double num, int myWith)
 		{
@@ -46,14 +46,14 @@ namespace RadarControl
             {
                 double dbNum;
                 // Readings below 4 become a full slice from the centre with outer radius 4 instead
-                // of a thin band.
+                // of a thin band, as do readings narrower than the band.
                 if (num < 4)
                 {
                     num = 4;
                     dbNum = 0;
                 }
                 else
-                    dbNum = num - MyWith;
+                    dbNum = Math.Max(num - MyWith, 0);
 			    // The wedge spans 60° to 120° around (100,100), so it opens to the right. With num
 			    // 50 and MyWith 4 the band runs from radius 46 to 50, and the outer 60° point is
 			    // (143.3, 75).
@@ -159,10 +159,10 @@ namespace RadarControl
         /// <returns></returns>
         public SolidColorBrush getBrush(double value, double maxvalue)
         {
-            // A share of 0 or above 1 gives a transparent brush. Up to 0.5 the colour runs red to
-            // yellow, and above 0.5 yellow to green.
+            // A share of 0 or below, or above 1, gives a transparent brush. Up to 0.5 the colour
+            // runs red to yellow, and above 0.5 yellow to green.
             double temp = value / maxvalue;
-            if (temp > 1 || temp == 0)
+            if (temp > 1 || temp <= 0)
             {
                 return new SolidColorBrush(Color.FromArgb(0x00, 0x00, 0x00, 0x00));//透明
             }
