@@ -97,8 +97,8 @@ namespace WelvoLor
             byte[] data = null;
             try
             {
-                // The high bytes of the limits are ANDed with the first argument; the parameter
-                // data is 16 bits (参数数据：16位), so the whole byte is kept.
+                // The first argument is the filter number; the parameter data is 16 bits
+                // (参数数据：16位), each limit high byte first.
                 if (error == null) data = set ? ARS_Instruction.SendData_FilterParm(0xFF, cb_Form.SelectedIndex, filterType, indexes[cb_Index.SelectedIndex], tb_Max.Text, tb_Min.Text)
                     : ARS_Instruction.ClearData(filterType, indexes[cb_Index.SelectedIndex]);
             }
