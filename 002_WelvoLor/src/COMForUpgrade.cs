@@ -137,7 +137,7 @@ namespace WelvoLor
             list = new List<byte>();
             try
             {
-                byte[] buffer = new byte[count];
+                byte[] buffer = new byte[offset + count];
                 // Read waits until at least one byte arrives or ReadTimeout passes. A timeout or
                 // closed port is caught and returns 0.
                 _iCount = serial.Read(buffer, offset, count);

@@ -336,8 +336,8 @@ namespace WelvoLor
                     isOpen = false;
                     return false;
                 }
-                // isOpen becomes true as soon as the device opens and stays true if the init or
-                // start steps below fail. The device is not closed on those paths.
+                // isOpen becomes true as soon as the device opens. If the init or start steps below
+                // fail, the device is closed again and isOpen cleared.
                 isOpen = true;
                 VCI_INIT_CONFIG init = new VCI_INIT_CONFIG();
                 init.AccCode = 0x00000000;
@@ -371,10 +371,12 @@ namespace WelvoLor
                 init.Mode = 0x00;
                 if (Can_Functionl.VCI_InitCAN(Can_Functionl.str_DevType, Can_Functionl.str_DevIndex, Can_Functionl.str_CanIndex, ref init) == 0)     //初始化
                 {
+                    Close();
                     return false;
                 }
                 if (Can_Functionl.VCI_StartCAN(Can_Functionl.str_DevType, Can_Functionl.str_DevIndex, Can_Functionl.str_CanIndex) == 0)     //配置设备
                 {
+                    Close();
                     return false;
                 }              
                 // The 1 ms pause runs before the receive buffer is cleared, so frames left from an

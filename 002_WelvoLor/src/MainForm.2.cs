@@ -1,4 +1,5 @@
 using System;
+using LogHelper = LogProc.Log;
 using System.Drawing;
 using System.IO.Ports;
 using System.Windows.Forms;
@@ -566,6 +567,7 @@ namespace WelvoLor
             }
             catch (Exception ex)
             {
+                LogHelper.Error("NplotChart Ex\r\n" + ex.ToString());
             }
         }
         #endregion

@@ -126,7 +126,11 @@ namespace WelvoLor
                     PubClass.ClearMemory();
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                LogHelper.Error("but_Video_Click Ex\r\n" + ex.ToString());
+                MessageBox.Show(MultiLanguage.LanguageText("ErrorInfo", "Error16"), MultiLanguage.LanguageText("CurrencyInfo", "Prompt"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         /// <summary>
@@ -576,14 +580,14 @@ namespace WelvoLor
                     // Checks only the drive part of the configured path. Substring(0, 3) takes a
                     // root such as "C:\" and throws if the setting is shorter than three
                     // characters; that lands in the outer catch and is logged.
-                    if (!PubClass.DriverExists(ConfigXML.GetKeyString("FileRoute", "C:\\NSM_CAR_Data\\").Substring(0, 3)))
+                    if (!PubClass.DriverExists(ConfigXML.GetKeyString("FileRoute", "C:\\SOLROVIA_Data\\").Substring(0, 3)))
                     {
-                        MessageBox.Show(MultiLanguage.LanguageText("ErrorInfo", "Error26") + "【" + ConfigXML.GetKeyString("FileRoute", "C:\\NSM_CAR_Data\\") + "】，" + MultiLanguage.LanguageText("ErrorInfo", "Error27"), MultiLanguage.LanguageText("CurrencyInfo", "Prompt"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show(MultiLanguage.LanguageText("ErrorInfo", "Error26") + "【" + ConfigXML.GetKeyString("FileRoute", "C:\\SOLROVIA_Data\\") + "】，" + MultiLanguage.LanguageText("ErrorInfo", "Error27"), MultiLanguage.LanguageText("CurrencyInfo", "Prompt"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
                     // The folder is created only while disconnected. Both the CAN path and the COM
                     // path then write into it.
-                    PubClass.CreateDirectory(ConfigXML.GetKeyString("FileRoute", "C:\\NSM_CAR_Data\\"));
+                    PubClass.CreateDirectory(ConfigXML.GetKeyString("FileRoute", "C:\\SOLROVIA_Data\\"));
                 }
 
                 // Counters and labels are reset on every click, on connect and on disconnect
@@ -668,8 +672,7 @@ namespace WelvoLor
                             return;
                         }
 
-                        // This default folder differs from the one used for the drive check above,
-                        // so the two agree only when FileRoute is set.
+                        // The same default folder as the drive check above.
                         string filePath = ConfigXML.GetKeyString("FileRoute", "C:\\SOLROVIA_Data\\");
                         csvOrtxt = bool.Parse(ConfigXML.GetKeyString("CsvOrtxt", false.ToString()));
                         int fileSize = Convert.ToInt32(ConfigXML.GetKeyString("FileSize", "16"));

@@ -47,7 +47,7 @@ namespace WelvoLor
                                     lb_SpeedValue.Text = Can_Functionl.car_Speed.ToString("f1") + "m/s";
                                 }));
                                 judgePerTimeClear(radarPktValid_T.ID);
-                                frameNum++;
+                                System.Threading.Interlocked.Increment(ref frameNum);
                                 // Targets gathered since the previous header are plotted when the
                                 // next header arrives. A nonzero radar number goes to the second
                                 // series when divColor is set. Both lists are then cleared so the
@@ -130,7 +130,7 @@ namespace WelvoLor
                             // any class records exist.
                             num = 0;
                             judgePerTimeClear(radarPktValid_T.ID);
-                            frameNum++;
+                            System.Threading.Interlocked.Increment(ref frameNum);
                             // str_Ass_IdList must stay the same length as str_AssList and in the
                             // same order, because index i of one gives the radar number for index
                             // i of the other.
@@ -210,7 +210,7 @@ namespace WelvoLor
                             break;
                         case 0x600: // 帧头
                             judgePerTimeClear(radarPktValid_T.ID);
-                            frameNum++;
+                            System.Threading.Interlocked.Increment(ref frameNum);
                             for (int i = 0; i < str_AssList.Count; i++)
                             {
                                 if (divColor && str_Ass_IdList[i] != 0)

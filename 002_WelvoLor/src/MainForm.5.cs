@@ -472,7 +472,7 @@ namespace WelvoLor
                     case 0:
                         break;
                     case 1:
-                        frameNum++;
+                        System.Threading.Interlocked.Increment(ref frameNum);
                         // Each 16-bit distance is big-endian at 0.01 m per step, and 0xFFFF means
                         // no detection. Example: 0x01F4 = 500 gives 5.00 m.
                         double Max_Face = double.Parse(ConfigXML.GetKeyString("AreaX", "10"));
@@ -680,7 +680,7 @@ namespace WelvoLor
                         str_Tar_Other._X.Clear();
                         str_Tar_Other._Y.Clear();
                         str_Tar_Other._PlotText.Clear();
-                        frameNum++;
+                        System.Threading.Interlocked.Increment(ref frameNum);
                         break;
                     case 0x70c:
                         TargetInfo.RadarTargetInfoStruct RadarTargetInfo;

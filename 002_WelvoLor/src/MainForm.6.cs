@@ -40,7 +40,7 @@ namespace WelvoLor
 
                     str_Tar.Clear();
                     str_Tar_Other.Clear();
-                    frameNum++;
+                    System.Threading.Interlocked.Increment(ref frameNum);
 
 
                     //解析完成后，将队列放入目标类，同时清除掉数据

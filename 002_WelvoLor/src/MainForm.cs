@@ -519,7 +519,7 @@ namespace WelvoLor
             txt_IP.Text = ConfigXML.GetKeyString("CameraIP", "192.168.13.113");
             txt_X.Text = ConfigXML.GetKeyString("AreaX", "10");
             txt_Y.Text = ConfigXML.GetKeyString("AreaY", "100");
-            txt_Angle.Text = ConfigXML.GetKeyString("AzimuthAngle", "30");
+            txt_Angle.Text = ConfigXML.GetKeyString("AzimuthAngle", "10");
 
             UserInfo.GetInstance().TarteData = bool.Parse(ConfigXML.GetKeyString("TargetData", "true")) ? "Checked" : "UnChecked";
 
@@ -534,8 +534,8 @@ namespace WelvoLor
 
             divColor = bool.Parse(ConfigXML.GetKeyString("DivColor", "false"));
             velSelect = ConfigXML.GetKeyString("VelSelect", "0");
-            // The same AzimuthAngle key fills txt_Angle above, with a default of 30 there and 10
-            // here. str_Az is half the stored angle, for example 30 gives 15.
+            // The same AzimuthAngle key fills txt_Angle above, with the same default of 10. str_Az
+            // is half the stored angle, for example 30 gives 15.
             str_Az = float.Parse(ConfigXML.GetKeyString("AzimuthAngle", "10")) / 2;
             angle_Calculate = ConfigXML.GetKeyString("Angle_Calculate", "0");
             cb_Grid.Checked = bool.Parse(ConfigXML.GetKeyString("IsDisplayGrid", "false"));
@@ -668,18 +668,16 @@ namespace WelvoLor
             {
                 // FrameFunction runs on a thread-pool thread every second, so the label shows
                 // frames counted in the last second, e.g. 20 frames since the previous tick shows
-                // "20Hz". The text is set directly, which the form allows only because
-                // cross-thread checks are switched off in the constructor.
-                lbFrameNum.Text = frameNum.ToString() + "Hz";
-                // Resetting here starts the next one-second count. Any frame counted between
-                // reading frameNum and this reset is lost from both seconds.
-                frameNum = 0;
+                // "20Hz". The count is taken and reset in one step, which starts the next
+                // one-second count without losing a frame counted in between.
+                int count = System.Threading.Interlocked.Exchange(ref frameNum, 0);
 
-                // Invoke blocks this timer thread until the UI thread has repainted the label. If
-                // the form handle is already gone it throws, and the empty catch below swallows
-                // that.
+                // Invoke blocks this timer thread until the UI thread has set and repainted the
+                // label. If the form handle is already gone it throws, and the empty catch below
+                // swallows that.
                 this.Invoke((EventHandler)((a, b) =>
                 {
+                    lbFrameNum.Text = count.ToString() + "Hz";
                     lbFrameNum.Refresh();
                 }));
             }

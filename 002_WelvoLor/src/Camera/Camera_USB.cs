@@ -1,4 +1,5 @@
 using AForge.Controls;
+using LogHelper = LogProc.Log;
 using AForge.Video;
 using AForge.Video.DirectShow;
 using System;
@@ -49,13 +50,14 @@ namespace WelvoLor.Camera
             {
                 videoSource = new VideoCaptureDevice(videoDevices[index].MonikerString);
                 // The index picks the device; it starts at its first capability. Any exception,
-                // including a bad index, is swallowed and the player is not started.
+                // including a bad index, is logged and the player is not started.
                 videoSource.VideoResolution = videoSource.VideoCapabilities[0];
                 vsp.VideoSource = videoSource;               
                 vsp.Start();
             }
-            catch
+            catch (Exception ex)
             {
+                LogHelper.Error("OpenUsbVideo Ex\r\n" + ex.ToString());
             }
         } 
 

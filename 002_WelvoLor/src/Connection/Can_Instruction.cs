@@ -40,7 +40,7 @@ namespace WelvoLor.Connection
         public static bool ReadNO(uint str_WaitTime, uint str_FrameID)
         {
             bool blFlag = false;
-            for (int i = 0; i < str_WaitTime / 100; i++)
+            for (int i = 0; i < str_WaitTime / 5; i++)
             {
                 blFlag = ReadNoCall(str_FrameID);
                 if (blFlag)
@@ -942,6 +942,7 @@ namespace WelvoLor.Connection
             }
             catch (Exception)
             {
+                blSuccess = false;
             }
             return blSuccess;
         }

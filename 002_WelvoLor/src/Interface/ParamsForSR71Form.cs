@@ -539,11 +539,15 @@ namespace WelvoLor.Interface {
                     str_SerPort = null;
                 }
                 // This is reached only after every checked group has been sent. An early return or
-                // an exception leaves the form open.
+                // an exception leaves the form open; an exception is reported and the port closed.
                 this.Close();
             } catch (Exception) {
-
+                PubClass.ShowError("Error68");
             } finally {
+                if (str_SerPort != null) {
+                    str_SerPort.ClosePort();
+                    str_SerPort = null;
+                }
                 inputState(true);
             }
         }
@@ -1042,6 +1046,8 @@ namespace WelvoLor.Interface {
             } catch (Exception) {
                 Console.WriteLine("Read Ex");
             } finally {
+                if (comUp != null) comUp.CloseDevice();
+                comUp = null;
                 inputState(true);
             }
         }
