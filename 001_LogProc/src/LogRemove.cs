@@ -69,9 +69,9 @@ namespace LogProc
                         // full days old to pass the "> 30" test.
                         int delTime = (DateTime.Now - file.CreationTime).Days;
                         // Free space is queried once per file; integer gigabytes make anything
-                        // under 1 GB read as 0, and a failed query returns -1, so both delete
-                        // every file.
-                        if (delTime > 30 || DriveLoad() < 1)
+                        // under 1 GB read as 0, which deletes every file. A failed query returns
+                        // -1 and leaves the files to the age test.
+                        if (delTime > 30 || DriveLoad() == 0)
                         {
                             try
                             {
