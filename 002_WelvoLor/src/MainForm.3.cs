@@ -129,7 +129,7 @@ namespace WelvoLor
             catch (Exception ex)
             {
                 LogHelper.Error("but_Video_Click Ex\r\n" + ex.ToString());
-                MessageBox.Show(MultiLanguage.LanguageText("ErrorInfo", "Error16"), MultiLanguage.LanguageText("CurrencyInfo", "Prompt"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                PubClass.ShowError("Error16");
             }
         }
 
