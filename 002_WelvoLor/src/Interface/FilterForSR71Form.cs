@@ -5,9 +5,9 @@ using System.Windows.Forms;
 namespace WelvoLor.Interface
 {
     /// <summary>
-    /// The SR71 filter mode. The code has no other filter frame than the area filter mode of
-    /// ParamsForSR71Form: written as 0x93 with the mode in byte 1 (0 show, 1 none), read with
-    /// request 0x13, whose reply carries it in data byte 1.
+    /// The SR71 filter mode, the area filter mode that ParamsForSR71Form also sets: written as
+    /// 0x93 with the mode in byte 1 (0 show, 1 none), read with request 0x13, whose reply carries
+    /// it in data byte 1.
     /// </summary>
     public partial class FilterForSR71Form : Form
     {

@@ -5,8 +5,8 @@ using System.Windows.Forms;
 namespace WelvoLor.Interface
 {
     /// <summary>
-    /// The SR71 radar log settings. The code has neither a frame nor a report for the radar log, so
-    /// the dialog reads and writes nothing and says so; the link fields are kept as MainForm sets them.
+    /// The SR71 radar log settings. No frame is sent or report read for the radar log, so the
+    /// dialog only says the radar offers no log settings; the link fields are kept as MainForm sets them.
     /// </summary>
     public partial class LogForSR71Form : Form
     {

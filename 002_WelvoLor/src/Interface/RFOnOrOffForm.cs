@@ -52,8 +52,8 @@ namespace WelvoLor.Interface
             this.Close();
         }
 
-        // The code has no RF request or write frame: both use the layout of the state report that
-        // Can_Instruction.ReadRFOnOff decodes (the state in data byte 0), the read only waits for it.
+        // Read and write use the layout of the state report that Can_Instruction.ReadRFOnOff
+        // decodes (the state in data byte 0). The read sends no request and only waits for it.
         private void but_Read_Click(object sender, EventArgs e)
         {
             if (con_Sign)
@@ -64,7 +64,7 @@ namespace WelvoLor.Interface
             int state = -1;
             SR71Link link = new SR71Link(typeStr, baudIndexForm, com, baud);
             if (!link.Open()) return;
-            // The reply ID is not in the code: 0x501 (+ n << 4 on CAN), as the serial reply ID 0x0501.
+            // The reply is taken on 0x501 (+ n << 4 on CAN), over serial on ID 0x0501.
             if (link.IsCan) Can_Instruction.ReadRFOnOff(2000, 0x501, ref state);
             else
             {

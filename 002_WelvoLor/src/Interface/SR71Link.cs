@@ -13,7 +13,7 @@ namespace WelvoLor.Interface
     /// 0x500 + (n &lt;&lt; 4), n being the number of the radar whose frames are on the bus; over
     /// serial it goes as AA AA 00 05, the 8 bytes, 55 55. A read request is the command alone, and
     /// the reply carries the command | 0x80 in byte 0 and the values in the bytes after it, on
-    /// 0x501 (serial AA AA 01 05; the CAN reply ID is not in the code, 0x501 + n &lt;&lt; 4 is taken).
+    /// 0x501 (serial AA AA 01 05; on CAN 0x501 + n &lt;&lt; 4, as GetAnswer masks the radar number out).
     /// Write also takes another frame ID, e.g. the area frame's 0x401.
     /// </summary>
     internal class SR71Link

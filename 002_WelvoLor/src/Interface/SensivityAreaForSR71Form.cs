@@ -6,9 +6,9 @@ using WelvoLor.Tools;
 namespace WelvoLor.Interface
 {
     /// <summary>
-    /// The SR71 sensitivity. The code has no per-area sensitivity frame, only the overall one of
-    /// ParamsForSR71Form: written as 0x96 with 0x01 in byte 1 and the value in byte 2, read with
-    /// request 0x16, whose reply carries it in data byte 2.
+    /// The SR71 sensitivity, the overall one that ParamsForSR71Form also sets (one value for the
+    /// radar, not one per area): written as 0x96 with 0x01 in byte 1 and the value in byte 2, read
+    /// with request 0x16, whose reply carries it in data byte 2.
     /// </summary>
     public partial class SensivityAreaForSR71Form : Form
     {
