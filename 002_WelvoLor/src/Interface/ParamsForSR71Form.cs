@@ -273,30 +273,30 @@ namespace WelvoLor.Interface {
                                     MessageBoxIcon.Error);
                         return;
                     }
-                    double text = 0.0;
+                    double angle = 0.0;
                     // TryParse sets its out argument to 0 on failure, so text that is not a number
                     // is sent as 0.
-                    double.TryParse(tb_AngleCorrect.Text,out text);
-                    double text_Install = 0.0;
-                    double.TryParse(tb_InstallHeight.Text,out text_Install);
+                    double.TryParse(tb_AngleCorrect.Text,out angle);
+                    double height = 0.0;
+                    double.TryParse(tb_InstallHeight.Text,out height);
 
                     // Angle and height are sent as signed 16-bit hundredths, truncated toward
                     // zero: -1.5 becomes -150 (0xFF6A) and 3.5 becomes 350 (0x015E). On Windows
                     // BitConverter puts the low byte first, so index 1 of each array is the high
                     // byte.
-                    Int16 x = (Int16)(text * 100);
-                    byte[] data_X = BitConverter.GetBytes(x);
-                    Int16 h = (Int16)(text_Install * 100);
-                    byte[] data_H = BitConverter.GetBytes(h);
+                    Int16 angle_16 = (Int16)(angle * 100);
+                    byte[] data_Angle = BitConverter.GetBytes(angle_16);
+                    Int16 height_16 = (Int16)(height * 100);
+                    byte[] data_Height = BitConverter.GetBytes(height_16);
 
                     // Only the low three bits of the height's high byte are kept, so the height
                     // field holds 11 bits, 0 to 2047 hundredths (20.47 m). For 3.5 m, bytes 1 and
                     // 2 get 0x01 then 0x5E. The angle follows high byte first, 0xFF then 0x6A for
                     // -1.5.
-                    dataInstallParamsCAN[1] = (byte)(data_H[1] & 0x07);
-                    dataInstallParamsCAN[2] = data_H[0];
-                    dataInstallParamsCAN[3] = data_X[1];
-                    dataInstallParamsCAN[4] = data_X[0];
+                    dataInstallParamsCAN[1] = (byte)(data_Height[1] & 0x07);
+                    dataInstallParamsCAN[2] = data_Height[0];
+                    dataInstallParamsCAN[3] = data_Angle[1];
+                    dataInstallParamsCAN[4] = data_Angle[0];
                 }
 
                 byte[] dataDistanceCorrect = new byte[] {0x94,0x00,0x00,0x00,0x00,0x00,0x00,0x00};
@@ -351,8 +351,8 @@ namespace WelvoLor.Interface {
 
                 byte[] dataShiftH = new byte[] {0x9A,0x00,0x00,0x00,0x00,0x00,0x00,0x00};
                 if (cb_ShiftH.Checked) {
-                    double lab_ShiftH = -255;
-                    double.TryParse(tb_ShiftH.Text,out lab_ShiftH);
+                    double offset = -255;
+                    double.TryParse(tb_ShiftH.Text,out offset);
 
                     if (string.IsNullOrEmpty(tb_ShiftH.Text)) {
                         MessageBox.Show(MultiLanguage.LanguageText("ErrorInfo","Error92"),
@@ -365,7 +365,7 @@ namespace WelvoLor.Interface {
                     // The offset is sent as signed hundredths with the high byte in byte 1: -2
                     // becomes -200, sent as 0xFF then 0x38. The read side takes the same two data
                     // bytes from buff[5] and buff[6].
-                    Int16 shift = (Int16)(lab_ShiftH * 100);
+                    Int16 shift = (Int16)(offset * 100);
 
                     byte[] ShiftH = BitConverter.GetBytes(shift);
                     dataShiftH[1] = ShiftH[1];
@@ -386,13 +386,13 @@ namespace WelvoLor.Interface {
 
                     // A result of -1 aborts before anything is sent. Otherwise the number selects
                     // the target ID 0x500 + (number << 4); for example, 3 gives 0x530.
-                    int re01 = Can_Instruction.ReadNOMR72(2000,
+                    int radarNo = Can_Instruction.ReadNOMR72(2000,
                         new uint[] { 0x60A, 0x60B, 0x700, 0x201, 0x600, 0x701});
-                    if (re01 == -1) {
+                    if (radarNo == -1) {
                         Can_Functionl.Close();
                         return;
                     } else
-                        Can_Functionl.str_RadarNo = re01;
+                        Can_Functionl.str_RadarNo = radarNo;
 
                     if (cb_FalseAlarm.Checked) {
                         Can_Functionl.SendInstruction(dataFalseWarmCAN,
@@ -600,7 +600,7 @@ namespace WelvoLor.Interface {
                         return;
                     }
 
-                    int num = 0;
+                    int answered = 0;
                     int send_Item = 0;
 
                     List<byte> readBuff = new List<byte>();
@@ -623,11 +623,11 @@ namespace WelvoLor.Interface {
                     System.Threading.Thread.Sleep(500);
 
                     bool readStatus = false;
-                    DateTime dt11 = DateTime.Now;
+                    DateTime waitStart = DateTime.Now;
                     List<byte> buff = new List<byte>();
                     // This polls with no pause until the wanted reply arrives or 1000 ms pass. The
                     // clock starts after the 500 ms sleep, so each item can take about 1.5 s. A
-                    // timeout clears that item's fields and leaves num unchanged.
+                    // timeout clears that item's fields and leaves answered unchanged.
                     while (true) {
                         readBuff.Clear();
                         count = comUp.GetBufferCount();
@@ -666,10 +666,10 @@ namespace WelvoLor.Interface {
                                 buff[5] >= cbb_RadarId.Items.Count) ? -1 : buff[5]);
                             cbb_FreqId.SelectedIndex = ((buff[6] < 0 ||
                                 buff[6] >= cbb_FreqId.Items.Count) ? -1 : buff[6]);
-                            num++;
+                            answered++;
                             break;
                         } else {
-                            if ((DateTime.Now - dt11).TotalMilliseconds > 1000) {
+                            if ((DateTime.Now - waitStart).TotalMilliseconds > 1000) {
                                 cbb_RadarId.SelectedIndex = -1;
                                 cbb_FreqId.SelectedIndex = -1;
                                 break;
@@ -690,7 +690,7 @@ namespace WelvoLor.Interface {
                     System.Threading.Thread.Sleep(500);
 
                     readStatus = false;
-                    dt11 = DateTime.Now;
+                    waitStart = DateTime.Now;
                     buff = new List<byte>();
                     while (true) {
                         readBuff.Clear();
@@ -722,12 +722,12 @@ namespace WelvoLor.Interface {
                         if (readStatus) {
                             // The value is two bytes, high first, in signed hundredths: 0xFF,0x38
                             // is -200, shown as -2.
-                            double lab_ShiftH = BitConverter.ToInt16(new byte[] { buff[6],buff[5] },0) / 100.0;
-                            tb_ShiftH.Text = lab_ShiftH.ToString();
-                            num++;
+                            double offset = BitConverter.ToInt16(new byte[] { buff[6],buff[5] },0) / 100.0;
+                            tb_ShiftH.Text = offset.ToString();
+                            answered++;
                             break;
                         } else {
-                            if ((DateTime.Now - dt11).TotalMilliseconds > 1000) {
+                            if ((DateTime.Now - waitStart).TotalMilliseconds > 1000) {
                                 tb_ShiftH.Text = string.Empty;
                                 break;
                             }
@@ -747,7 +747,7 @@ namespace WelvoLor.Interface {
                     System.Threading.Thread.Sleep(500);
 
                     readStatus = false;
-                    dt11 = DateTime.Now;
+                    waitStart = DateTime.Now;
                     buff = new List<byte>();
                     while (true) {
                         readBuff.Clear();
@@ -785,10 +785,10 @@ namespace WelvoLor.Interface {
                                 buff[10] >= cbb_AlarmRain.Items.Count) ? -1 : buff[10]);
                             cbb_AlarmCloud.SelectedIndex = ((buff[11] < 0 ||
                                 buff[11] >= cbb_AlarmCloud.Items.Count) ? -1 : buff[11]);
-                            num++;
+                            answered++;
                             break;
                         } else {
-                            if ((DateTime.Now - dt11).TotalMilliseconds > 1000) {
+                            if ((DateTime.Now - waitStart).TotalMilliseconds > 1000) {
                                 cbb_Mutilpath.SelectedIndex = -1;
                                 cbb_ClusterAbility.SelectedIndex = -1;
                                 cbb_AlarmRain.SelectedIndex = -1;
@@ -811,7 +811,7 @@ namespace WelvoLor.Interface {
                     System.Threading.Thread.Sleep(500);
 
                     readStatus = false;
-                    dt11 = DateTime.Now;
+                    waitStart = DateTime.Now;
                     buff = new List<byte>();
                     while (true) {
                         readBuff.Clear();
@@ -851,10 +851,10 @@ namespace WelvoLor.Interface {
                                 cbb_SceneMode.SelectedIndex = buff[7] - 1;
                             else cbb_SceneMode.SelectedIndex = -1;
                             tb_Linmindu.Text = (buff[6]).ToString();
-                            num++;
+                            answered++;
                             break;
                         } else {
-                            if ((DateTime.Now - dt11).TotalMilliseconds > 1000) {
+                            if ((DateTime.Now - waitStart).TotalMilliseconds > 1000) {
                                 cbb_SceneMode.SelectedIndex = -1;
                                 tb_Linmindu.Text = string.Empty;
                                 break;
@@ -875,7 +875,7 @@ namespace WelvoLor.Interface {
                     System.Threading.Thread.Sleep(500);
 
                     readStatus = false;
-                    dt11 = DateTime.Now;
+                    waitStart = DateTime.Now;
                     buff = new List<byte>();
                     while (true) {
                         readBuff.Clear();
@@ -913,10 +913,10 @@ namespace WelvoLor.Interface {
                             double installHeight = BitConverter.ToInt16(new byte[] { buff[6],(byte)(buff[5] & 0x07) },0) / 100.0;
                             tb_AngleCorrect.Text = angleCorrect.ToString();
                             tb_InstallHeight.Text = installHeight.ToString();
-                            num++;
+                            answered++;
                             break;
                         } else {
-                            if ((DateTime.Now - dt11).TotalMilliseconds > 1000) {
+                            if ((DateTime.Now - waitStart).TotalMilliseconds > 1000) {
                                 tb_AngleCorrect.Text = string.Empty;
                                 break;
                             }
@@ -936,7 +936,7 @@ namespace WelvoLor.Interface {
                     System.Threading.Thread.Sleep(500);
 
                     readStatus = false;
-                    dt11 = DateTime.Now;
+                    waitStart = DateTime.Now;
                     buff = new List<byte>();
                     while (true) {
                         readBuff.Clear();
@@ -968,10 +968,10 @@ namespace WelvoLor.Interface {
                         if (readStatus) {
                             cbb_AreaFilterMode.SelectedIndex = ((buff[5] < 0 ||
                             buff[5] >= cbb_AreaFilterMode.Items.Count) ? -1 : buff[5]);
-                            num++;
+                            answered++;
                             break;
                         } else {
-                            if ((DateTime.Now - dt11).TotalMilliseconds > 1000) {
+                            if ((DateTime.Now - waitStart).TotalMilliseconds > 1000) {
                                 cbb_AreaFilterMode.SelectedIndex = -1;
                                 break;
                             }
@@ -991,7 +991,7 @@ namespace WelvoLor.Interface {
                     System.Threading.Thread.Sleep(500);
 
                     readStatus = false;
-                    dt11 = DateTime.Now;
+                    waitStart = DateTime.Now;
                     buff = new List<byte>();
                     while (true) {
                         readBuff.Clear();
@@ -1023,10 +1023,10 @@ namespace WelvoLor.Interface {
                         if (readStatus) {
                             double Distance = BitConverter.ToInt16(new byte[] { buff[10],buff[9] },0) / 100.0;
                             tb_DistanceCorrect.Text = Distance.ToString();
-                            num++;
+                            answered++;
                             break;
                         } else {
-                            if ((DateTime.Now - dt11).TotalMilliseconds > 1000) {
+                            if ((DateTime.Now - waitStart).TotalMilliseconds > 1000) {
                                 tb_DistanceCorrect.Text = string.Empty;
                                 break;
                             }
@@ -1036,9 +1036,9 @@ namespace WelvoLor.Interface {
                     if (comUp != null) comUp.CloseDevice();
                     comUp = null;
                     // Apply is enabled only when all seven requests got their reply (send_Item
-                    // equals num), or when the radar type is in PubClass.CommonMR76.
+                    // equals answered), or when the radar type is in PubClass.CommonMR76.
                     if (PubClass.CommonMR76.Contains(radar_type) ||
-                        (send_Item == num)) {
+                        (send_Item == answered)) {
                         but_Application.Enabled = true;
                     }
                 }
@@ -1059,43 +1059,43 @@ namespace WelvoLor.Interface {
         private void ReadParam() {
             SR71Link link = new SR71Link(typeStr,baudIndexForm,com,baud);
             if (!link.FindRadar()) return;
-            int num = 0;
+            int answered = 0;
             byte[] d = link.Read(0x04);
             if (d != null) {
                 Select(cbb_RadarId,d[1]);
                 Select(cbb_FreqId,d[2]);
-                num++;
+                answered++;
             }
             if ((d = link.Read(0x1A)) != null) {
                 tb_ShiftH.Text = (BitConverter.ToInt16(new byte[] { d[2],d[1] },0) / 100.0).ToString();
-                num++;
+                answered++;
             }
             if ((d = link.Read(0x1E)) != null) {
                 Select(cbb_Mutilpath,d[1]);
                 Select(cbb_ClusterAbility,d[5]);
                 Select(cbb_AlarmRain,d[6]);
                 Select(cbb_AlarmCloud,d[7]);
-                num++;
+                answered++;
             }
             if ((d = link.Read(0x16)) != null) {
                 cbb_SceneMode.SelectedIndex = d[3] < 2 ? d[3] : (d[3] > 2 && d[3] <= cbb_SceneMode.Items.Count ? d[3] - 1 : -1);
                 tb_Linmindu.Text = d[2].ToString();
-                num++;
+                answered++;
             }
             if ((d = link.Read(0x12)) != null) {
                 tb_AngleCorrect.Text = (BitConverter.ToInt16(new byte[] { d[4],d[3] },0) / 100.0).ToString();
                 tb_InstallHeight.Text = (BitConverter.ToInt16(new byte[] { d[2],(byte)(d[1] & 0x07) },0) / 100.0).ToString();
-                num++;
+                answered++;
             }
             if ((d = link.Read(0x13)) != null) {
                 Select(cbb_AreaFilterMode,d[1]);
-                num++;
+                answered++;
             }
             if ((d = link.Read(0x14)) != null) {
                 tb_DistanceCorrect.Text = (BitConverter.ToInt16(new byte[] { d[6],d[5] },0) / 100.0).ToString();
-                num++;
+                answered++;
             }
-            if (PubClass.CommonMR76.Contains(radar_type) || num == 7)
+            if (PubClass.CommonMR76.Contains(radar_type) || answered == 7)
                 but_Application.Enabled = true;
         }
 
