@@ -19,7 +19,7 @@ namespace WelvoLor
         /// Starts at -1, so this value marks that no login handle has been stored yet.
         /// </summary>
         static int str_UserID = -1;
-        static object obj = new object();
+        static object radarPktListLock = new object();
         /// <summary>
         /// Parameterless callback type used to pass radar updates.
         /// </summary>

@@ -738,7 +738,7 @@ namespace WelvoLor
             while (b_Sate)
             {
                 List<TargetInfo.RadarPktValid_T> frames = Connection.Can_Instruction.ReceiveFrames();
-                lock (obj)
+                lock (radarPktListLock)
                 {
                     str_RadarPktValid_List.AddRange(frames);
                 }
@@ -770,7 +770,7 @@ namespace WelvoLor
                         // handleData. Removing index 0 from an empty list would throw.
                         if (str_RadarPktValid_List.Count > 0)
                         {
-                            lock (obj)
+                            lock (radarPktListLock)
                             {
                                 // Removes by value, not by index, so it takes out the first equal
                                 // element. The shared lock object is static, so every MainForm
