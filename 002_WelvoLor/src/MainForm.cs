@@ -511,8 +511,8 @@ namespace WelvoLor
             // index 5 with 3 items selects 0. A negative saved index is not caught here.
             if (cb_Manufacturer.Items.Count < index + 1) cb_Manufacturer.SelectedIndex = 0; else cb_Manufacturer.SelectedIndex = index;
 
-            int index1 = int.Parse(ConfigXML.GetKeyString("BaudIndex_CAN", "0"));
-            if (cbb_Baud_CAN.Items.Count < index1 + 1) cbb_Baud_CAN.SelectedIndex = 0; else cbb_Baud_CAN.SelectedIndex = index1;
+            int baudIndex = int.Parse(ConfigXML.GetKeyString("BaudIndex_CAN", "0"));
+            if (cbb_Baud_CAN.Items.Count < baudIndex + 1) cbb_Baud_CAN.SelectedIndex = 0; else cbb_Baud_CAN.SelectedIndex = baudIndex;
                                    
             txt_Name.Text = ConfigXML.GetKeyString("CameraUser", "admin");
             txt_Pass.Text = ConfigXML.GetKeyString("CameraPassWord", "CAMERA_PASSWORD");
