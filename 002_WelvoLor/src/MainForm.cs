@@ -624,14 +624,14 @@ namespace WelvoLor
                     // stays unavailable.
                     rb_COM.Enabled = false;
                     rb_CAN.Enabled = false;
-                    string[] STD = str_Project.radar[i].communication.Split(',');
-                    for (int j = 0; j < STD.Length; j++)
-                        if (STD[j] == "COM")
+                    string[] transports = str_Project.radar[i].communication.Split(',');
+                    for (int j = 0; j < transports.Length; j++)
+                        if (transports[j] == "COM")
                         {
                             rb_COM.Enabled = true;
                             rb_COM.Checked = true;
                         }
-                        else if (STD[j] == "CAN")
+                        else if (transports[j] == "CAN")
                         {
                             rb_CAN.Enabled = true;
                             rb_CAN.Checked = true;
