@@ -178,10 +178,10 @@ namespace WelvoLor
                 {
                     //设置表格边框
                     
-                    Grid grid22 = new Grid();
-                    grid22.MinorGridPen = Pens.DimGray; ;
-                    grid22.MajorGridPen = Pens.DimGray;
-                    str_Plot.Add(grid22);
+                    Grid grid = new Grid();
+                    grid.MinorGridPen = Pens.DimGray;
+                    grid.MajorGridPen = Pens.DimGray;
+                    str_Plot.Add(grid);
 
                 }
 
