@@ -221,15 +221,15 @@ namespace WelvoLor
         {
             try
             {
-                int num = cb_Manufacturer.SelectedIndex;
+                int previousIndex = cb_Manufacturer.SelectedIndex;
 
                 // Refilling the list can clear or shorten it. The old index is kept if it still
                 // exists; otherwise the first entry is selected.
                 usbCamera.SetUSBCamera(cb_Manufacturer);
-                if (cb_Manufacturer.Items.Count < num + 1)
+                if (cb_Manufacturer.Items.Count < previousIndex + 1)
                     cb_Manufacturer.SelectedIndex = 0;
                 else
-                    cb_Manufacturer.SelectedIndex = num;
+                    cb_Manufacturer.SelectedIndex = previousIndex;
             }
             catch (Exception) { }
         }
