@@ -31,7 +31,7 @@ namespace WelvoLor
                 // The button caption doubles as open/closed state. The button is treated as closed
                 // while its text equals the localized "but_Video" string, so a caption change must
                 // keep this comparison in step.
-                if (but_Video.Text.ToString().Equals(MultiLanguage.LanguageText("MainForm", "but_Video")))
+                if (but_Video.Text.Equals(MultiLanguage.LanguageText("MainForm", "but_Video")))
                 {
                     // Network cameras need a user name, a password and a valid IP. Index 0 and 1
                     // open network cameras; for USB entries these fields are still checked even
@@ -53,7 +53,7 @@ namespace WelvoLor
                             str_HiImput.UserIP = txt_IP.Text.Trim();
                             // 8000 is the fixed login port used for camera type 0. Type 1 uses
                             // 37777 below.
-                            str_HiImput.UserPort = Convert.ToUInt16(8000);
+                            str_HiImput.UserPort = 8000;
                             if (!preview.Preview(str_HiImput, pic_Video.Handle))
                             {
                                 MessageBox.Show(MultiLanguage.LanguageText("ErrorInfo", "Error16"), MultiLanguage.LanguageText("CurrencyInfo", "Prompt"), MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -71,7 +71,7 @@ namespace WelvoLor
                             str_DaImput.UserName = txt_Name.Text.Trim();
                             str_DaImput.UserPassword = txt_Pass.Text.Trim();
                             str_DaImput.UserIP = txt_IP.Text.Trim();
-                            str_DaImput.UserPort = Convert.ToUInt16(37777);
+                            str_DaImput.UserPort = 37777;
 
                             str_Login = Camera_DAHUA.Login(str_DaImput, pic_Video.Handle);
                             if (str_Login == IntPtr.Zero)
@@ -478,11 +478,11 @@ namespace WelvoLor
             {
                 case "Camera":
                     ConfigXML.SetKeyValue("CameraManufacturer", cb_Manufacturer.SelectedIndex.ToString());
-                    ConfigXML.SetKeyValue("CameraUser", txt_Name.Text.ToString());
+                    ConfigXML.SetKeyValue("CameraUser", txt_Name.Text);
                     // The camera password is stored in plain text in the config, next to the other
                     // camera settings.
                     ConfigXML.SetKeyValue("CameraPassWord", txt_Pass.Text.Trim());
-                    ConfigXML.SetKeyValue("CameraIP", txt_IP.Text.ToString());
+                    ConfigXML.SetKeyValue("CameraIP", txt_IP.Text);
                     break;
                 case "Chart":
                     ConfigXML.SetKeyValue("AreaX", txt_X.Text.Trim());
