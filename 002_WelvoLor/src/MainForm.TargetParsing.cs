@@ -83,7 +83,7 @@ namespace WelvoLor
                             }
                             break;
                         case 0x60E:
-                            AlarmStatus(System.Convert.ToByte(radarPktValid_T.Param[1] & 255));
+                            AlarmStatus(radarPktValid_T.Param[1]);
                             break;
                     }
                 }
@@ -199,13 +199,13 @@ namespace WelvoLor
                                 if (RadarTargetInfo.XAxis >= xMin && RadarTargetInfo.XAxis <= xMax)
                                 {
                                     str_AssList.Add(RadarTargetInfo);
-                                    str_Ass_IdList.Add((int)((radarPktValid_T.ID & 0xF0) >> 4));
+                                    str_Ass_IdList.Add((radarPktValid_T.ID & 0xF0) >> 4);
                                 }
                             }
                             else
                             {
                                 str_AssList.Add(RadarTargetInfo); // 保存此帧报文
-                                str_Ass_IdList.Add((int)((radarPktValid_T.ID & 0xF0) >> 4));
+                                str_Ass_IdList.Add((radarPktValid_T.ID & 0xF0) >> 4);
                             }
                             break;
                         case 0x600: // 帧头
@@ -249,7 +249,7 @@ namespace WelvoLor
                                                 saveData.AddQueue(string.Format("Time:{0};Type:{1};RCS:{2};X:{3};Y:{4};V:{5} m/s;A:{6} °;R:{7} m;ID:{8};", targetInfo75.SaveTime, targetInfo75.RadarType, targetInfo75.RCS, targetInfo75.XAxis.ToString("f2"), targetInfo75.YAxis.ToString("f2"), targetInfo75.Velocity.ToString("f2"), targetInfo75.Angle.ToString("f2"), targetInfo75.Range.ToString("f2"), targetInfo75.ID.ToString()) + "\r\n");
                                         }
                                         str_AssList.Add(targetInfo75); // 保存此帧报文
-                                        str_Ass_IdList.Add((int)((radarPktValid_T.ID & 0xF0) >> 4));
+                                        str_Ass_IdList.Add((radarPktValid_T.ID & 0xF0) >> 4);
                                     }
                                 }
                             }
@@ -265,7 +265,7 @@ namespace WelvoLor
                                             saveData.AddQueue(string.Format("Time:{0};Type:{1};RCS:{2};X:{3};Y:{4};V:{5} m/s;A:{6} °;R:{7} m;ID:{8};", targetInfo75.SaveTime, targetInfo75.RadarType, targetInfo75.RCS, targetInfo75.XAxis.ToString("f2"), targetInfo75.YAxis.ToString("f2"), targetInfo75.Velocity.ToString("f2"), targetInfo75.Angle.ToString("f2"), targetInfo75.Range.ToString("f2"), targetInfo75.ID.ToString()) + "\r\n");
                                     }
                                     str_AssList.Add(targetInfo75);
-                                    str_Ass_IdList.Add((int)((radarPktValid_T.ID & 0xF0) >> 4));
+                                    str_Ass_IdList.Add((radarPktValid_T.ID & 0xF0) >> 4);
                                 }
                             }
                             break;
@@ -275,7 +275,7 @@ namespace WelvoLor
                             str_ClassList.Add(RadarTypeInfoStruct);
                             break;
                         case 0x60E:
-                            AlarmStatus(System.Convert.ToByte(radarPktValid_T.Param[1] & 255));
+                            AlarmStatus(radarPktValid_T.Param[1]);
                             break;
                         case 0x402://0x442
                             // This reads the field areaInfo, not a local variable. Area status is
