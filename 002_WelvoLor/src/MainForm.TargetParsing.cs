@@ -67,13 +67,13 @@ namespace WelvoLor
                             SR75PktParse(ref radarPktValid_T, ref RadarTargetInfoSR75);
                             break;
                         case 0x406:
-                            Tools.AreaInfo areaInfo = AreaStatusFor75(radarPktValid_T);
+                            Tools.AreaInfo areaSR75 = AreaStatusFor75(radarPktValid_T);
                             // Only areas 1 to 3 are stored, each only the first time it is seen.
                             // Every new area clears both target series and rebuilds the chart on
                             // the UI thread.
-                            if (areaInfo != null && (areaInfo.areaId == 1 || areaInfo.areaId == 2 || areaInfo.areaId == 3) && !areaInfoSR71.ContainsKey(areaInfo.areaId))
+                            if (areaSR75 != null && (areaSR75.areaId == 1 || areaSR75.areaId == 2 || areaSR75.areaId == 3) && !areaInfoSR71.ContainsKey(areaSR75.areaId))
                             {
-                                areaInfoSR71.Add(areaInfo.areaId, areaInfo);
+                                areaInfoSR71.Add(areaSR75.areaId, areaSR75);
                                 this.Invoke(new MethodInvoker(() =>
                                 {
                                     str_Tar.Clear();
@@ -140,12 +140,12 @@ namespace WelvoLor
                                 {
                                     for (int j = 0; j < str_ClassList.Count; j++)
                                     {
-                                        TargetInfo.RadarTargetInfoStruct temp;
+                                        TargetInfo.RadarTargetInfoStruct target;
                                         if (str_AssList[i].ID == str_ClassList[j].ID)
                                         {
-                                            temp = str_AssList[i];
-                                            temp.Class = str_ClassList[j].Class;
-                                            str_AssList[i] = temp;
+                                            target = str_AssList[i];
+                                            target.Class = str_ClassList[j].Class;
+                                            str_AssList[i] = target;
                                             if (PubClass.CheckPlotAzimuth((float)str_AssList[i].Angle, str_Az) && str_AssList[i].Range > 0)
                                             {
                                                 if (divColor && str_Ass_IdList[i] != 0)
@@ -286,10 +286,10 @@ namespace WelvoLor
                             }
                             break;
                         case 0x404:
-                            Tools.AreaInfo areaInfoSR71 = AreaStatusFor71(radarPktValid_T);
-                            if (areaInfoSR71 != null && !this.areaInfoSR71.ContainsKey(areaInfoSR71.areaId))
+                            Tools.AreaInfo areaSR71 = AreaStatusFor71(radarPktValid_T);
+                            if (areaSR71 != null && !this.areaInfoSR71.ContainsKey(areaSR71.areaId))
                             {
-                                this.areaInfoSR71.Add(areaInfoSR71.areaId, areaInfoSR71);
+                                this.areaInfoSR71.Add(areaSR71.areaId, areaSR71);
                                 this.Invoke(new MethodInvoker(() =>
                                 {
                                     str_Tar.Clear();
