@@ -457,34 +457,34 @@ namespace WelvoLor
             }
 
         }
-        public void RadarClsParse(ref TargetInfo.RadarPktValid_T obj, ref TargetInfo.RadarTargetInfoStruct RadarTargetInfo)
+        public void RadarClsParse(ref TargetInfo.RadarPktValid_T pkt, ref TargetInfo.RadarTargetInfoStruct RadarTargetInfo)
         {
             TargetInfo.TargetInfoList TargetList = new TargetInfo.TargetInfoList();
             // The cluster layout differs from the object layout. Longitudinal distance comes
             // first: 13 bits at 0.2 m per step with an offset of -500. Lateral distance is 10 bits
             // with an offset of -102.3, so a raw value of 0 is -102.3 m.
-            double dDistY = ((double)((obj.Param[1] << 5) + ((obj.Param[2] & 0xf8) >> 3)));
+            double dDistY = ((double)((pkt.Param[1] << 5) + ((pkt.Param[2] & 0xf8) >> 3)));
             dDistY = dDistY * 0.2 - 500;
-            double dDistX = (((obj.Param[2] & 0x03) << 8) + obj.Param[3]);
+            double dDistX = (((pkt.Param[2] & 0x03) << 8) + pkt.Param[3]);
             dDistX = dDistX * 0.2 - 102.3;
             // The velocities use the same fields and 0.25 m/s steps as objects: the 10-bit
             // longitudinal one (offset -128), then the 9-bit lateral one (offset -64).
-            double dVyRelative = (double)((uint)(obj.Param[4] << 2) + ((obj.Param[5] & 0xC0) >> 6));
+            double dVyRelative = (double)((uint)(pkt.Param[4] << 2) + ((pkt.Param[5] & 0xC0) >> 6));
             dVyRelative = dVyRelative * 0.25 - 128;
-            double dVxRelative = (double)(((obj.Param[5] & 0x3F) << 3) + ((obj.Param[6] & 0xE0) >> 5));
+            double dVxRelative = (double)(((pkt.Param[5] & 0x3F) << 3) + ((pkt.Param[6] & 0xE0) >> 5));
             dVxRelative = dVxRelative * 0.25 - 64;
-            double dDynProp = (double)(obj.Param[6] & 0x07);
-            double VdcRcs = (double)(obj.Param[7]);
+            double dDynProp = (double)(pkt.Param[6] & 0x07);
+            double VdcRcs = (double)(pkt.Param[7]);
             VdcRcs = VdcRcs * 0.5 - 64;
-            TargetList.til_ID = (int)obj.Param[0];
-            TargetList.til_DistLat = (double)(dDistX);
-            TargetList.til_DistLong = (double)(dDistY);
-            TargetList.til_VerlLat = (double)(dVxRelative);
-            TargetList.til_VerlLong = (double)(dVyRelative);
-            TargetList.til_DynProp = (double)(dDynProp);
+            TargetList.til_ID = pkt.Param[0];
+            TargetList.til_DistLat = dDistX;
+            TargetList.til_DistLong = dDistY;
+            TargetList.til_VerlLat = dVxRelative;
+            TargetList.til_VerlLong = dVyRelative;
+            TargetList.til_DynProp = dDynProp;
             // Clusters carry no class, so the class is always 0.
             TargetList.til_Class = 0;
-            TargetList.til_RCS = (double)(VdcRcs);
+            TargetList.til_RCS = VdcRcs;
             // This filter works like the object filter but reads the cluster check boxes. If
             // nothing matches, the target stays empty and is later dropped by the range check.
             switch (NanoradarLib.ClusterSate.GetInstance().Cluster_All)
@@ -518,7 +518,7 @@ namespace WelvoLor
                     break;
             }
         }
-        public void RadarPktParse(ref TargetInfo.RadarPktValid_T obj, ref TargetInfo.RadarTargetInfoStruct RadarTargetInfo)
+        public void RadarPktParse(ref TargetInfo.RadarPktValid_T pkt, ref TargetInfo.RadarTargetInfoStruct RadarTargetInfo)
         {
             try
             {
@@ -526,8 +526,8 @@ namespace WelvoLor
                 // The lateral field is 11 bits: 3 bits of Param[2] and all of Param[3]. The
                 // longitudinal field is 13 bits: all of Param[1] and the top 5 bits of Param[2].
                 // The scale and offset depend on the radar family.
-                double dDistY = ((double)(((obj.Param[2] & 0x07) << 8) + obj.Param[3]));
-                decimal dDistX = ((decimal)((obj.Param[1] << 5) + ((obj.Param[2] >> 3) & 0x1f)));
+                double dDistY = ((double)(((pkt.Param[2] & 0x07) << 8) + pkt.Param[3]));
+                decimal dDistX = ((decimal)((pkt.Param[1] << 5) + ((pkt.Param[2] >> 3) & 0x1f)));
                 if (PubClass.CommonSR71.Contains(cb_Type.Text)||PubClass.CommonSR61.Contains(cb_Type.Text))
                 {
                     // SR71 and SR61 use 0.1 m per step. For example, a raw lateral value of 1023
@@ -548,49 +548,49 @@ namespace WelvoLor
                 {
                     // Every other type uses 0.2 m per step. A raw lateral value of 1023 gives
                     // 1023/5 - 204.6 = 0 m.
-                    dDistY = (double)(dDistY / 5);
+                    dDistY = dDistY / 5;
                     dDistY = (0 - 204.6) + dDistY;
                     dDistX = dDistX * 0.2m - 500;
                 }
                 // Both velocities use 0.25 m/s per step. The lateral value is 9 bits and is
                 // centred by subtracting 64. The longitudinal value is 10 bits and is centred by
                 // subtracting 128. For example, a raw longitudinal value of 512 gives 0 m/s.
-                decimal dVyRelative = (decimal)(((obj.Param[5] & 0x3F) << 3) + ((obj.Param[6] >> 5) & 0x7));
+                decimal dVyRelative = (decimal)(((pkt.Param[5] & 0x3F) << 3) + ((pkt.Param[6] >> 5) & 0x7));
                 dVyRelative = (dVyRelative * 0.25m) - 64;
-                decimal dVxRelative = (decimal)((obj.Param[4] << 2) + ((obj.Param[5] >> 6) & 0x3));
+                decimal dVxRelative = (decimal)((pkt.Param[4] << 2) + ((pkt.Param[5] >> 6) & 0x3));
                 dVxRelative = (dVxRelative * 0.25m) - 128;
-                double dDynProp = (double)(obj.Param[6] & 0x07);
+                double dDynProp = (double)(pkt.Param[6] & 0x07);
                 // The class takes only 2 bits (bits 3 and 4 of Param[6]), so it runs from 0 to 3
                 // here, even though TarTypeForMR76 also tests for the values 4, 5 and 6.
-                double dType = (double)((obj.Param[6] & 0x18) >> 3);
+                double dType = (double)((pkt.Param[6] & 0x18) >> 3);
                 // In MR76 mode Param[7] holds the lane number and car length instead of RCS, so
                 // til_RCS keeps its default.
                 if (PubClass.IS_MR76)
                 {
-                    int nRoadNum = obj.Param[7] & 0x07;
-                    int nObjCarLen = (obj.Param[7] >> 3) & 0x1f;
+                    int nRoadNum = pkt.Param[7] & 0x07;
+                    int nObjCarLen = (pkt.Param[7] >> 3) & 0x1f;
                     TargetList.til_RoadNum = nRoadNum;
                     TargetList.til_CarLen = nObjCarLen;
                 }
                 else
                 {
-                    decimal VdcRcs = (decimal)(obj.Param[7]);
+                    decimal VdcRcs = (decimal)(pkt.Param[7]);
                     // With RCS_Type 0, RCS is decoded at 0.5 per step with an offset of -64. With
                     // RCS_Type 1, the top 5 bits are used as is. Any other value stores the raw
                     // byte.
                     if (PubClass.RCS_Type == 0)
                         VdcRcs = VdcRcs * 0.5m - 64;
                     else if (PubClass.RCS_Type == 1)
-                        VdcRcs = ((obj.Param[7] >> 3) & 0x1f);
+                        VdcRcs = ((pkt.Param[7] >> 3) & 0x1f);
                     TargetList.til_RCS = (double)(VdcRcs);
                 }
-                TargetList.til_ID = (int)obj.Param[0];
-                TargetList.til_DistLat = (double)(dDistY);
+                TargetList.til_ID = pkt.Param[0];
+                TargetList.til_DistLat = dDistY;
                 TargetList.til_DistLong = (double)(dDistX);
                 TargetList.til_VerlLat = (double)dVyRelative;
                 TargetList.til_VerlLong = (double)dVxRelative;
-                TargetList.til_DynProp = (double)(dDynProp);
-                TargetList.til_Class = (double)(dType);
+                TargetList.til_DynProp = dDynProp;
+                TargetList.til_Class = dType;
                 // "Checked" lets every dynamic property through. "UnChecked" passes only the
                 // properties whose boxes are ticked: 0 moving, 2 oncoming, 1 stationary, 6
                 // crossing, 5 crossing-stationary. Any other string drops the target.
@@ -669,21 +669,21 @@ namespace WelvoLor
         /// </summary>
         public int Radar(byte val)
         {
-            byte flag = 1;
+            byte mask = 1;
             for (int i = 0; i < 8; i++)
             {
-                flag = System.Convert.ToByte(1 << i);
-                byte result = System.Convert.ToByte(val & flag);
-                if (result.Equals(flag))
+                mask = System.Convert.ToByte(1 << i);
+                byte result = System.Convert.ToByte(val & mask);
+                if (result.Equals(mask))
                 {
-                    return System.Convert.ToInt16(i);
+                    return i;
                 }
             }
             return -1;
         }
         private void TarTypeForMR76( ref TargetInfo.TargetInfoList TargetList, ref TargetInfo.RadarTargetInfoStruct RadarTargetInfo)
         {
-            double dClass = (double)(TargetList.til_Class);
+            double dClass = TargetList.til_Class;
             switch (NanoradarLib.ObjectSate.GetInstance().Object_All_Type)
             {
                 case "Checked":
