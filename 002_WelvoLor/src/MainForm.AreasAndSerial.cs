@@ -95,7 +95,7 @@ namespace WelvoLor
         {
             try
             {
-                areaInfo.b_Activation = 0x01; ;
+                areaInfo.b_Activation = 0x01;
                 areaInfo.b_CoordinatesValid = 0x01;
                 // Area ID is the top 2 bits of Param[0] and the output limit is the low 6 bits.
                 areaInfo.areaId = obj_T.Param[0] >> 6;
@@ -135,7 +135,7 @@ namespace WelvoLor
             Tools.AreaInfo areaInfo = new Tools.AreaInfo();
             try
             {
-                areaInfo.b_Activation = 0x01; ;
+                areaInfo.b_Activation = 0x01;
                 areaInfo.b_CoordinatesValid = 0x01;
                 areaInfo.areaId = obj_T.Param[0] >> 6;
                 areaInfo.maxOutNum = obj_T.Param[0] & 0x3F;
@@ -158,7 +158,7 @@ namespace WelvoLor
             Tools.AreaInfo areaInfo = new Tools.AreaInfo();
             try
             {
-                areaInfo.b_Activation = 0x01; ;
+                areaInfo.b_Activation = 0x01;
                 areaInfo.b_CoordinatesValid = 0x01;
                 // This layout is shifted one byte compared with SR61/SR76. The area ID is the low
                 // 3 bits of Param[0], and Param[1] is a full byte for the output limit.
@@ -607,7 +607,7 @@ namespace WelvoLor
                     str_RadarPktValid.Param = new byte[8];
                     for (uint i = 0; i < 8; i++)
                     {
-                        str_RadarPktValid.Param[i] = (byte)e.DataReceived.Param[i];
+                        str_RadarPktValid.Param[i] = e.DataReceived.Param[i];
                     }
                     // The list is filled here on the serial thread and drained by
                     // RadarOtherDataHandle, always from index 0 in arrival order.
