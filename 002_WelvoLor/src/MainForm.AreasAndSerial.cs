@@ -19,14 +19,14 @@ namespace WelvoLor
         /// <summary>
         /// 设置类型显示
         /// </summary>
-        /// <param name="obj">包</param>
+        /// <param name="pkt">包</param>
         /// <param name="RadarTypeInfo">类型</param>
-        private void TarType(ref TargetInfo.RadarPktValid_T obj, ref TargetInfo.RadarTypeInfoStruct RadarTypeInfo)
+        private void TarType(ref TargetInfo.RadarPktValid_T pkt, ref TargetInfo.RadarTypeInfoStruct RadarTypeInfo)
         {
             // Param[0] is the target number. The low 3 bits of Param[3] give the type code 0..6,
             // which matches the per-type filter checks below.
-            int Num = obj.Param[0];
-            int type = obj.Param[3] & 0x07;
+            int Num = pkt.Param[0];
+            int type = pkt.Param[3] & 0x07;
             // If the "all types" option is checked, every target is drawn. Otherwise a target is
             // drawn only if the checkbox for its own type code is checked. Codes with no checkbox
             // (7) are never drawn in that mode.
@@ -90,24 +90,24 @@ namespace WelvoLor
         /// <summary>
         /// 区域信息解析,SR61,SR76
         /// </summary>
-        /// <param name="obj_T">结构体</param>
-        private void AreaStatus(TargetInfo.RadarPktValid_T obj_T)
+        /// <param name="pkt">结构体</param>
+        private void AreaStatus(TargetInfo.RadarPktValid_T pkt)
         {
             try
             {
                 areaInfo.b_Activation = 0x01;
                 areaInfo.b_CoordinatesValid = 0x01;
                 // Area ID is the top 2 bits of Param[0] and the output limit is the low 6 bits.
-                areaInfo.areaId = obj_T.Param[0] >> 6;
-                areaInfo.maxOutNum = obj_T.Param[0] & 0x3F;
+                areaInfo.areaId = pkt.Param[0] >> 6;
+                areaInfo.maxOutNum = pkt.Param[0] & 0x3F;
                 // Longitudinal corner is 13 bits (Param[1] and the top 5 bits of Param[2]), 0.2 m
                 // per step, offset -500 m. Example: raw 2500 gives 2500*0.2-500 = 0 m.
-                areaInfo.p_LongOne = (((obj_T.Param[1] << 5) + (obj_T.Param[2] >> 3)) * 0.2m - 500);
+                areaInfo.p_LongOne = (((pkt.Param[1] << 5) + (pkt.Param[2] >> 3)) * 0.2m - 500);
                 // Lateral corner is 11 bits (low 3 bits of Param[2] and Param[3]), 0.2 m per step,
                 // offset -204.6 m. Raw 1023 gives 0 m.
-                areaInfo.p_LatOne = (((((obj_T.Param[2] & 0x07) << 8) + obj_T.Param[3]) * 0.2m) - 204.6m);
-                areaInfo.p_LongTwo = (((obj_T.Param[4] << 5) + ((obj_T.Param[5] >> 3) & 0x1F)) * 0.2m - 500);
-                areaInfo.p_LatTwo = (((((obj_T.Param[5] & 0x07) << 8) + obj_T.Param[6]) * 0.2m) - 204.6m);
+                areaInfo.p_LatOne = (((((pkt.Param[2] & 0x07) << 8) + pkt.Param[3]) * 0.2m) - 204.6m);
+                areaInfo.p_LongTwo = (((pkt.Param[4] << 5) + ((pkt.Param[5] >> 3) & 0x1F)) * 0.2m - 500);
+                areaInfo.p_LatTwo = (((((pkt.Param[5] & 0x07) << 8) + pkt.Param[6]) * 0.2m) - 204.6m);
 
                 // Clearing isFirst marks the area as received, so later area packets do not
                 // overwrite it until the area is queried again.
@@ -126,9 +126,9 @@ namespace WelvoLor
         /// <summary>
         /// 区域信息解析,SR71
         /// </summary>
-        /// <param name="obj_T">结构体</param>
+        /// <param name="pkt">结构体</param>
         /// <returns></returns>
-        internal static Tools.AreaInfo AreaStatusFor71(TargetInfo.RadarPktValid_T obj_T)
+        internal static Tools.AreaInfo AreaStatusFor71(TargetInfo.RadarPktValid_T pkt)
         {
             // A fresh AreaInfo is returned. If decoding throws, the caller gets an object whose
             // fields are all still default.
@@ -137,12 +137,12 @@ namespace WelvoLor
             {
                 areaInfo.b_Activation = 0x01;
                 areaInfo.b_CoordinatesValid = 0x01;
-                areaInfo.areaId = obj_T.Param[0] >> 6;
-                areaInfo.maxOutNum = obj_T.Param[0] & 0x3F;
-                areaInfo.p_LongOne = (((obj_T.Param[1] << 5) + (obj_T.Param[2] >> 3)) * 0.2m - 500);
-                areaInfo.p_LatOne = (((((obj_T.Param[2] & 0x07) << 8) + obj_T.Param[3]) * 0.2m) - 204.6m);
-                areaInfo.p_LongTwo = (((obj_T.Param[4] << 5) + ((obj_T.Param[5] >> 3) & 0x1F)) * 0.2m - 500);
-                areaInfo.p_LatTwo = (((((obj_T.Param[5] & 0x07) << 8) + obj_T.Param[6]) * 0.2m) - 204.6m);
+                areaInfo.areaId = pkt.Param[0] >> 6;
+                areaInfo.maxOutNum = pkt.Param[0] & 0x3F;
+                areaInfo.p_LongOne = (((pkt.Param[1] << 5) + (pkt.Param[2] >> 3)) * 0.2m - 500);
+                areaInfo.p_LatOne = (((((pkt.Param[2] & 0x07) << 8) + pkt.Param[3]) * 0.2m) - 204.6m);
+                areaInfo.p_LongTwo = (((pkt.Param[4] << 5) + ((pkt.Param[5] >> 3) & 0x1F)) * 0.2m - 500);
+                areaInfo.p_LatTwo = (((((pkt.Param[5] & 0x07) << 8) + pkt.Param[6]) * 0.2m) - 204.6m);
                 areaInfo.isFirst = false;
             }
             catch (Exception) { }
@@ -151,9 +151,9 @@ namespace WelvoLor
         /// <summary>
         /// 区域信息解析,SR75
         /// </summary>
-        /// <param name="obj_T"></param>
+        /// <param name="pkt"></param>
         /// <returns></returns>
-        private Tools.AreaInfo AreaStatusFor75(TargetInfo.RadarPktValid_T obj_T)
+        private Tools.AreaInfo AreaStatusFor75(TargetInfo.RadarPktValid_T pkt)
         {
             Tools.AreaInfo areaInfo = new Tools.AreaInfo();
             try
@@ -162,12 +162,12 @@ namespace WelvoLor
                 areaInfo.b_CoordinatesValid = 0x01;
                 // This layout is shifted one byte compared with SR61/SR76. The area ID is the low
                 // 3 bits of Param[0], and Param[1] is a full byte for the output limit.
-                areaInfo.areaId = obj_T.Param[0]&0x07;
-                areaInfo.maxOutNum = obj_T.Param[1];
-                areaInfo.p_LongOne = ((obj_T.Param[2] << 5) + ((obj_T.Param[3] >> 3) & 0x1F)) * 0.2m - 500;
-                areaInfo.p_LatOne = ((((obj_T.Param[3] & 0x07) << 8) + obj_T.Param[4]) * 0.2m) - 204.6m;
-                areaInfo.p_LongTwo = ((obj_T.Param[5] << 5) + ((obj_T.Param[6] >> 3) & 0x1F)) * 0.2m - 500;
-                areaInfo.p_LatTwo = ((((obj_T.Param[6] & 0x07) << 8) + obj_T.Param[7]) * 0.2m) - 204.6m;
+                areaInfo.areaId = pkt.Param[0]&0x07;
+                areaInfo.maxOutNum = pkt.Param[1];
+                areaInfo.p_LongOne = ((pkt.Param[2] << 5) + ((pkt.Param[3] >> 3) & 0x1F)) * 0.2m - 500;
+                areaInfo.p_LatOne = ((((pkt.Param[3] & 0x07) << 8) + pkt.Param[4]) * 0.2m) - 204.6m;
+                areaInfo.p_LongTwo = ((pkt.Param[5] << 5) + ((pkt.Param[6] >> 3) & 0x1F)) * 0.2m - 500;
+                areaInfo.p_LatTwo = ((((pkt.Param[6] & 0x07) << 8) + pkt.Param[7]) * 0.2m) - 204.6m;
                 areaInfo.isFirst = false;
             }
             catch (Exception) { }
@@ -177,16 +177,16 @@ namespace WelvoLor
         /// <summary>
         /// SR75目标
         /// </summary>
-        /// <param name="obj"></param>
+        /// <param name="pkt"></param>
         /// <param name="RadarTargetInfo"></param>
-        public void SR75PktParse(ref TargetInfo.RadarPktValid_T obj, ref TargetInfo.RadarTargetInfoStruct RadarTargetInfo)
+        public void SR75PktParse(ref TargetInfo.RadarPktValid_T pkt, ref TargetInfo.RadarTargetInfoStruct RadarTargetInfo)
         {
             try
             {
                 // Each SR75 target takes two packets. Bit 7 of Param[0] selects the first (0) or
                 // second (1) half, and the low 7 bits are the target ID that pairs them.
-                int target = obj.Param[0] >> 7;
-                int id = obj.Param[0] & 0x7F;
+                int target = pkt.Param[0] >> 7;
+                int id = pkt.Param[0] & 0x7F;
                 // getFirst holds the pairing state across calls. A first half is accepted only if
                 // no half is already pending, and RadarTargetInfo is passed by ref so the caller
                 // must keep it between the two packets.
@@ -197,15 +197,15 @@ namespace WelvoLor
                     RadarTargetInfo.ID = id;
                     // Y is 13 bits at 0.05 m per step, offset -100 m. X is 11 bits at 0.05 m per
                     // step, offset -50 m. Example: raw X 1000 gives 0 m.
-                    RadarTargetInfo.YAxis = ((obj.Param[1] << 5) + ((obj.Param[2] >> 3) & 0x1f)) * 0.05 - 100;
-                    RadarTargetInfo.XAxis = (((0x07 & obj.Param[2]) << 8) + obj.Param[3]) * 0.05 - 50; //x
+                    RadarTargetInfo.YAxis = ((pkt.Param[1] << 5) + ((pkt.Param[2] >> 3) & 0x1f)) * 0.05 - 100;
+                    RadarTargetInfo.XAxis = (((0x07 & pkt.Param[2]) << 8) + pkt.Param[3]) * 0.05 - 50; //x
                     // Radial speed is 10 bits at 0.25 m/s, offset -128. Lateral speed is 9 bits at
                     // 0.25 m/s, offset -64. Raw 512 and 256 both give 0.
-                    RadarTargetInfo.Vy = ((obj.Param[4] << 2) + ((obj.Param[5] >> 6) & 0x03)) * 0.25 - 128; //RV
-                    RadarTargetInfo.Vx = (((obj.Param[5] & 0x3F) << 3) + ((obj.Param[6] >> 5) & 0x07)) * 0.25 - 64;  //TV
-                    RadarTargetInfo.Type = obj.Param[6] & 0x07;
-                    RadarTargetInfo.Class = (obj.Param[6] & 0x18) >> 3;
-                    RadarTargetInfo.RCS = obj.Param[7];
+                    RadarTargetInfo.Vy = ((pkt.Param[4] << 2) + ((pkt.Param[5] >> 6) & 0x03)) * 0.25 - 128; //RV
+                    RadarTargetInfo.Vx = (((pkt.Param[5] & 0x3F) << 3) + ((pkt.Param[6] >> 5) & 0x07)) * 0.25 - 64;  //TV
+                    RadarTargetInfo.Type = pkt.Param[6] & 0x07;
+                    RadarTargetInfo.Class = (pkt.Param[6] & 0x18) >> 3;
+                    RadarTargetInfo.RCS = pkt.Param[7];
                     // Angle uses Atan2(X, Y), so 0° is straight along the Y axis and positive
                     // values are toward positive X.
                     RadarTargetInfo.Angle = (Math.Atan2(RadarTargetInfo.XAxis, RadarTargetInfo.YAxis) * 180) / Math.PI;
@@ -220,17 +220,17 @@ namespace WelvoLor
                 {
                     // Z is 10 bits at 0.1 m per step, offset -30 m. Range is the 3-D distance, so
                     // it includes height.
-                    RadarTargetInfo.ZAxis = ((obj.Param[1] << 2) + (obj.Param[2] >> 6)) * 0.1 - 30;
+                    RadarTargetInfo.ZAxis = ((pkt.Param[1] << 2) + (pkt.Param[2] >> 6)) * 0.1 - 30;
                     RadarTargetInfo.Range = Math.Sqrt(Math.Pow(RadarTargetInfo.YAxis, 2) + Math.Pow(RadarTargetInfo.XAxis, 2) + Math.Pow(RadarTargetInfo.ZAxis, 2)); //R
-                    RadarTargetInfo.AverageHeight = ((((obj.Param[2] & 0x3F) << 4) + (obj.Param[3] >> 4)) * 0.1 - 30); //VZ
-                    RadarTargetInfo.VarianceHeight = ((((obj.Param[3] & 0x0F) << 6) + ((obj.Param[4] >> 2) & 0x3F)) * 0.1 - 30); //VA
-                    RadarTargetInfo.Count1 = ((obj.Param[4] & 0x03) << 2) + (obj.Param[5] >> 6); //RC1
-                    RadarTargetInfo.Count2 = (obj.Param[5] & 0x3C) >> 2;  //RC2
-                    RadarTargetInfo.Count3 = ((obj.Param[5] & 0x03) << 2) + (obj.Param[6] >> 6); //TC1
-                    RadarTargetInfo.Count4 = (obj.Param[6] & 0x3C) >> 2;  //TC2
-                    RadarTargetInfo.Count5 = ((obj.Param[6] & 0x03) << 2) + (obj.Param[7] >> 6);  //TC3
+                    RadarTargetInfo.AverageHeight = ((((pkt.Param[2] & 0x3F) << 4) + (pkt.Param[3] >> 4)) * 0.1 - 30); //VZ
+                    RadarTargetInfo.VarianceHeight = ((((pkt.Param[3] & 0x0F) << 6) + ((pkt.Param[4] >> 2) & 0x3F)) * 0.1 - 30); //VA
+                    RadarTargetInfo.Count1 = ((pkt.Param[4] & 0x03) << 2) + (pkt.Param[5] >> 6); //RC1
+                    RadarTargetInfo.Count2 = (pkt.Param[5] & 0x3C) >> 2;  //RC2
+                    RadarTargetInfo.Count3 = ((pkt.Param[5] & 0x03) << 2) + (pkt.Param[6] >> 6); //TC1
+                    RadarTargetInfo.Count4 = (pkt.Param[6] & 0x3C) >> 2;  //TC2
+                    RadarTargetInfo.Count5 = ((pkt.Param[6] & 0x03) << 2) + (pkt.Param[7] >> 6);  //TC3
                     // Confidence is the 5-bit raw value times 5, giving 0..155.
-                    RadarTargetInfo.Confid = (obj.Param[7] & 0x1F) * 5;
+                    RadarTargetInfo.Confid = (pkt.Param[7] & 0x1F) * 5;
                     /*根据显示范围显示目标*/
                     if (PubClass.CheckPlotAzimuth((float)RadarTargetInfo.Angle, str_Az) && RadarTargetInfo.Range > (isOpenA ? str_Y_Min : 0))
                     {
@@ -247,7 +247,7 @@ namespace WelvoLor
                         // The high nibble of the CAN-style ID is stored alongside each target. It
                         // lines up with str_AssList entry by entry, so both lists must always be
                         // added to together.
-                        str_Ass_IdList.Add((obj.ID & 0xF0) >> 4);
+                        str_Ass_IdList.Add((pkt.ID & 0xF0) >> 4);
                     }
                     // getFirst is reset either way, so the next packet has to start a new pair.
                     getFirst = false;
