@@ -185,12 +185,12 @@ namespace WelvoLor
             {
                 // Each SR75 target takes two packets. Bit 7 of Param[0] selects the first (0) or
                 // second (1) half, and the low 7 bits are the target ID that pairs them.
-                int target = pkt.Param[0] >> 7;
+                int half = pkt.Param[0] >> 7;
                 int id = pkt.Param[0] & 0x7F;
                 // getFirst holds the pairing state across calls. A first half is accepted only if
                 // no half is already pending, and RadarTargetInfo is passed by ref so the caller
                 // must keep it between the two packets.
-                if (target == 0 && !getFirst)
+                if (half == 0 && !getFirst)
                 {
                     RadarTargetInfo = new TargetInfo.RadarTargetInfoStruct();
 
@@ -216,7 +216,7 @@ namespace WelvoLor
 
                     getFirst = true;
                 }
-                else if (target == 1 && getFirst && RadarTargetInfo.ID == id)
+                else if (half == 1 && getFirst && RadarTargetInfo.ID == id)
                 {
                     // Z is 10 bits at 0.1 m per step, offset -30 m. Range is the 3-D distance, so
                     // it includes height.
