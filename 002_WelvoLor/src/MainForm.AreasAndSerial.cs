@@ -209,7 +209,6 @@ namespace WelvoLor
                     // Angle uses Atan2(X, Y), so 0° is straight along the Y axis and positive
                     // values are toward positive X.
                     RadarTargetInfo.Angle = (Math.Atan2(RadarTargetInfo.XAxis, RadarTargetInfo.YAxis) * 180) / Math.PI;
-                    double n = RadarTargetInfo.Angle * Math.PI / 18;
                     // Speed magnitude takes the sign of Vy, so targets moving toward negative Y
                     // are logged with negative velocity.
                     RadarTargetInfo.Velocity = Math.Sqrt(Math.Pow(RadarTargetInfo.Vx, 2) + Math.Pow(RadarTargetInfo.Vy, 2)) * (RadarTargetInfo.Vy < 0 ? -1 : 1);
