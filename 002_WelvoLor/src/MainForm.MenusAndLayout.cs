@@ -125,7 +125,7 @@ namespace WelvoLor
                 // 67.35 m/s.
                 double str_Velocity = ((float)(((obj.Param[5] & 0x07) << 8)) + (float)obj.Param[6]) * 0.05f - 35;
                 // Bit 3 of Param[5] gives type 0 or 1 and lies outside the velocity bits 0-2.
-                int str_type = (((int)obj.Param[5] & 0x8) >> 3);
+                int str_type = ((obj.Param[5] & 0x8) >> 3);
                 RadarTargetInfo.ID = obj.Param[0];                                                     //目标ID
                 RadarTargetInfo.Num = obj.Param[0];                                                    //虚假ID
                 RadarTargetInfo.Type = str_type;                                                              //目标属性类型
@@ -638,16 +638,16 @@ namespace WelvoLor
             }
             //获取的设备ID进行寄存
             Can_Functionl.SendInstruction(new byte[] { 1, 0, 0, 0, 0, 0, 0, 0 },
-                (uint)(0x0405 + ((int)Can_Functionl.str_RadarNo << 4)), false);
+                (uint)(0x0405 + (Can_Functionl.str_RadarNo << 4)), false);
             // Each frame goes to 0x0405 + (number << 4); radar 2 gives 0x0425. The first byte is
             // 1, 2 and 3 in turn, with 10 ms between frames, blocking the calling thread.
             Thread.Sleep(10);
             Can_Functionl.SendInstruction(new byte[] { 2, 0, 0, 0, 0, 0, 0, 0 },
-                (uint)(0x0405 + ((int)Can_Functionl.str_RadarNo << 4)), false);
+                (uint)(0x0405 + (Can_Functionl.str_RadarNo << 4)), false);
             Thread.Sleep(10);
 
              Can_Functionl.SendInstruction(new byte[] { 3, 0, 0, 0, 0, 0, 0, 0 },
-                (uint)(0x0405 + ((int)Can_Functionl.str_RadarNo << 4)), false);
+                (uint)(0x0405 + (Can_Functionl.str_RadarNo << 4)), false);
             Thread.Sleep(10);
         }
         #endregion
