@@ -100,9 +100,9 @@ namespace WelvoLor
         /// <summary>
         /// 处理MR72信息
         /// </summary>
-        /// <param name="obj"></param>
+        /// <param name="pkt"></param>
         /// <param name="RadarTargetInfo"></param>
-        public void RadarCOMParse(ref TargetInfo.RadarPktValid_T obj, ref TargetInfo.RadarTargetInfoStruct RadarTargetInfo)
+        public void RadarCOMParse(ref TargetInfo.RadarPktValid_T pkt, ref TargetInfo.RadarTargetInfoStruct RadarTargetInfo)
         {
             // A failure part way through is swallowed, leaving RadarTargetInfo with only the
             // fields set before it.
@@ -113,21 +113,21 @@ namespace WelvoLor
                 // 0.01° steps offset by -90. For example, 35 and 40 give 9000, which is 0°. In the
                 // other mode, 7 bits of Param[4] in 2° steps give -90 to 164, and 45 gives 0°.
                 if (string.Compare(angle_Calculate, "0", true) == 0)
-                    str_Angle = ((float)obj.Param[1] * 256 + (float)obj.Param[4]) * 0.01f - 90;
+                    str_Angle = ((float)pkt.Param[1] * 256 + (float)pkt.Param[4]) * 0.01f - 90;
                 else
-                    str_Angle = ((float)(obj.Param[4] & 0x7F)) * 2 - 90;
+                    str_Angle = ((float)(pkt.Param[4] & 0x7F)) * 2 - 90;
 
                 // Range is 16 bits, Param[2]:Param[3], in 0.01 m steps. For example, 0x01 and 0xF4
                 // give 500, which is 5.00 m. The largest value is 655.35 m.
-                double str_Range = ((float)obj.Param[2] * 256 + (float)obj.Param[3]) * 0.01f;
+                double str_Range = ((float)pkt.Param[2] * 256 + (float)pkt.Param[3]) * 0.01f;
                 // Velocity is 11 bits: the low 3 bits of Param[5] above Param[6], in 0.05 m/s
                 // steps offset by -35. A raw value of 700 gives 0 m/s, and the span is -35 to
                 // 67.35 m/s.
-                double str_Velocity = ((float)(((obj.Param[5] & 0x07) << 8)) + (float)obj.Param[6]) * 0.05f - 35;
+                double str_Velocity = ((float)(((pkt.Param[5] & 0x07) << 8)) + (float)pkt.Param[6]) * 0.05f - 35;
                 // Bit 3 of Param[5] gives type 0 or 1 and lies outside the velocity bits 0-2.
-                int str_type = ((obj.Param[5] & 0x8) >> 3);
-                RadarTargetInfo.ID = obj.Param[0];                                                     //目标ID
-                RadarTargetInfo.Num = obj.Param[0];                                                    //虚假ID
+                int str_type = ((pkt.Param[5] & 0x8) >> 3);
+                RadarTargetInfo.ID = pkt.Param[0];                                                     //目标ID
+                RadarTargetInfo.Num = pkt.Param[0];                                                    //虚假ID
                 RadarTargetInfo.Type = str_type;                                                              //目标属性类型
                 // Angle 0 lies on the Y axis, and positive angles give positive X. For example, R
                 // 10 and A 30 give X 5.00 and Y 8.66.
@@ -149,37 +149,37 @@ namespace WelvoLor
         /// <summary>
         /// 处理MR72C信息
         /// </summary>
-        /// <param name="obj"></param>
+        /// <param name="pkt"></param>
         /// <param name="RadarTargetInfo"></param>
-        public void RadarMR72CParse(ref TargetInfo.RadarPktValid_T obj, ref TargetInfo.RadarTargetInfoStruct RadarTargetInfo)
+        public void RadarMR72CParse(ref TargetInfo.RadarPktValid_T pkt, ref TargetInfo.RadarTargetInfoStruct RadarTargetInfo)
         {
             try
             {
 
-                double str_Range = ((float)obj.Param[2] * 256 + (float)obj.Param[3]) * 0.01f;
+                double str_Range = ((float)pkt.Param[2] * 256 + (float)pkt.Param[3]) * 0.01f;
                 double str_Angle = 0;
                 // In mode "0" the angle is decoded as in RadarCOMParse and RCS comes from
                 // Param[7]. Otherwise Param[1] carries RCS instead of the angle high byte, and the
                 // angle uses all 8 bits of Param[4], giving -90 to 420.
                 if (String.Compare(angle_Calculate, "0", true) == 0)
                 {
-                    str_Angle = ((float)obj.Param[1] * 256 + (float)obj.Param[4]) * 0.01f - 90;
+                    str_Angle = ((float)pkt.Param[1] * 256 + (float)pkt.Param[4]) * 0.01f - 90;
                     // RCS is in 0.5 steps offset by -50: 100 gives 0, 0 gives -50, and 255 gives
                     // 77.5.
-                    RadarTargetInfo.RCS = obj.Param[7] * 0.5 - 50;
+                    RadarTargetInfo.RCS = pkt.Param[7] * 0.5 - 50;
                 }
                     
                 else
                 {
-                    str_Angle = ((float)(obj.Param[4] & 0xFF)) * 2 - 90;
-                    RadarTargetInfo.RCS = obj.Param[1] * 0.5 - 50;
+                    str_Angle = ((float)(pkt.Param[4] & 0xFF)) * 2 - 90;
+                    RadarTargetInfo.RCS = pkt.Param[1] * 0.5 - 50;
                 }
                 // Same velocity encoding as RadarCOMParse.
-                double str_Velocity = ((float)(((obj.Param[5] & 0x07) << 8)) + (float)obj.Param[6]) * 0.05f - 35;
+                double str_Velocity = ((float)(((pkt.Param[5] & 0x07) << 8)) + (float)pkt.Param[6]) * 0.05f - 35;
 
                 // Type is not set here, unlike in RadarCOMParse.
-                RadarTargetInfo.ID = obj.Param[0];                                                     //目标ID
-                RadarTargetInfo.Num = obj.Param[0];                                                    //虚假ID                          
+                RadarTargetInfo.ID = pkt.Param[0];                                                     //目标ID
+                RadarTargetInfo.Num = pkt.Param[0];                                                    //虚假ID                          
                 RadarTargetInfo.XAxis = str_Range * Math.Sin(str_Angle * Math.PI / 180);               //X坐标
                 RadarTargetInfo.YAxis = str_Range * Math.Cos(str_Angle * Math.PI / 180);               //Y坐标
                 RadarTargetInfo.Range = str_Range;                                                     //距离                              
