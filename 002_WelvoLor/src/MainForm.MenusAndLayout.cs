@@ -219,12 +219,12 @@ namespace WelvoLor
         private void GraphicsLinePlot(double str_Y, double str_X)
         {
             // Each call adds a new line to myPlot, and nothing here removes it.
-            LinePlot myPlot1 = new LinePlot();
-            myPlot1.Pen.Width = 1;
-            myPlot1.Color = Color.Red;
-            myPlot1.AbscissaData = new double[] { 0, str_X };
-            myPlot1.OrdinateData = new double[] { 0, str_Y };
-            myPlot.Add(myPlot1);
+            LinePlot linePlot = new LinePlot();
+            linePlot.Pen.Width = 1;
+            linePlot.Color = Color.Red;
+            linePlot.AbscissaData = new double[] { 0, str_X };
+            linePlot.OrdinateData = new double[] { 0, str_Y };
+            myPlot.Add(linePlot);
         }
         #endregion
 
@@ -239,11 +239,11 @@ namespace WelvoLor
             {
                 // The cursor goes back to Default only when opening the dialog throws.
                 this.Cursor = Cursors.Arrow;
-                FirmwareForm uid = new FirmwareForm();
+                FirmwareForm firmwareForm = new FirmwareForm();
                 // The firmware dialog receives only the CAN baud index, whichever link is
                 // selected.
-                uid.baudIndexForm = cbb_Baud_CAN.SelectedIndex;
-                uid.ShowDialog();
+                firmwareForm.baudIndexForm = cbb_Baud_CAN.SelectedIndex;
+                firmwareForm.ShowDialog();
             }
             catch
             {
@@ -303,7 +303,7 @@ namespace WelvoLor
 
         private void ControlsChange(Control ctrlContainer)
         {
-            double[] comp = new double[5];
+            double[] values = new double[5];
             foreach (Control item in ctrlContainer.Controls)
             {
                 if (!"".Equals(item.TabIndex.ToString().Trim()))
@@ -315,18 +315,18 @@ namespace WelvoLor
                     }
                     // This lookup needs an entry recorded by GetAllInitInfo for every control met
                     // here.
-                    string[] array = ControlsInfo[item].Split(new char[] { ',' });
+                    string[] fields = ControlsInfo[item].Split(new char[] { ',' });
                     for (int i = 0; i < 5; i++)
                     {
-                        comp[i] = Convert.ToDouble(array[i]);//获取窗体各控件的初始信息
+                        values[i] = Convert.ToDouble(fields[i]);//获取窗体各控件的初始信息
                     }
-                    double width = comp[2] * scaleX;//获取控件宽度
-                    double heigh = comp[3] * scaleY;//控件高度
+                    double width = values[2] * scaleX;//获取控件宽度
+                    double heigh = values[3] * scaleY;//控件高度
 
                     // Position is the scaled center minus half the scaled size. For example,
                     // center 60, width 100 and scale 1.5 give width 150 and Left 15.
-                    item.Left = Convert.ToInt32((comp[0] * scaleX) - width / 2);
-                    item.Top = Convert.ToInt32((comp[1] * scaleY) - heigh / 2);
+                    item.Left = Convert.ToInt32((values[0] * scaleX) - width / 2);
+                    item.Top = Convert.ToInt32((values[1] * scaleY) - heigh / 2);
                     item.Width = Convert.ToInt32(width);
                     item.Height = Convert.ToInt32(heigh);
                 }
