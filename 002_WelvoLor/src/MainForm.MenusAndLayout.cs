@@ -697,27 +697,27 @@ namespace WelvoLor
             string Value = ConfigImpl.getConfigProperties(key);
             // The value is a comma-separated list of field names. Empty entries, such as from a
             // trailing comma, are skipped.
-            string[] array = Value.Split(new char[] { ',' });
-            for (int i = 0; i < array.Length; i++)
+            string[] names = Value.Split(new char[] { ',' });
+            for (int i = 0; i < names.Length; i++)
             {
-                if (!String.IsNullOrEmpty(array[i]))
-                    GetControl(array[i]).Visible = true;
+                if (!String.IsNullOrEmpty(names[i]))
+                    GetControl(names[i]).Visible = true;
             }
             // This runs after the list is applied, so its rules override those four items.
-            MenuVisibleItem(key, array);
+            MenuVisibleItem(key, names);
         }
 
-        private void MenuVisibleItem(string key, string[] array)
+        private void MenuVisibleItem(string key, string[] names)
         {
-            if (array != null && array.Length != 0)
+            if (names != null && names.Length != 0)
             {
                 // Each item needs the matching mode, its config flag (default true) and a place in
                 // the list. bool.Parse throws on anything but true or false.
-                ts_Object.Visible = cb_Mode.SelectedIndex.Equals((int)PubClass.str_Mode.Object) && bool.Parse(ConfigXML.GetKeyString("Is_Object", "true")) && array.Contains("ts_Object");
-                ts_Cluster.Visible = cb_Mode.SelectedIndex.Equals((int)PubClass.str_Mode.Cluster) && bool.Parse(ConfigXML.GetKeyString("Is_Cluster", "true")) && array.Contains("ts_Cluster");
-                ts_TI_Alive.Visible = bool.Parse(ConfigXML.GetKeyString("IsAlive", "true")) && array.Contains("ts_TI_Alive");
+                ts_Object.Visible = cb_Mode.SelectedIndex.Equals((int)PubClass.str_Mode.Object) && bool.Parse(ConfigXML.GetKeyString("Is_Object", "true")) && names.Contains("ts_Object");
+                ts_Cluster.Visible = cb_Mode.SelectedIndex.Equals((int)PubClass.str_Mode.Cluster) && bool.Parse(ConfigXML.GetKeyString("Is_Cluster", "true")) && names.Contains("ts_Cluster");
+                ts_TI_Alive.Visible = bool.Parse(ConfigXML.GetKeyString("IsAlive", "true")) && names.Contains("ts_TI_Alive");
 
-                ts_Help.Visible = bool.Parse(ConfigXML.GetKeyString("IsHelp", "true")) && array.Contains("ts_Help");    //测试结束关闭
+                ts_Help.Visible = bool.Parse(ConfigXML.GetKeyString("IsHelp", "true")) && names.Contains("ts_Help");    //测试结束关闭
             }
 
             // IsConfirmH is "1" only for an MR72-family type whose key contains "<type>,COM";
@@ -791,18 +791,16 @@ namespace WelvoLor
         /// <summary>
         /// 由string串通过反射获取对应控件的对象
         /// </summary>
-        /// <param name="str"></param>
+        /// <param name="name"></param>
         /// <returns></returns>
-        private ToolStripMenuItem GetControl(string str)
+        private ToolStripMenuItem GetControl(string name)
         {
-            ToolStripMenuItem cur;
             // The name is matched against private instance fields, ignoring case. An unknown name
             // gives null from GetField and throws at GetValue, and a field that is not a menu item
             // fails the cast.
-            cur = (ToolStripMenuItem)this.GetType().GetField(str, System.Reflection.BindingFlags.NonPublic |
+            return (ToolStripMenuItem)this.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic |
                 System.Reflection.BindingFlags.Instance |
                 System.Reflection.BindingFlags.IgnoreCase).GetValue(this);
-            return cur;
         }
 
         #endregion
