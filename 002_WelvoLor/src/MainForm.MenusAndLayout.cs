@@ -100,9 +100,9 @@ namespace WelvoLor
         /// <summary>
         /// 处理MR72信息
         /// </summary>
-        /// <param name="obj"></param>
+        /// <param name="pkt"></param>
         /// <param name="RadarTargetInfo"></param>
-        public void RadarCOMParse(ref TargetInfo.RadarPktValid_T obj, ref TargetInfo.RadarTargetInfoStruct RadarTargetInfo)
+        public void RadarCOMParse(ref TargetInfo.RadarPktValid_T pkt, ref TargetInfo.RadarTargetInfoStruct RadarTargetInfo)
         {
             // A failure part way through is swallowed, leaving RadarTargetInfo with only the
             // fields set before it.
@@ -113,21 +113,21 @@ namespace WelvoLor
                 // 0.01° steps offset by -90. For example, 35 and 40 give 9000, which is 0°. In the
                 // other mode, 7 bits of Param[4] in 2° steps give -90 to 164, and 45 gives 0°.
                 if (string.Compare(angle_Calculate, "0", true) == 0)
-                    str_Angle = ((float)obj.Param[1] * 256 + (float)obj.Param[4]) * 0.01f - 90;
+                    str_Angle = ((float)pkt.Param[1] * 256 + (float)pkt.Param[4]) * 0.01f - 90;
                 else
-                    str_Angle = ((float)(obj.Param[4] & 0x7F)) * 2 - 90;
+                    str_Angle = ((float)(pkt.Param[4] & 0x7F)) * 2 - 90;
 
                 // Range is 16 bits, Param[2]:Param[3], in 0.01 m steps. For example, 0x01 and 0xF4
                 // give 500, which is 5.00 m. The largest value is 655.35 m.
-                double str_Range = ((float)obj.Param[2] * 256 + (float)obj.Param[3]) * 0.01f;
+                double str_Range = ((float)pkt.Param[2] * 256 + (float)pkt.Param[3]) * 0.01f;
                 // Velocity is 11 bits: the low 3 bits of Param[5] above Param[6], in 0.05 m/s
                 // steps offset by -35. A raw value of 700 gives 0 m/s, and the span is -35 to
                 // 67.35 m/s.
-                double str_Velocity = ((float)(((obj.Param[5] & 0x07) << 8)) + (float)obj.Param[6]) * 0.05f - 35;
+                double str_Velocity = ((float)(((pkt.Param[5] & 0x07) << 8)) + (float)pkt.Param[6]) * 0.05f - 35;
                 // Bit 3 of Param[5] gives type 0 or 1 and lies outside the velocity bits 0-2.
-                int str_type = (((int)obj.Param[5] & 0x8) >> 3);
-                RadarTargetInfo.ID = obj.Param[0];                                                     //目标ID
-                RadarTargetInfo.Num = obj.Param[0];                                                    //虚假ID
+                int str_type = ((pkt.Param[5] & 0x8) >> 3);
+                RadarTargetInfo.ID = pkt.Param[0];                                                     //目标ID
+                RadarTargetInfo.Num = pkt.Param[0];                                                    //虚假ID
                 RadarTargetInfo.Type = str_type;                                                              //目标属性类型
                 // Angle 0 lies on the Y axis, and positive angles give positive X. For example, R
                 // 10 and A 30 give X 5.00 and Y 8.66.
@@ -149,37 +149,37 @@ namespace WelvoLor
         /// <summary>
         /// 处理MR72C信息
         /// </summary>
-        /// <param name="obj"></param>
+        /// <param name="pkt"></param>
         /// <param name="RadarTargetInfo"></param>
-        public void RadarMR72CParse(ref TargetInfo.RadarPktValid_T obj, ref TargetInfo.RadarTargetInfoStruct RadarTargetInfo)
+        public void RadarMR72CParse(ref TargetInfo.RadarPktValid_T pkt, ref TargetInfo.RadarTargetInfoStruct RadarTargetInfo)
         {
             try
             {
 
-                double str_Range = ((float)obj.Param[2] * 256 + (float)obj.Param[3]) * 0.01f;
+                double str_Range = ((float)pkt.Param[2] * 256 + (float)pkt.Param[3]) * 0.01f;
                 double str_Angle = 0;
                 // In mode "0" the angle is decoded as in RadarCOMParse and RCS comes from
                 // Param[7]. Otherwise Param[1] carries RCS instead of the angle high byte, and the
                 // angle uses all 8 bits of Param[4], giving -90 to 420.
                 if (String.Compare(angle_Calculate, "0", true) == 0)
                 {
-                    str_Angle = ((float)obj.Param[1] * 256 + (float)obj.Param[4]) * 0.01f - 90;
+                    str_Angle = ((float)pkt.Param[1] * 256 + (float)pkt.Param[4]) * 0.01f - 90;
                     // RCS is in 0.5 steps offset by -50: 100 gives 0, 0 gives -50, and 255 gives
                     // 77.5.
-                    RadarTargetInfo.RCS = obj.Param[7] * 0.5 - 50;
+                    RadarTargetInfo.RCS = pkt.Param[7] * 0.5 - 50;
                 }
                     
                 else
                 {
-                    str_Angle = ((float)(obj.Param[4] & 0xFF)) * 2 - 90;
-                    RadarTargetInfo.RCS = obj.Param[1] * 0.5 - 50;
+                    str_Angle = ((float)(pkt.Param[4] & 0xFF)) * 2 - 90;
+                    RadarTargetInfo.RCS = pkt.Param[1] * 0.5 - 50;
                 }
                 // Same velocity encoding as RadarCOMParse.
-                double str_Velocity = ((float)(((obj.Param[5] & 0x07) << 8)) + (float)obj.Param[6]) * 0.05f - 35;
+                double str_Velocity = ((float)(((pkt.Param[5] & 0x07) << 8)) + (float)pkt.Param[6]) * 0.05f - 35;
 
                 // Type is not set here, unlike in RadarCOMParse.
-                RadarTargetInfo.ID = obj.Param[0];                                                     //目标ID
-                RadarTargetInfo.Num = obj.Param[0];                                                    //虚假ID                          
+                RadarTargetInfo.ID = pkt.Param[0];                                                     //目标ID
+                RadarTargetInfo.Num = pkt.Param[0];                                                    //虚假ID                          
                 RadarTargetInfo.XAxis = str_Range * Math.Sin(str_Angle * Math.PI / 180);               //X坐标
                 RadarTargetInfo.YAxis = str_Range * Math.Cos(str_Angle * Math.PI / 180);               //Y坐标
                 RadarTargetInfo.Range = str_Range;                                                     //距离                              
@@ -219,12 +219,12 @@ namespace WelvoLor
         private void GraphicsLinePlot(double str_Y, double str_X)
         {
             // Each call adds a new line to myPlot, and nothing here removes it.
-            LinePlot myPlot1 = new LinePlot();
-            myPlot1.Pen.Width = 1;
-            myPlot1.Color = Color.Red;
-            myPlot1.AbscissaData = new double[] { 0, str_X };
-            myPlot1.OrdinateData = new double[] { 0, str_Y };
-            myPlot.Add(myPlot1);
+            LinePlot linePlot = new LinePlot();
+            linePlot.Pen.Width = 1;
+            linePlot.Color = Color.Red;
+            linePlot.AbscissaData = new double[] { 0, str_X };
+            linePlot.OrdinateData = new double[] { 0, str_Y };
+            myPlot.Add(linePlot);
         }
         #endregion
 
@@ -239,11 +239,11 @@ namespace WelvoLor
             {
                 // The cursor goes back to Default only when opening the dialog throws.
                 this.Cursor = Cursors.Arrow;
-                FirmwareForm uid = new FirmwareForm();
+                FirmwareForm firmwareForm = new FirmwareForm();
                 // The firmware dialog receives only the CAN baud index, whichever link is
                 // selected.
-                uid.baudIndexForm = cbb_Baud_CAN.SelectedIndex;
-                uid.ShowDialog();
+                firmwareForm.baudIndexForm = cbb_Baud_CAN.SelectedIndex;
+                firmwareForm.ShowDialog();
             }
             catch
             {
@@ -303,7 +303,7 @@ namespace WelvoLor
 
         private void ControlsChange(Control ctrlContainer)
         {
-            double[] comp = new double[5];
+            double[] values = new double[5];
             foreach (Control item in ctrlContainer.Controls)
             {
                 if (!"".Equals(item.TabIndex.ToString().Trim()))
@@ -315,18 +315,18 @@ namespace WelvoLor
                     }
                     // This lookup needs an entry recorded by GetAllInitInfo for every control met
                     // here.
-                    string[] array = ControlsInfo[item].Split(new char[] { ',' });
+                    string[] fields = ControlsInfo[item].Split(new char[] { ',' });
                     for (int i = 0; i < 5; i++)
                     {
-                        comp[i] = Convert.ToDouble(array[i]);//获取窗体各控件的初始信息
+                        values[i] = Convert.ToDouble(fields[i]);//获取窗体各控件的初始信息
                     }
-                    double width = comp[2] * scaleX;//获取控件宽度
-                    double heigh = comp[3] * scaleY;//控件高度
+                    double width = values[2] * scaleX;//获取控件宽度
+                    double heigh = values[3] * scaleY;//控件高度
 
                     // Position is the scaled center minus half the scaled size. For example,
                     // center 60, width 100 and scale 1.5 give width 150 and Left 15.
-                    item.Left = Convert.ToInt32((comp[0] * scaleX) - width / 2);
-                    item.Top = Convert.ToInt32((comp[1] * scaleY) - heigh / 2);
+                    item.Left = Convert.ToInt32((values[0] * scaleX) - width / 2);
+                    item.Top = Convert.ToInt32((values[1] * scaleY) - heigh / 2);
                     item.Width = Convert.ToInt32(width);
                     item.Height = Convert.ToInt32(heigh);
                 }
@@ -638,16 +638,16 @@ namespace WelvoLor
             }
             //获取的设备ID进行寄存
             Can_Functionl.SendInstruction(new byte[] { 1, 0, 0, 0, 0, 0, 0, 0 },
-                (uint)(0x0405 + ((int)Can_Functionl.str_RadarNo << 4)), false);
+                (uint)(0x0405 + (Can_Functionl.str_RadarNo << 4)), false);
             // Each frame goes to 0x0405 + (number << 4); radar 2 gives 0x0425. The first byte is
             // 1, 2 and 3 in turn, with 10 ms between frames, blocking the calling thread.
             Thread.Sleep(10);
             Can_Functionl.SendInstruction(new byte[] { 2, 0, 0, 0, 0, 0, 0, 0 },
-                (uint)(0x0405 + ((int)Can_Functionl.str_RadarNo << 4)), false);
+                (uint)(0x0405 + (Can_Functionl.str_RadarNo << 4)), false);
             Thread.Sleep(10);
 
              Can_Functionl.SendInstruction(new byte[] { 3, 0, 0, 0, 0, 0, 0, 0 },
-                (uint)(0x0405 + ((int)Can_Functionl.str_RadarNo << 4)), false);
+                (uint)(0x0405 + (Can_Functionl.str_RadarNo << 4)), false);
             Thread.Sleep(10);
         }
         #endregion
@@ -697,27 +697,27 @@ namespace WelvoLor
             string Value = ConfigImpl.getConfigProperties(key);
             // The value is a comma-separated list of field names. Empty entries, such as from a
             // trailing comma, are skipped.
-            string[] array = Value.Split(new char[] { ',' });
-            for (int i = 0; i < array.Length; i++)
+            string[] names = Value.Split(new char[] { ',' });
+            for (int i = 0; i < names.Length; i++)
             {
-                if (!String.IsNullOrEmpty(array[i]))
-                    GetControl(array[i]).Visible = true;
+                if (!String.IsNullOrEmpty(names[i]))
+                    GetControl(names[i]).Visible = true;
             }
             // This runs after the list is applied, so its rules override those four items.
-            MenuVisibleItem(key, array);
+            MenuVisibleItem(key, names);
         }
 
-        private void MenuVisibleItem(string key, string[] array)
+        private void MenuVisibleItem(string key, string[] names)
         {
-            if (array != null && array.Length != 0)
+            if (names != null && names.Length != 0)
             {
                 // Each item needs the matching mode, its config flag (default true) and a place in
                 // the list. bool.Parse throws on anything but true or false.
-                ts_Object.Visible = cb_Mode.SelectedIndex.Equals((int)PubClass.str_Mode.Object) && bool.Parse(ConfigXML.GetKeyString("Is_Object", "true")) && array.Contains("ts_Object");
-                ts_Cluster.Visible = cb_Mode.SelectedIndex.Equals((int)PubClass.str_Mode.Cluster) && bool.Parse(ConfigXML.GetKeyString("Is_Cluster", "true")) && array.Contains("ts_Cluster");
-                ts_TI_Alive.Visible = bool.Parse(ConfigXML.GetKeyString("IsAlive", "true")) && array.Contains("ts_TI_Alive");
+                ts_Object.Visible = cb_Mode.SelectedIndex.Equals((int)PubClass.str_Mode.Object) && bool.Parse(ConfigXML.GetKeyString("Is_Object", "true")) && names.Contains("ts_Object");
+                ts_Cluster.Visible = cb_Mode.SelectedIndex.Equals((int)PubClass.str_Mode.Cluster) && bool.Parse(ConfigXML.GetKeyString("Is_Cluster", "true")) && names.Contains("ts_Cluster");
+                ts_TI_Alive.Visible = bool.Parse(ConfigXML.GetKeyString("IsAlive", "true")) && names.Contains("ts_TI_Alive");
 
-                ts_Help.Visible = bool.Parse(ConfigXML.GetKeyString("IsHelp", "true")) && array.Contains("ts_Help");    //测试结束关闭
+                ts_Help.Visible = bool.Parse(ConfigXML.GetKeyString("IsHelp", "true")) && names.Contains("ts_Help");    //测试结束关闭
             }
 
             // IsConfirmH is "1" only for an MR72-family type whose key contains "<type>,COM";
@@ -791,18 +791,16 @@ namespace WelvoLor
         /// <summary>
         /// 由string串通过反射获取对应控件的对象
         /// </summary>
-        /// <param name="str"></param>
+        /// <param name="name"></param>
         /// <returns></returns>
-        private ToolStripMenuItem GetControl(string str)
+        private ToolStripMenuItem GetControl(string name)
         {
-            ToolStripMenuItem cur;
             // The name is matched against private instance fields, ignoring case. An unknown name
             // gives null from GetField and throws at GetValue, and a field that is not a menu item
             // fails the cast.
-            cur = (ToolStripMenuItem)this.GetType().GetField(str, System.Reflection.BindingFlags.NonPublic |
+            return (ToolStripMenuItem)this.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic |
                 System.Reflection.BindingFlags.Instance |
                 System.Reflection.BindingFlags.IgnoreCase).GetValue(this);
-            return cur;
         }
 
         #endregion
