@@ -62,16 +62,16 @@ namespace LogProc
                     // "Log" is resolved against the current working directory, so the folder
                     // cleaned depends on where the process was started.
                     DirectoryInfo theFolder = new DirectoryInfo("Log");
-                    FileInfo[] flists = theFolder.GetFiles("*.*", SearchOption.TopDirectoryOnly);
-                    foreach (FileInfo file in flists)
+                    FileInfo[] files = theFolder.GetFiles("*.*", SearchOption.TopDirectoryOnly);
+                    foreach (FileInfo file in files)
                     {
                         // Days is the whole-day part of the age, so a file must be at least 31
                         // full days old to pass the "> 30" test.
-                        int delTime = (DateTime.Now - file.CreationTime).Days;
+                        int ageDays = (DateTime.Now - file.CreationTime).Days;
                         // Free space is queried once per file; integer gigabytes make anything
                         // under 1 GB read as 0, which deletes every file. A failed query returns
                         // -1 and leaves the files to the age test.
-                        if (delTime > 30 || DriveLoad() == 0)
+                        if (ageDays > 30 || DriveLoad() == 0)
                         {
                             try
                             {
