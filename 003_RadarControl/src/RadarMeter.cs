@@ -71,8 +71,8 @@ namespace RadarControl {
         /// </summary>        
         public double maxScope = 1000d;
 
-        System.Uri uri1 = new System.Uri(
-            string.Format("/Images/UAV_10.png", new object[0]),
+        System.Uri imageUri = new System.Uri(
+            "/Images/UAV_10.png",
             System.UriKind.Relative);
         
         private System.Windows.Media.Animation.Storyboard scanStory = null;
@@ -98,7 +98,7 @@ namespace RadarControl {
                 new SignalCollectionDelegate(this.onSignalAdd), 
                 new SignalCollectionDelegate(this.onSignalDel));
 
-            System.Windows.Media.Imaging.BitmapImage bm = new System.Windows.Media.Imaging.BitmapImage(uri1);
+            System.Windows.Media.Imaging.BitmapImage bm = new System.Windows.Media.Imaging.BitmapImage(imageUri);
             System.Windows.Controls.Image MyImage = new System.Windows.Controls.Image();
 
             //图片在界面中显示的大小 
@@ -344,16 +344,16 @@ namespace RadarControl {
             }
 
             //遍历
-            List<UIElement> pl = new List<UIElement>();
+            List<UIElement> oldLines = new List<UIElement>();
             // Old divider lines are gathered first and removed afterwards, because removing from
             // Children while enumerating it would throw. Removing them keeps repeated calls from
             // stacking lines. Any other Line added to PathContainer is also removed.
             foreach (UIElement ui in this.PathContainer.Children)
             {
                 if (ui is System.Windows.Shapes.Line)
-                    pl.Add(ui);
+                    oldLines.Add(ui);
             }
-            foreach (UIElement u in pl)
+            foreach (UIElement u in oldLines)
             {
                 if (u is System.Windows.Shapes.Line)
                     this.PathContainer.Children.Remove(u);
@@ -387,7 +387,6 @@ namespace RadarControl {
             ep2.Y = point.Y + lineLength * Math.Sin(angle * Math.PI / 180);
 
             System.Windows.Shapes.Line line = new System.Windows.Shapes.Line();
-            line = new System.Windows.Shapes.Line();
             // The divider is drawn 50 wide in the control's background brush, so it cuts a visible
             // gap between neighbouring sector arcs rather than drawing a coloured line.
             line.Stroke = this.Background;
@@ -418,10 +417,10 @@ namespace RadarControl {
         /// 画图方法
         /// </summary>
         /// <param name="index"> 区域</param>
-        /// <param name="tnum"> 距离</param>
-        /// <param name="num"> 距离 画图使用</param>
+        /// <param name="distance"> 距离</param>
+        /// <param name="radius"> 距离 画图使用</param>
         /// <param name="myWith"> 扫描每次进度</param>
-        public void SetPath(int index, double tnum, double num, int myWith)
+        public void SetPath(int index, double distance, double radius, int myWith)
         {
             // MyWith holds the band thickness used for the inner radius below, and it is
             // overwritten on every call.
@@ -433,24 +432,24 @@ namespace RadarControl {
             System.Windows.Point bigSecondPoint;
             System.Windows.Point smallFirstPoint;
             System.Windows.Point smallSecondPoint;
-            // Only 0 < num <= maxScope is drawn. Zero, negative or out-of-range distances fall to
+            // Only 0 < radius <= maxScope is drawn. Zero, negative or out-of-range distances fall to
             // the else branch, which collapses that sector's path and label.
-            if (num <= maxScope && num > 0)
+            if (radius <= maxScope && radius > 0)
             {
                 // Distances under 4% of maxScope are raised to that minimum (40 when maxScope is
                 // 1000), and their inner radius is set to 0. A very close target is therefore
                 // drawn as a small filled wedge rather than a ring too thin to see.
-                if (num < maxScope * 0.04)
+                if (radius < maxScope * 0.04)
                 {
-                    num = maxScope * 0.04;
+                    radius = maxScope * 0.04;
                     innerDistance = 0;
                 }
                 else
                 {
                     // Otherwise the band is MyWith pixels thick, 12 when called from
-                    // OnChangeDistance, or reaches the centre when MyWith is wider than num. For
-                    // example, num 500 draws a band from radius 488 to 500.
-                    innerDistance = Math.Max(num - MyWith, 0);
+                    // OnChangeDistance, or reaches the centre when MyWith is wider than radius. For
+                    // example, a radius of 500 draws a band from 488 to 500.
+                    innerDistance = Math.Max(radius - MyWith, 0);
                 }
 
                 startAngle = ((sectionNum - index - (sectionNum == 8 ? 1 : 0)) * ellipseAngle / sectionNum < 0 ? ellipseAngle + (sectionNum - index - (sectionNum == 8 ? 1 : 0)) * (ellipseAngle / sectionNum) : (sectionNum - index - (sectionNum == 8 ? 1 : 0)) * (ellipseAngle / sectionNum)) + (sectionNum == 8 ? (ellipseAngle / sectionNum / 2) : 0);
@@ -464,8 +463,8 @@ namespace RadarControl {
                 // sector (22.5) is then added. Six sectors: index 1 gives (6-1)*60 = 300, and
                 // index 6 gives 0. Eight sectors: index 1 gives 6*45+22.5 = 292.5, and index 8
                 // gives -45, which wraps to 315, plus 22.5 = 337.5.
-                bigFirstPoint = GetPointByAngel(new System.Windows.Point(halfWidth, halfHeight), num, startAngle);
-                bigSecondPoint = GetPointByAngel(new System.Windows.Point(halfWidth, halfHeight), num, endAngle);
+                bigFirstPoint = GetPointByAngel(new System.Windows.Point(halfWidth, halfHeight), radius, startAngle);
+                bigSecondPoint = GetPointByAngel(new System.Windows.Point(halfWidth, halfHeight), radius, endAngle);
                 smallFirstPoint = GetPointByAngel(new System.Windows.Point(halfWidth, halfHeight), innerDistance, startAngle);
                 smallSecondPoint = GetPointByAngel(new System.Windows.Point(halfWidth, halfHeight), innerDistance, endAngle);
                 // Index 1 uses lb1 in both modes. Indexes 2 to 6 pick the lb6x label in six-sector
@@ -474,103 +473,103 @@ namespace RadarControl {
                 switch (index)
                 {
                     case 1:
-                        SetFill(myPath1, num, maxScope);
-                        MyGeometry1 = DrawingArcGeometry(bigFirstPoint, bigSecondPoint, smallFirstPoint, smallSecondPoint, num, innerDistance, false);
+                        SetFill(myPath1, radius, maxScope);
+                        MyGeometry1 = DrawingArcGeometry(bigFirstPoint, bigSecondPoint, smallFirstPoint, smallSecondPoint, radius, innerDistance, false);
                         this.myPath1.Visibility = System.Windows.Visibility.Visible;
-                        this.lb1.Content = string.Format("{0}m", tnum.ToString());
+                        this.lb1.Content = string.Format("{0}m", distance.ToString());
                         this.lb1.Visibility = System.Windows.Visibility.Visible;
                         break;
                     case 2:
-                        SetFill(myPath2, num, maxScope);
-                        MyGeometry2 = DrawingArcGeometry(bigFirstPoint, bigSecondPoint, smallFirstPoint, smallSecondPoint, num, innerDistance, false);
+                        SetFill(myPath2, radius, maxScope);
+                        MyGeometry2 = DrawingArcGeometry(bigFirstPoint, bigSecondPoint, smallFirstPoint, smallSecondPoint, radius, innerDistance, false);
                         this.myPath2.Visibility = System.Windows.Visibility.Visible;
                         switch (sectionNum)
                         {
                             case 6:
-                                this.lb62.Content = string.Format("{0}m", tnum.ToString());
+                                this.lb62.Content = string.Format("{0}m", distance.ToString());
                                 this.lb62.Visibility = System.Windows.Visibility.Visible;
                                 break;
                             case 8:
-                                this.lb2.Content = string.Format("{0}m", tnum.ToString());
+                                this.lb2.Content = string.Format("{0}m", distance.ToString());
                                 this.lb2.Visibility = System.Windows.Visibility.Visible;
                                 break;
                         }
                         break;
                     case 3:
-                        SetFill(myPath3, num, maxScope);
-                        MyGeometry3 = DrawingArcGeometry(bigFirstPoint, bigSecondPoint, smallFirstPoint, smallSecondPoint, num, innerDistance, false);
+                        SetFill(myPath3, radius, maxScope);
+                        MyGeometry3 = DrawingArcGeometry(bigFirstPoint, bigSecondPoint, smallFirstPoint, smallSecondPoint, radius, innerDistance, false);
                         this.myPath3.Visibility = System.Windows.Visibility.Visible;
                         switch (sectionNum)
                         {
                             case 6:
-                                this.lb63.Content = string.Format("{0}m", tnum.ToString());
+                                this.lb63.Content = string.Format("{0}m", distance.ToString());
                                 this.lb63.Visibility = System.Windows.Visibility.Visible;
                                 break;
                             case 8:
-                                this.lb3.Content = string.Format("{0}m", tnum.ToString());
+                                this.lb3.Content = string.Format("{0}m", distance.ToString());
                                 this.lb3.Visibility = System.Windows.Visibility.Visible;
                                 break;
                         }
                         break;
                     case 4:
-                        SetFill(myPath4, num, maxScope);
-                        MyGeometry4 = DrawingArcGeometry(bigFirstPoint, bigSecondPoint, smallFirstPoint, smallSecondPoint, num, innerDistance, false);
+                        SetFill(myPath4, radius, maxScope);
+                        MyGeometry4 = DrawingArcGeometry(bigFirstPoint, bigSecondPoint, smallFirstPoint, smallSecondPoint, radius, innerDistance, false);
                         this.myPath4.Visibility = System.Windows.Visibility.Visible;
                         switch (sectionNum)
                         {
                             case 6:
-                                this.lb64.Content = string.Format("{0}m", tnum.ToString());
+                                this.lb64.Content = string.Format("{0}m", distance.ToString());
                                 this.lb64.Visibility = System.Windows.Visibility.Visible;
                                 break;
                             case 8:
-                                this.lb4.Content = string.Format("{0}m", tnum.ToString());
+                                this.lb4.Content = string.Format("{0}m", distance.ToString());
                                 this.lb4.Visibility = System.Windows.Visibility.Visible;
                                 break;
                         }
                         break;
                     case 5:
-                        SetFill(myPath5, num, maxScope);
-                        MyGeometry5 = DrawingArcGeometry(bigFirstPoint, bigSecondPoint, smallFirstPoint, smallSecondPoint, num, innerDistance, false);
+                        SetFill(myPath5, radius, maxScope);
+                        MyGeometry5 = DrawingArcGeometry(bigFirstPoint, bigSecondPoint, smallFirstPoint, smallSecondPoint, radius, innerDistance, false);
                         this.myPath5.Visibility = System.Windows.Visibility.Visible;
                         switch (sectionNum)
                         {
                             case 6:
-                                this.lb65.Content = string.Format("{0}m", tnum.ToString());
+                                this.lb65.Content = string.Format("{0}m", distance.ToString());
                                 this.lb65.Visibility = System.Windows.Visibility.Visible;
                                 break;
                             case 8:
-                                this.lb5.Content = string.Format("{0}m", tnum.ToString());
+                                this.lb5.Content = string.Format("{0}m", distance.ToString());
                                 this.lb5.Visibility = System.Windows.Visibility.Visible;
                                 break;
                         }
                         break;
                     case 6:
-                        SetFill(myPath6, num, maxScope);
-                        MyGeometry6 = DrawingArcGeometry(bigFirstPoint, bigSecondPoint, smallFirstPoint, smallSecondPoint, num, innerDistance, false);
+                        SetFill(myPath6, radius, maxScope);
+                        MyGeometry6 = DrawingArcGeometry(bigFirstPoint, bigSecondPoint, smallFirstPoint, smallSecondPoint, radius, innerDistance, false);
                         this.myPath6.Visibility = System.Windows.Visibility.Visible;
                         switch (sectionNum)
                         {
                             case 6:
-                                this.lb66.Content = string.Format("{0}m", tnum.ToString());
+                                this.lb66.Content = string.Format("{0}m", distance.ToString());
                                 this.lb66.Visibility = System.Windows.Visibility.Visible;
                                 break;
                             case 8:
-                                this.lb6.Content = string.Format("{0}m", tnum.ToString());
+                                this.lb6.Content = string.Format("{0}m", distance.ToString());
                                 this.lb6.Visibility = System.Windows.Visibility.Visible;
                                 break;
                         }
                         break;
                     case 7:
-                        SetFill(myPath7, num, maxScope);
-                        MyGeometry7 = DrawingArcGeometry(bigFirstPoint, bigSecondPoint, smallFirstPoint, smallSecondPoint, num, innerDistance, false);
-                        this.lb7.Content = string.Format("{0}m", tnum.ToString());
+                        SetFill(myPath7, radius, maxScope);
+                        MyGeometry7 = DrawingArcGeometry(bigFirstPoint, bigSecondPoint, smallFirstPoint, smallSecondPoint, radius, innerDistance, false);
+                        this.lb7.Content = string.Format("{0}m", distance.ToString());
                         this.myPath7.Visibility = System.Windows.Visibility.Visible;
                         this.lb7.Visibility = System.Windows.Visibility.Visible;
                         break;
                     case 8:
-                        SetFill(myPath8, num, maxScope);
-                        MyGeometry8 = DrawingArcGeometry(bigFirstPoint, bigSecondPoint, smallFirstPoint, smallSecondPoint, num, innerDistance, false);
-                        this.lb8.Content = string.Format("{0}m", tnum.ToString());
+                        SetFill(myPath8, radius, maxScope);
+                        MyGeometry8 = DrawingArcGeometry(bigFirstPoint, bigSecondPoint, smallFirstPoint, smallSecondPoint, radius, innerDistance, false);
+                        this.lb8.Content = string.Format("{0}m", distance.ToString());
                         this.myPath8.Visibility = System.Windows.Visibility.Visible;
                         this.lb8.Visibility = System.Windows.Visibility.Visible;
                         break;
@@ -621,9 +620,9 @@ namespace RadarControl {
             }
         }
 
-        private void SetFill(System.Windows.Shapes.Path myPath, double num, double p)
+        private void SetFill(System.Windows.Shapes.Path myPath, double radius, double maxRadius)
         {
-            myPath.Fill = getBrush(num, p);
+            myPath.Fill = getBrush(radius, maxRadius);
         }
 
         /// <summary>
@@ -636,30 +635,30 @@ namespace RadarControl {
         {
             // The colour depends on radius divided by maxScope. Ratios above 1, and ratios of 0
             // or below, get a fully transparent brush.
-            double getValue = value / maxvalue;
+            double ratio = value / maxvalue;
             System.Windows.Media.SolidColorBrush sb;
-            int count;
-            if (getValue <= 1 && getValue > 0)
+            int level;
+            if (ratio <= 1 && ratio > 0)
             {
                 //绿白红 0.5
-                if (getValue > 0.5)
+                if (ratio > 0.5)
                 {
                     //绿
-                    count = Convert.ToInt32((getValue - 0.5) * 255 * 2); //注意转换成int类型
-                    sb = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Color.FromArgb((byte)0xFF, Convert.ToByte(255 - count), (byte)0xFF, (byte)0x00));
+                    level = Convert.ToInt32((ratio - 0.5) * 255 * 2); //注意转换成int类型
+                    sb = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Color.FromArgb(0xFF, Convert.ToByte(255 - level), 0xFF, 0x00));
                 }
                 else
                 {
                     //红
-                    count = Convert.ToInt32(getValue * 255 * 2); //注意转换成int类型
-                    sb = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Color.FromArgb((byte)0xFF, (byte)0xFF, Convert.ToByte(count), (byte)0x00));
+                    level = Convert.ToInt32(ratio * 255 * 2); //注意转换成int类型
+                    sb = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Color.FromArgb(0xFF, 0xFF, Convert.ToByte(level), 0x00));
                 }
 
                 return sb;
             }
             else
             {
-                return new System.Windows.Media.SolidColorBrush(System.Windows.Media.Color.FromArgb((byte)0x00, (byte)0x00, (byte)0x00, (byte)0x00));
+                return new System.Windows.Media.SolidColorBrush(System.Windows.Media.Color.FromArgb(0x00, 0x00, 0x00, 0x00));
             }
         }
 
@@ -699,16 +698,16 @@ namespace RadarControl {
             // the inner arc, then outward, then back along the outer arc. isLargeArc is always
             // false here, so each arc must be 180 degrees or less, which holds for sectors of 60
             // and 45 degrees.
-            System.Windows.Media.PathFigure BinnerArcPath = new System.Windows.Media.PathFigure() { IsClosed = true };
-            BinnerArcPath.StartPoint = bigFirstPoint;
-            BinnerArcPath.Segments.Add(new System.Windows.Media.LineSegment() { Point = smallFirstPoint });
-            BinnerArcPath.Segments.Add(new System.Windows.Media.ArcSegment() { Point = smallSecondPoint, IsLargeArc = isLargeArc, Size = new System.Windows.Size(smallRadius, smallRadius), SweepDirection = System.Windows.Media.SweepDirection.Clockwise });
+            System.Windows.Media.PathFigure pathFigure = new System.Windows.Media.PathFigure() { IsClosed = true };
+            pathFigure.StartPoint = bigFirstPoint;
+            pathFigure.Segments.Add(new System.Windows.Media.LineSegment() { Point = smallFirstPoint });
+            pathFigure.Segments.Add(new System.Windows.Media.ArcSegment() { Point = smallSecondPoint, IsLargeArc = isLargeArc, Size = new System.Windows.Size(smallRadius, smallRadius), SweepDirection = System.Windows.Media.SweepDirection.Clockwise });
 
-            BinnerArcPath.Segments.Add(new System.Windows.Media.LineSegment() { Point = bigSecondPoint });
-            BinnerArcPath.Segments.Add(new System.Windows.Media.ArcSegment() { Point = bigFirstPoint, IsLargeArc = isLargeArc, Size = new System.Windows.Size(bigRadius, bigRadius), SweepDirection = System.Windows.Media.SweepDirection.Counterclockwise });
+            pathFigure.Segments.Add(new System.Windows.Media.LineSegment() { Point = bigSecondPoint });
+            pathFigure.Segments.Add(new System.Windows.Media.ArcSegment() { Point = bigFirstPoint, IsLargeArc = isLargeArc, Size = new System.Windows.Size(bigRadius, bigRadius), SweepDirection = System.Windows.Media.SweepDirection.Counterclockwise });
 
             System.Windows.Media.PathGeometry pathGeometry = new System.Windows.Media.PathGeometry();
-            pathGeometry.Figures.Add(BinnerArcPath);
+            pathGeometry.Figures.Add(pathFigure);
             return pathGeometry;
         }
         
