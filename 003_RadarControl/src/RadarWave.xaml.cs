@@ -13,7 +13,7 @@ namespace RadarControl
     public partial class RadarWave : UserControl, INotifyPropertyChanged
     {
         private PathGeometry myGeometry;
-        private Uri uri4 = new Uri(AppDomain.CurrentDomain.BaseDirectory + string.Format(@"/Images/UAV5_04.png"), UriKind.Absolute);
+        private Uri imageUri = new Uri(AppDomain.CurrentDomain.BaseDirectory + "/Images/UAV5_04.png", UriKind.Absolute);
         public RadarWave()
         {
             this.InitializeComponent();
@@ -22,7 +22,7 @@ namespace RadarControl
             this.DataContext = this;
             // The picture is loaded from Images/UAV5_04.png under the application's base
             // directory, so that file has to sit beside the executable.
-            BitmapImage BMP = new BitmapImage(uri4);
+            BitmapImage BMP = new BitmapImage(imageUri);
             myGrid.Background = new ImageBrush(BMP);
 
 
@@ -37,38 +37,38 @@ namespace RadarControl
 		/// stays, but the fill is still recomputed, so 0, a negative value or a value above 100 leaves
 		/// the old shape transparent.
 		/// </summary>
-		public void SetPath(double num, int myWith)
+		public void SetPath(double distance, int myWith)
 		{
             this.MyWith = myWith;
             // Colour uses the reading as passed in, before values under 4 are raised.
-            setFill(num, 100);
-            if (num <= 100 && num > 0)
+            setFill(distance, 100);
+            if (distance <= 100 && distance > 0)
             {
-                double dbNum;
+                double innerRadius;
                 // Readings below 4 become a full slice from the centre with outer radius 4 instead
                 // of a thin band, as do readings narrower than the band.
-                if (num < 4)
+                if (distance < 4)
                 {
-                    num = 4;
-                    dbNum = 0;
+                    distance = 4;
+                    innerRadius = 0;
                 }
                 else
-                    dbNum = Math.Max(num - MyWith, 0);
-			    // The wedge spans 60° to 120° around (100,100), so it opens to the right. With num
+                    innerRadius = Math.Max(distance - MyWith, 0);
+			    // The wedge spans 60° to 120° around (100,100), so it opens to the right. With distance
 			    // 50 and MyWith 4 the band runs from radius 46 to 50, and the outer 60° point is
 			    // (143.3, 75).
-			    var bigFirstPoint =GetPointByAngel(new Point(100,100), num, 60);
-			    var bigSecondPoint =GetPointByAngel(new Point(100,100), num, 120);
-                var smallFirstPoint = GetPointByAngel(new Point(100, 100), dbNum, 60);
-                var smallSecondPoint = GetPointByAngel(new Point(100, 100), dbNum, 120);
-                MyGeometry = DrawingArcGeometry(bigFirstPoint, bigSecondPoint, smallFirstPoint, smallSecondPoint, num, dbNum, false);
+			    var bigFirstPoint =GetPointByAngel(new Point(100,100), distance, 60);
+			    var bigSecondPoint =GetPointByAngel(new Point(100,100), distance, 120);
+                var smallFirstPoint = GetPointByAngel(new Point(100, 100), innerRadius, 60);
+                var smallSecondPoint = GetPointByAngel(new Point(100, 100), innerRadius, 120);
+                MyGeometry = DrawingArcGeometry(bigFirstPoint, bigSecondPoint, smallFirstPoint, smallSecondPoint, distance, innerRadius, false);
             }
             else
                 this.test = 0;
 		}
-        private void setFill(double num, int p)
+        private void setFill(double value, int maxValue)
         {
-            myPath.Fill = getBrush(num, p);
+            myPath.Fill = getBrush(value, maxValue);
         }
         /// <summary>
         /// Angle is in degrees, zero points straight up and it grows clockwise on screen, since Y
@@ -161,23 +161,23 @@ namespace RadarControl
         {
             // A share of 0 or below, or above 1, gives a transparent brush. Up to 0.5 the colour
             // runs red to yellow, and above 0.5 yellow to green.
-            double temp = value / maxvalue;
-            if (temp > 1 || temp <= 0)
+            double share = value / maxvalue;
+            if (share > 1 || share <= 0)
             {
                 return new SolidColorBrush(Color.FromArgb(0x00, 0x00, 0x00, 0x00));//透明
             }
-            else if (temp > 0.5)
+            else if (share > 0.5)
             {
                 // A share of 0.75 gives red 255 - 128 = 127, so the colour is (127,255,0).
-                int base16 = Convert.ToInt32((temp - 0.5) * 255 * 2);
-                return new SolidColorBrush(Color.FromArgb(0xff, Convert.ToByte(0xff - base16), 0xff, 0x00));
+                int level = Convert.ToInt32((share - 0.5) * 255 * 2);
+                return new SolidColorBrush(Color.FromArgb(0xff, Convert.ToByte(0xff - level), 0xff, 0x00));
             }
             else
             {
                 // A share of 0.25 gives green 128, because Convert.ToInt32 rounds 127.5 to even.
                 // The colour is (255,128,0).
-                int base16 = Convert.ToInt32(temp * 255 * 2);
-                return new SolidColorBrush(Color.FromArgb(0xff, 0xff, Convert.ToByte(base16), 0x00));
+                int level = Convert.ToInt32(share * 255 * 2);
+                return new SolidColorBrush(Color.FromArgb(0xff, 0xff, Convert.ToByte(level), 0x00));
             }
         }
         #region 实现INotifyPropertyChanged接口
