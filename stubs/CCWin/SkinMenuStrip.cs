@@ -57,11 +57,11 @@ namespace CCWin.SkinControl
     /// <summary>Fills backgrounds and colours text with the strip's colours; an unset (empty) colour draws nothing.</summary>
     internal class SkinMenuRenderer : ToolStripRenderer
     {
-        private readonly SkinMenuStrip m;
+        private readonly SkinMenuStrip strip;
 
-        public SkinMenuRenderer(SkinMenuStrip strip) { m = strip; }
+        public SkinMenuRenderer(SkinMenuStrip strip) { this.strip = strip; }
 
-        private bool IsBase(ToolStripItem item) { return !item.IsOnDropDown && !m.SkinAllColor; }
+        private bool IsBase(ToolStripItem item) { return !item.IsOnDropDown && !strip.SkinAllColor; }
 
         private static void Fill(Graphics g, Color c, Rectangle r)
         {
@@ -71,37 +71,37 @@ namespace CCWin.SkinControl
 
         protected override void OnRenderToolStripBackground(ToolStripRenderEventArgs e)
         {
-            Fill(e.Graphics, e.ToolStrip is ToolStripDropDown ? m.Back : m.Base, e.AffectedBounds);
+            Fill(e.Graphics, e.ToolStrip is ToolStripDropDown ? strip.Back : strip.Base, e.AffectedBounds);
         }
 
         protected override void OnRenderMenuItemBackground(ToolStripItemRenderEventArgs e)
         {
             if (!e.Item.Selected && !e.Item.Pressed) return;
-            bool b = IsBase(e.Item);
+            bool isBase = IsBase(e.Item);
             Rectangle r = new Rectangle(Point.Empty, e.Item.Size);
-            Fill(e.Graphics, e.Item.Pressed ? (b ? m.BaseItemPressed : m.ItemPressed) : (b ? m.BaseItemHover : m.ItemHover), r);
-            Color border = b ? m.BaseItemBorder : m.ItemBorder;
-            if ((b ? m.BaseItemBorderShow : m.ItemBorderShow) && border.A > 0)
+            Fill(e.Graphics, e.Item.Pressed ? (isBase ? strip.BaseItemPressed : strip.ItemPressed) : (isBase ? strip.BaseItemHover : strip.ItemHover), r);
+            Color border = isBase ? strip.BaseItemBorder : strip.ItemBorder;
+            if ((isBase ? strip.BaseItemBorderShow : strip.ItemBorderShow) && border.A > 0)
                 using (Pen p = new Pen(border)) e.Graphics.DrawRectangle(p, 0, 0, r.Width - 1, r.Height - 1);
         }
 
         protected override void OnRenderItemText(ToolStripItemTextRenderEventArgs e)
         {
-            bool b = IsBase(e.Item), hot = e.Item.Selected || e.Item.Pressed;
-            Color c = hot ? (b ? m.BaseHoverFore : m.HoverFore) : (b ? m.BaseFore : m.Fore);
+            bool isBase = IsBase(e.Item), hot = e.Item.Selected || e.Item.Pressed;
+            Color c = hot ? (isBase ? strip.BaseHoverFore : strip.HoverFore) : (isBase ? strip.BaseFore : strip.Fore);
             if (!c.IsEmpty) e.TextColor = c;
             base.OnRenderItemText(e);
         }
 
         protected override void OnRenderArrow(ToolStripArrowRenderEventArgs e)
         {
-            if (!m.Arrow.IsEmpty) e.ArrowColor = m.Arrow;
+            if (!strip.Arrow.IsEmpty) e.ArrowColor = strip.Arrow;
             base.OnRenderArrow(e);
         }
 
         protected override void OnRenderSeparator(ToolStripSeparatorRenderEventArgs e)
         {
-            Color c = e.Item.IsOnDropDown ? m.DropDownImageSeparator : m.BaseItemSplitter;
+            Color c = e.Item.IsOnDropDown ? strip.DropDownImageSeparator : strip.BaseItemSplitter;
             int y = e.Item.Height / 2;
             Fill(e.Graphics, c, e.Vertical ? new Rectangle(e.Item.Width / 2, 0, 1, e.Item.Height) : new Rectangle(0, y, e.Item.Width, 1));
         }
