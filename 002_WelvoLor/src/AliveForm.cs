@@ -10,8 +10,8 @@ namespace WelvoLor
 {
     /// <summary>
     /// Alive上报: asks the radar for its 16-byte hardware ID (Ins_Hard_ID) and shows the answer.
-    /// Over CAN the request goes to 0x100 + n&lt;&lt;4 and AnswerWait gathers the reply from 0x101 (IDs
-    /// not in the code, as FirmwareForm's); over serial the request is sent with the bare ID and the
+    /// Over CAN the request goes to 0x100 + n&lt;&lt;4 and AnswerWait gathers the reply from 0x101 (the
+    /// same IDs as FirmwareForm's); over serial the request is sent with the bare ID and the
     /// port runs in Serial_PortUtil's alive mode (isConfirmH 2, GETID), whose AliveEvent brings the
     /// two 14-byte reply frames.
     /// </summary>

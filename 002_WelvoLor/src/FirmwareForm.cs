@@ -10,10 +10,9 @@ namespace WelvoLor
 {
     /// <summary>
     /// 固件升级: downloads a firmware file to the radar over CAN, MR72 images in binary
-    /// (MR72DataParsing), the other radars' Intel-HEX files (DataParsing). The code has no IDs for
-    /// the commands (version, stop, upgrade mode) and the version reply: the commands go to
-    /// 0x100 + n&lt;&lt;4 like the radar's other commands, the version comes back on 0x101 (request + 1,
-    /// as 0x203 answers 0x202).
+    /// (MR72DataParsing), the other radars' Intel-HEX files (DataParsing). The commands (version,
+    /// stop, upgrade mode) go to 0x100 + n&lt;&lt;4 like the radar's other commands, and the version
+    /// comes back on 0x101 (request + 1, as 0x203 answers 0x202).
     /// </summary>
     public partial class FirmwareForm : Form
     {
