@@ -22,12 +22,12 @@ namespace WelvoLor
             LogRemove logRemove = new LogRemove();
             logRemove.ThreadStart();
 
-            bool isAppRunning = false;
+            bool isFirstCopy = false;
             // The named mutex is held for the whole using block, so a second copy started
-            // meanwhile sees isAppRunning false and exits.
-            using (Mutex mutex = new Mutex(true, Application.ProductName, out isAppRunning))
+            // meanwhile sees isFirstCopy false and exits.
+            using (Mutex mutex = new Mutex(true, Application.ProductName, out isFirstCopy))
             {
-                if (isAppRunning)
+                if (isFirstCopy)
                 {
                     Application.EnableVisualStyles();
                     Application.SetCompatibleTextRenderingDefault(false);
