@@ -98,9 +98,9 @@ namespace WelvoLor
                 port = new Serial_PortUtil(cbb_Port.Text, cbb_Baud.Text, "None", "8", "One");
                 port.isConfirmH = 2;
                 port.curState = "GETID";
-                port.AliveEvent += a =>
+                port.AliveEvent += reply =>
                 {
-                    if (id.Count == 0) id.AddRange(a.byteList.Skip(4).Take(8).Concat(a.byteList.Skip(18).Take(8)));
+                    if (id.Count == 0) id.AddRange(reply.byteList.Skip(4).Take(8).Concat(reply.byteList.Skip(18).Take(8)));
                     answered.Set();
                 };
                 port.OpenPort();
