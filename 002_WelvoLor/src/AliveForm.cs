@@ -10,8 +10,8 @@ namespace WelvoLor
 {
     /// <summary>
     /// Alive上报: asks the radar for its 16-byte hardware ID (Ins_Hard_ID) and shows the answer.
-    /// Over CAN the request goes to 0x100 + n&lt;&lt;4 and AnswerWait gathers the reply from 0x101 (IDs
-    /// not in the code, as FirmwareForm's); over serial the request is sent with the bare ID and the
+    /// Over CAN the request goes to 0x100 + n&lt;&lt;4 and AnswerWait gathers the reply from 0x101 (the
+    /// same IDs as FirmwareForm's); over serial the request is sent with the bare ID and the
     /// port runs in Serial_PortUtil's alive mode (isConfirmH 2, GETID), whose AliveEvent brings the
     /// two 14-byte reply frames.
     /// </summary>
@@ -98,9 +98,9 @@ namespace WelvoLor
                 port = new Serial_PortUtil(cbb_Port.Text, cbb_Baud.Text, "None", "8", "One");
                 port.isConfirmH = 2;
                 port.curState = "GETID";
-                port.AliveEvent += a =>
+                port.AliveEvent += reply =>
                 {
-                    if (id.Count == 0) id.AddRange(a.byteList.Skip(4).Take(8).Concat(a.byteList.Skip(18).Take(8)));
+                    if (id.Count == 0) id.AddRange(reply.byteList.Skip(4).Take(8).Concat(reply.byteList.Skip(18).Take(8)));
                     answered.Set();
                 };
                 port.OpenPort();
