@@ -373,7 +373,7 @@ namespace WelvoLor
                 rb_COM.Enabled = true;
                 str_SerialRecogn.Enabled = true;
                 cb_SerialNum.Enabled = true;
-                str_FrameNum.Enabled = false;
+                str_FrameTimer.Enabled = false;
                 NplotChart(myPlot);
                 IconState(false);
                 timer1.Stop();
@@ -444,7 +444,7 @@ namespace WelvoLor
                     rb_COM.Enabled = false;
                     str_SerialRecogn.Enabled = false;
                     cb_SerialNum.Enabled = false;
-                    str_FrameNum.Enabled = true;
+                    str_FrameTimer.Enabled = true;
                     but_OPEN.Text = MultiLanguage.LanguageText("MainForm", "but_CLOSE");
                     but_OPEN.BaseColor = Color.Red;
                 }

@@ -128,7 +128,7 @@ namespace WelvoLor
                             // target is paired with every class entry that has the same ID. A
                             // target without a matching class is neither plotted nor saved while
                             // any class records exist.
-                            num = 0;
+                            targetCount = 0;
                             judgePerTimeClear(radarPktValid_T.ID);
                             System.Threading.Interlocked.Increment(ref frameNum);
                             // str_Ass_IdList must stay the same length as str_AssList and in the
@@ -189,7 +189,7 @@ namespace WelvoLor
                             str_Ass_IdList.Clear();
                             break;
                         case 0x60B: //0x64b
-                            ++num;
+                            ++targetCount;
                             TargetInfo.RadarTargetInfoStruct RadarTargetInfo = new TargetInfo.RadarTargetInfoStruct();
                             RadarPktParse(ref radarPktValid_T, ref RadarTargetInfo);
                             // When the lane filter is on, targets outside [xMin, xMax] are dropped

@@ -504,7 +504,7 @@ namespace WelvoLor
 
         private void ThreadState(bool str_Sate)
         {
-            str_FrameNum.Enabled = str_Sate;
+            str_FrameTimer.Enabled = str_Sate;
         }
 
         private void ConnectState(bool str_Sate)

@@ -103,7 +103,7 @@ namespace WelvoLor
         #endregion
 
         #region 上位机接收帧数
-        System.Timers.Timer str_FrameNum = new System.Timers.Timer(1000);
+        System.Timers.Timer str_FrameTimer = new System.Timers.Timer(1000);
         int frameNum = 0;
         #endregion
         #region 加载对应菜单
@@ -124,7 +124,7 @@ namespace WelvoLor
 
         RoadParams roadParams = null;
 
-        int num = 0;
+        int targetCount = 0;
 
         bool getFirst = false;
 
@@ -436,7 +436,7 @@ namespace WelvoLor
                 b_Sate = false;
                 str_RadarPktValid_List.Clear();
                 str_SerialRecogn.Enabled = false;
-                str_FrameNum.Close();
+                str_FrameTimer.Close();
 
                 if (pic_videoSource.IsRunning)
                 {
@@ -652,10 +652,10 @@ namespace WelvoLor
         {
             // Subscribing again would add a second handler, and every tick would then reset the
             // count twice.
-            str_FrameNum.Elapsed += new System.Timers.ElapsedEventHandler(FrameFunction);
+            str_FrameTimer.Elapsed += new System.Timers.ElapsedEventHandler(FrameFunction);
             // AutoReset keeps the one-second timer firing repeatedly. Nothing here starts it, so
             // the count shows only once the timer is enabled elsewhere.
-            str_FrameNum.AutoReset = true;
+            str_FrameTimer.AutoReset = true;
         }
 
 
