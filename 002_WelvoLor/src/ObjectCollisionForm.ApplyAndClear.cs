@@ -85,10 +85,10 @@ namespace WelvoLor
             }
 
 
-            // A non-empty com selects the serial port. A null or empty com selects CAN. Sign then
+            // A non-empty com selects the serial port. A null or empty com selects CAN. viaSerial then
             // picks the transport for every frame in this method.
-            bool Sign = !string.IsNullOrEmpty(com);
-            if (!Sign)
+            bool viaSerial = !string.IsNullOrEmpty(com);
+            if (!viaSerial)
             {
                 // If the CAN connection fails, the method returns before any frame is sent or any
                 // setting is saved.
@@ -106,7 +106,7 @@ namespace WelvoLor
             // is then set to 1. The eight per-zone frames still follow in either case.
             if (!this.cb_A.Checked && !this.cb_B.Checked && !this.cb_C.Checked && !this.cb_D.Checked && !this.cb_E.Checked && !this.cb_F.Checked && !this.cb_G.Checked && !this.cb_H.Checked)
             {
-                if (!Sign)
+                if (!viaSerial)
                 {
                     // The CAN identifier is the base identifier plus the radar number shifted left
                     // four bits. For example, radar number 2 adds 0x20, so each sensor on a shared
@@ -122,7 +122,7 @@ namespace WelvoLor
             }
             else
             {
-                if (!Sign)
+                if (!viaSerial)
                 {
                     Can_Functionl.SendInstruction(ARS_Instruction.Ins_Open, ARS_Instruction.str_BumpNum + (uint)(Can_Functionl.str_RadarNo << 4), false);
                 }
@@ -137,7 +137,7 @@ namespace WelvoLor
 
             if (this.cb_A.Checked)
             {
-                if (!Sign)
+                if (!viaSerial)
                 {
                     // Zone A is slot 0, and B to H follow as slots 1 to 7. The slot index, not the
                     // checkbox, tells the sensor which zone a frame belongs to. Keep the
@@ -154,7 +154,7 @@ namespace WelvoLor
                 // An unticked zone still gets a frame for its slot, built by SendData_Appoint.
                 // Every slot from 0 to 7 is therefore written on each apply, not just the ticked
                 // ones.
-                if (!Sign)
+                if (!viaSerial)
                 {
                     Can_Functionl.SendInstruction(ARS_Instruction.SendData_Appoint(0), ARS_Instruction.str_AreaNum + (uint)(Can_Functionl.str_RadarNo << 4), false);
                 }
@@ -167,7 +167,7 @@ namespace WelvoLor
 
             if (this.cb_B.Checked)
             {
-                if (!Sign)
+                if (!viaSerial)
                 {
                     Can_Functionl.SendInstruction(ARS_Instruction.SendData_Collision(1, this.txt_B_X1.Text, this.txt_B_Y1.Text, this.txt_B_X2.Text, this.txt_B_Y2.Text), ARS_Instruction.str_AreaNum + (uint)(Can_Functionl.str_RadarNo << 4), false);
                 }
@@ -178,7 +178,7 @@ namespace WelvoLor
             }
             else
             {
-                if (!Sign)
+                if (!viaSerial)
                 {
                     Can_Functionl.SendInstruction(ARS_Instruction.SendData_Appoint(1), ARS_Instruction.str_AreaNum + (uint)(Can_Functionl.str_RadarNo << 4), false);
                 }
@@ -191,7 +191,7 @@ namespace WelvoLor
 
             if (this.cb_C.Checked)
             {
-                if (!Sign)
+                if (!viaSerial)
                 {
                     Can_Functionl.SendInstruction(ARS_Instruction.SendData_Collision(2, this.txt_C_X1.Text, this.txt_C_Y1.Text, this.txt_C_X2.Text, this.txt_C_Y2.Text), ARS_Instruction.str_AreaNum + (uint)(Can_Functionl.str_RadarNo << 4), false);
                 }
@@ -202,7 +202,7 @@ namespace WelvoLor
             }
             else
             {
-                if (!Sign)
+                if (!viaSerial)
                 {
                     Can_Functionl.SendInstruction(ARS_Instruction.SendData_Appoint(2), ARS_Instruction.str_AreaNum + (uint)(Can_Functionl.str_RadarNo << 4), false);
                 }
@@ -216,7 +216,7 @@ namespace WelvoLor
 
             if (this.cb_D.Checked)
             {
-                if (!Sign)
+                if (!viaSerial)
                 {
                     Can_Functionl.SendInstruction(ARS_Instruction.SendData_Collision(3, this.txt_D_X1.Text, this.txt_D_Y1.Text, this.txt_D_X2.Text, this.txt_D_Y2.Text), ARS_Instruction.str_AreaNum + (uint)(Can_Functionl.str_RadarNo << 4), false);
                 }
@@ -227,7 +227,7 @@ namespace WelvoLor
             }
             else
             {
-                if (!Sign)
+                if (!viaSerial)
                 {
                     Can_Functionl.SendInstruction(ARS_Instruction.SendData_Appoint(3), ARS_Instruction.str_AreaNum + (uint)(Can_Functionl.str_RadarNo << 4), false);
                 }
@@ -240,7 +240,7 @@ namespace WelvoLor
 
             if (this.cb_E.Checked)
             {
-                if (!Sign)
+                if (!viaSerial)
                 {
                     Can_Functionl.SendInstruction(ARS_Instruction.SendData_Collision(4, this.txt_E_X1.Text, this.txt_E_Y1.Text, this.txt_E_X2.Text, this.txt_E_Y2.Text), ARS_Instruction.str_AreaNum + (uint)(Can_Functionl.str_RadarNo << 4), false);
                 }
@@ -251,7 +251,7 @@ namespace WelvoLor
             }
             else
             {
-                if (!Sign)
+                if (!viaSerial)
                 {
                     Can_Functionl.SendInstruction(ARS_Instruction.SendData_Appoint(4), ARS_Instruction.str_AreaNum + (uint)(Can_Functionl.str_RadarNo << 4), false);
                 }
@@ -264,7 +264,7 @@ namespace WelvoLor
 
             if (this.cb_F.Checked)
             {
-                if (!Sign)
+                if (!viaSerial)
                 {
                     Can_Functionl.SendInstruction(ARS_Instruction.SendData_Collision(5, this.txt_F_X1.Text, this.txt_F_Y1.Text, this.txt_F_X2.Text, this.txt_F_Y2.Text), ARS_Instruction.str_AreaNum + (uint)(Can_Functionl.str_RadarNo << 4), false);
                 }
@@ -275,7 +275,7 @@ namespace WelvoLor
             }
             else
             {
-                if (!Sign)
+                if (!viaSerial)
                 {
                     Can_Functionl.SendInstruction(ARS_Instruction.SendData_Appoint(5), ARS_Instruction.str_AreaNum + (uint)(Can_Functionl.str_RadarNo << 4), false);
                 }
@@ -288,7 +288,7 @@ namespace WelvoLor
 
             if (this.cb_G.Checked)
             {
-                if (!Sign)
+                if (!viaSerial)
                 {
                     Can_Functionl.SendInstruction(ARS_Instruction.SendData_Collision(6, this.txt_G_X1.Text, this.txt_G_Y1.Text, this.txt_G_X2.Text, this.txt_G_Y2.Text), ARS_Instruction.str_AreaNum + (uint)(Can_Functionl.str_RadarNo << 4), false);
                 }
@@ -299,7 +299,7 @@ namespace WelvoLor
             }
             else
             {
-                if (!Sign)
+                if (!viaSerial)
                 {
                     Can_Functionl.SendInstruction(ARS_Instruction.SendData_Appoint(6), ARS_Instruction.str_AreaNum + (uint)(Can_Functionl.str_RadarNo << 4), false);
                 }
@@ -312,7 +312,7 @@ namespace WelvoLor
             Thread.Sleep(5);
             if (this.cb_H.Checked)
             {
-                if (!Sign)
+                if (!viaSerial)
                 {
                     Can_Functionl.SendInstruction(ARS_Instruction.SendData_Collision(7, this.txt_H_X1.Text, this.txt_H_Y1.Text, this.txt_H_X2.Text, this.txt_H_Y2.Text), ARS_Instruction.str_AreaNum + (uint)(Can_Functionl.str_RadarNo << 4), false);
                 }
@@ -323,7 +323,7 @@ namespace WelvoLor
             }
             else
             {
-                if (!Sign)
+                if (!viaSerial)
                 {
                     Can_Functionl.SendInstruction(ARS_Instruction.SendData_Appoint(7), ARS_Instruction.str_AreaNum + (uint)(Can_Functionl.str_RadarNo << 4), false);
                 }
@@ -416,8 +416,8 @@ namespace WelvoLor
 
             if (DialogResult.Yes.Equals(dr))
             {
-                bool Sign = !string.IsNullOrEmpty(com);
-                if (!Sign)
+                bool viaSerial = !string.IsNullOrEmpty(com);
+                if (!viaSerial)
                 {
                     // As with apply, a failed CAN connection ends the clear before the sensor or
                     // the settings are touched.
@@ -429,7 +429,7 @@ namespace WelvoLor
                     str_SerPort.OpenPort();
                 }
 
-                if (!Sign)
+                if (!viaSerial)
                 {
                     // The clear command uses the same base identifier and radar-number offset as
                     // the open and close commands in apply.

@@ -17,8 +17,8 @@ namespace WelvoLor
             else
             {
                 //告警
-                DialogResult tip = MessageBox.Show(NanoradarLib.MultiLanguage.LanguageText("ObjectForm", "ResetArea") + "？", NanoradarLib.MultiLanguage.LanguageText("CurrencyInfo", "Prompt"), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                if (tip.Equals(DialogResult.Yes))
+                DialogResult answer = MessageBox.Show(NanoradarLib.MultiLanguage.LanguageText("ObjectForm", "ResetArea") + "？", NanoradarLib.MultiLanguage.LanguageText("CurrencyInfo", "Prompt"), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                if (answer.Equals(DialogResult.Yes))
                 {
                     if (!ConnectCAN()) return;
 
