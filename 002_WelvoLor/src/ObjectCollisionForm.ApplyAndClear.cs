@@ -118,7 +118,7 @@ namespace WelvoLor
                 {
                     str_SerPort.SendInstruction(ARS_Instruction.Ins_Close, ARS_Instruction.str_BumpNum);
                 }
-                str_Refresh = 1;
+                str_Refresh = (int)PubClass.RefreshConfig.Want;
             }
             else
             {
@@ -499,7 +499,7 @@ namespace WelvoLor
                 // ReadType runs after the settings are reset, so the form reflects the cleared
                 // values. Unlike apply, the form stays open after a clear.
                 ReadType();
-                str_Refresh = 1;
+                str_Refresh = (int)PubClass.RefreshConfig.Want;
                 CloseCAN();
             }
         }

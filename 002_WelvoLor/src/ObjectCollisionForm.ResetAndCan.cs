@@ -27,7 +27,7 @@ namespace WelvoLor
                     Can_Functionl.SendInstruction(ARS_Instruction.Ins_Reset, ARS_Instruction.str_BumpNum + (uint)(Can_Functionl.str_RadarNo << 4), false);
                     System.Threading.Thread.Sleep(5);
                     // Set before Close() so the flag is in place once the form closes.
-                    str_Refresh = 1;
+                    str_Refresh = (int)NanoradarLib.PubClass.RefreshConfig.Want;
                     CloseCAN();
 
                     Close();
