@@ -106,9 +106,9 @@ namespace WelvoLor
                 return;
             }
 
-            bool Sign = !string.IsNullOrEmpty(com);
+            bool viaSerial = !string.IsNullOrEmpty(com);
             uint id = str_SR75AreaNum;
-            if (!Sign)
+            if (!viaSerial)
             {
                 if (!ConnectCAN()) return;
                 id += (uint)(Can_Functionl.str_RadarNo << 4);
@@ -125,7 +125,7 @@ namespace WelvoLor
                     ? ARS_Instruction.SendData_SR75Collision(i + 1, int.Parse(txt_Point[i, 0].Text), int.Parse(txt_Point[i, 1].Text),
                         int.Parse(txt_Point[i, 2].Text), int.Parse(txt_Point[i, 3].Text), cb_Warning[i].Checked, int.Parse(txt_MaxNum[i].Text))
                     : ARS_Instruction.SendData_SR75Appoint(i + 1);
-                if (!Sign) Can_Functionl.SendInstruction(data, id, false);
+                if (!viaSerial) Can_Functionl.SendInstruction(data, id, false);
                 else str_SerPort.SendInstruction(data, id);
                 Thread.Sleep(5);
             }
