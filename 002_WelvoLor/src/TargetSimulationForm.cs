@@ -206,12 +206,12 @@ namespace WelvoLor
                     inputState(false);
                     // The send ID moves by 0x10 per radar number: radar 0 uses 0x202 and radar 1
                     // uses 0x212.
-                    int int_T = Can_Functionl.SendInstruction(dataUpdateTarget, (uint)(0x202 + (Can_Functionl.str_RadarNo << 4)), true);
+                    Can_Functionl.SendInstruction(dataUpdateTarget, (uint)(0x202 + (Can_Functionl.str_RadarNo << 4)), true);
                     Thread.Sleep(100);                  
-                    int int_BB_Flag = Can_Instruction.SetTarget(2000, 0x203);
+                    int int_Reply = Can_Instruction.SetTarget(2000, 0x203);
                     // 0 is taken as the radar's confirmation, and the form closes. On any other
                     // result the form stays open for another try.
-                    if (int_BB_Flag == 0)
+                    if (int_Reply == 0)
                     {
                         Can_Functionl.Close();
                         inputState(true);
@@ -232,16 +232,16 @@ namespace WelvoLor
             }
         }
 
-        private void inputState(bool v)
+        private void inputState(bool enabled)
         {
-            tb_ID.Enabled = v;
-            tb_Distance.Enabled = v;
-            tb_Angle.Enabled = v;
-            tb_Velocity.Enabled = v;
-            tb_RCS.Enabled = v;
-            cb_Enbale.Enabled = v;
+            tb_ID.Enabled = enabled;
+            tb_Distance.Enabled = enabled;
+            tb_Angle.Enabled = enabled;
+            tb_Velocity.Enabled = enabled;
+            tb_RCS.Enabled = enabled;
+            cb_Enbale.Enabled = enabled;
 
-            but_Application.Enabled = v;
+            but_Application.Enabled = enabled;
         }
         #endregion
     }
