@@ -133,9 +133,9 @@ namespace WelvoLor
                 PubClass.ShowError("Error92");
                 return;
             }
-            int num = cbb_RoadNum.SelectedIndex;
-            RoadParams road = new RoadParams { RoadNum = num, RoadWidthList = new double[num], RoadDirList = new int[num], ShiftH = shift };
-            for (int i = 0; i < num; i++)
+            int roadNum = cbb_RoadNum.SelectedIndex;
+            RoadParams road = new RoadParams { RoadNum = roadNum, RoadWidthList = new double[roadNum], RoadDirList = new int[roadNum], ShiftH = shift };
+            for (int i = 0; i < roadNum; i++)
             {
                 if (!double.TryParse(tb_Width[i].Text, out road.RoadWidthList[i]) || road.RoadWidthList[i] <= 0)
                 {
