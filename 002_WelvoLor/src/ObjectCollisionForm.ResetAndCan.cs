@@ -17,8 +17,8 @@ namespace WelvoLor
             else
             {
                 //告警
-                DialogResult tip = MessageBox.Show(NanoradarLib.MultiLanguage.LanguageText("ObjectForm", "ResetArea") + "？", NanoradarLib.MultiLanguage.LanguageText("CurrencyInfo", "Prompt"), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                if (tip.Equals(DialogResult.Yes))
+                DialogResult answer = MessageBox.Show(NanoradarLib.MultiLanguage.LanguageText("ObjectForm", "ResetArea") + "？", NanoradarLib.MultiLanguage.LanguageText("CurrencyInfo", "Prompt"), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                if (answer.Equals(DialogResult.Yes))
                 {
                     if (!ConnectCAN()) return;
 
@@ -27,7 +27,7 @@ namespace WelvoLor
                     Can_Functionl.SendInstruction(ARS_Instruction.Ins_Reset, ARS_Instruction.str_BumpNum + (uint)(Can_Functionl.str_RadarNo << 4), false);
                     System.Threading.Thread.Sleep(5);
                     // Set before Close() so the flag is in place once the form closes.
-                    str_Refresh = 1;
+                    str_Refresh = (int)NanoradarLib.PubClass.RefreshConfig.Want;
                     CloseCAN();
 
                     Close();
