@@ -424,7 +424,7 @@ namespace WelvoLor
                     objectForm.baudIndexForm = int.Parse(PubClass.COM_BAUD);
                 }
                 objectForm.ShowDialog();
-                if (objectForm.str_Refresh == 1)
+                if (objectForm.str_Refresh == (int)PubClass.RefreshConfig.Want)
                 {
                     this.Invoke(new MethodInvoker(() =>
                     {
