@@ -95,7 +95,7 @@ namespace WelvoLor
                 // Every label starts with the ID; the chosen fields are then appended in a fixed
                 // order.
                 string tarstr = "ID=" + tar.ID.ToString() + " ";
-                string str5 = kmOrm ?
+                string speedValue = kmOrm ?
                     ((tar.Velocity * 3.6).ToString("f2") + "km/h ") :
                     (tar.Velocity.ToString("f2") + "m/s ");
 
@@ -108,49 +108,49 @@ namespace WelvoLor
                     if (PubClass.Y_DISPLAY_SR75) tarstr += "Y=" + tar.YAxis.ToString("f2") + "m ";
                     if (PubClass.Z_DISPLAY_SR75) tarstr += "Z=" + tar.ZAxis.ToString("f2") + "m ";
                     if (PubClass.R_DISPLAY_SR75) tarstr += "R=" + tar.Range.ToString("f2") + "m ";
-                    if (PubClass.V_DISPLAY_SR75) tarstr += "V=" + str5;
+                    if (PubClass.V_DISPLAY_SR75) tarstr += "V=" + speedValue;
                     if (PubClass.ALPHA_DISPLAY_SR75) tarstr += "α=" + tar.Angle.ToString("f2") + "° ";
                     if (PubClass.BETE_DISPLAY_SR75) tarstr += "β=" + ang.ToString("f2") + "°";
                 }
                 else
                 {
-                    string str6 = "A=" + tar.Angle.ToString("f2") + "° ";
-                    string str7 = "R= " + tar.Range.ToString("f2") + "m ";
-                    string str8 = "V= " + (kmOrm ?
+                    string angleText = "A=" + tar.Angle.ToString("f2") + "° ";
+                    string rangeText = "R= " + tar.Range.ToString("f2") + "m ";
+                    string speedText = "V= " + (kmOrm ?
                         ((tar.Velocity * 3.6).ToString("f2") + "km/h ") :
                         (tar.Velocity.ToString("f2") + "m/s ")
                         );
-                    string str9 = "RCS= " + tar.RCS.ToString("f2") + " ";
-                    string str10 = "State= " + tar.Type.ToString() + " ";
-                    string str11 = String.Empty;
+                    string rcsText = "RCS= " + tar.RCS.ToString("f2") + " ";
+                    string stateText = "State= " + tar.Type.ToString() + " ";
+                    string classText = String.Empty;
                     // Class codes mean different things per model; codes not listed leave the
                     // class text empty rather than showing a number.
                     if (PubClass.CommonMR76.Contains(tar.RadarType))
                     {
                         if (tar.Class == 0)
                         {
-                            str11 = "Class= Point";
+                            classText = "Class= Point";
                         }
                         else if (tar.Class == 1)
                         {
-                            str11 = "Class= Car";
+                            classText = "Class= Car";
                         }
                         else if (tar.Class == 3)
-                            str11 = "Class= Pedestrian";
+                            classText = "Class= Pedestrian";
                     }
                     else if (PubClass.CommonSR60.Contains(tar.RadarType))
                     {
                         if (tar.Class == 0)
                         {
-                            str11 = "Class= Person";
+                            classText = "Class= Person";
                         }
                         else if (tar.Class == 1)
                         {
-                            str11 = "Class= Car";
+                            classText = "Class= Car";
                         }
                     }
                     else
-                        str11 = "Class= " + tar.Class.ToString();
+                        classText = "Class= " + tar.Class.ToString();
 
                     // SR61-family models reuse the SR75 X/Y/Z display switches.
                     if (PubClass.CommonSR61.Contains(tar.RadarType))
@@ -163,21 +163,21 @@ namespace WelvoLor
                     // The checkbox state is compared case-insensitively against "Checked".
                     if (String.Compare(ConParam.GetInstance().Display_Angle, "Checked", true) == 0)
                     {
-                        tarstr += str6;
+                        tarstr += angleText;
                     }
                     if (String.Compare(ConParam.GetInstance().Display_Range, "Checked", true) == 0)
                     {
-                        tarstr += str7;
+                        tarstr += rangeText;
                     }
                     if (String.Compare(ConParam.GetInstance().Display_Speed, "Checked", true) == 0)
                     {
-                        tarstr += str8;
+                        tarstr += speedText;
                     }
                     // For MR76 the RCS slot is always replaced by lane and car length, whatever
                     // the RCS checkbox says.
                     if (!PubClass.IS_MR76 && String.Compare(ConParam.GetInstance().Display_RCS, "Checked", true) == 0)
                     {
-                        tarstr += str9;
+                        tarstr += rcsText;
                     }
                     else if (PubClass.IS_MR76)
                     {
@@ -186,11 +186,11 @@ namespace WelvoLor
 
                     if (String.Compare(ConParam.GetInstance().Display_State, "Checked", true) == 0)
                     {
-                        tarstr += str10;
+                        tarstr += stateText;
                     }
                     if (String.Compare(ConParam.GetInstance().Display_Type, "Checked", true) == 0)
                     {
-                        tarstr += str11;
+                        tarstr += classText;
                     }
                 }
                 // If anything above throws, no label is added even though a position may already
@@ -199,7 +199,6 @@ namespace WelvoLor
             }
             catch (Exception)
             {
-                ; ;
             }
         }
 
@@ -214,46 +213,45 @@ namespace WelvoLor
                 _X.Add(tar.XAxis);
                 _Y.Add(tar.YAxis);
                 string tarstr = "ID=" + tar.ID.ToString() + " ";
-                string str6 = "A=" + tar.Angle.ToString("f2") + "° ";
-                string str7 = "R= " + tar.Range.ToString("f2") + "m ";
-                string str8 = "V= " + (kmOrm ?
+                string angleText = "A=" + tar.Angle.ToString("f2") + "° ";
+                string rangeText = "R= " + tar.Range.ToString("f2") + "m ";
+                string speedText = "V= " + (kmOrm ?
                         ((tar.Velocity * 3.6).ToString("f2") + "km/h ") :
                         (tar.Velocity.ToString("f2") + "m/s ")
                         );
-                string str9 = "RCS= " + tar.RCS.ToString("f2") + " ";
-                string str10 = "State= " + tar.Type.ToString() + " ";
-                string str11 = "Class= " + tar.Class.ToString();
+                string rcsText = "RCS= " + tar.RCS.ToString("f2") + " ";
+                string stateText = "State= " + tar.Type.ToString() + " ";
+                string classText = "Class= " + tar.Class.ToString();
 
 
                 if (String.Compare(ConParam.GetInstance().Display_Angle, "Checked", true) == 0)
                 {
-                    tarstr += str6;
+                    tarstr += angleText;
                 }
                 if (String.Compare(ConParam.GetInstance().Display_Range, "Checked", true) == 0)
                 {
-                    tarstr += str7;
+                    tarstr += rangeText;
                 }
                 if (String.Compare(ConParam.GetInstance().Display_Speed, "Checked", true) == 0)
                 {
-                    tarstr += str8;
+                    tarstr += speedText;
                 }
                 if (String.Compare(ConParam.GetInstance().Display_RCS, "Checked", true) == 0)
                 {
-                    tarstr += str9;
+                    tarstr += rcsText;
                 }
                 if (String.Compare(ConParam.GetInstance().Display_State, "Checked", true) == 0)
                 {
-                    tarstr += str10;
+                    tarstr += stateText;
                 }
                 if (String.Compare(ConParam.GetInstance().Display_Type, "Checked", true) == 0)
                 {
-                    tarstr += str11;
+                    tarstr += classText;
                 }
                 _PlotText.Add(tarstr);
             }
             catch (Exception)
             {
-                ; ;
             }
         }
 
@@ -276,25 +274,25 @@ namespace WelvoLor
                 }
                 string tarstr = "ID=" + tar.ID.ToString();
 
-                string str11 = string.Empty;
+                string classText = string.Empty;
                 // Codes other than 0, 1 and 3 give an empty class text. The pedestrian text has no
                 // leading space, unlike the others.
                 if (PubClass.CommonMR76.Contains(tar.RadarType))
                 {
                     if (tar.Class == 0)
                     {
-                        str11 = " Class= Point";
+                        classText = " Class= Point";
                     }
                     else if (tar.Class == 1)
                     {
-                        str11 = " Class= Car";
+                        classText = " Class= Car";
                     }
                     else if (tar.Class == 3)
-                        str11 = "Class= Pedestrian";
+                        classText = "Class= Pedestrian";
                 }
                 else
                 {
-                    str11 = " Class= " + tar.Class.ToString();
+                    classText = " Class= " + tar.Class.ToString();
                 }
 
                 if (String.Compare(ConParam.GetInstance().Display_Angle, "Checked", true) == 0)
@@ -323,14 +321,14 @@ namespace WelvoLor
                 }
                 if (String.Compare(ConParam.GetInstance().Display_Type, "Checked", true) == 0)
                 {
-                    tarstr += str11;
+                    tarstr += classText;
                 }
                 _PlotText.Add(tarstr);
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
                 // Only this path logs the exception; the other Set methods discard it silently.
-                LogHelper.Debug("SR60目标文本异常\r\n" + eee.ToString());
+                LogHelper.Debug("SR60目标文本异常\r\n" + ex.ToString());
             }
         }
 
@@ -365,7 +363,7 @@ namespace WelvoLor
                 }
 
                 string tarstr = "ID=" + tar.ID.ToString() + " ";
-                string str5 = (kmOrm ?
+                string speedValue = (kmOrm ?
                     ((tar.Velocity * 3.6).ToString("f2") + "km/h ") :
                     (tar.Velocity.ToString("f2") + "m/s ")
                     );
@@ -375,7 +373,7 @@ namespace WelvoLor
                 if (PubClass.Y_DISPLAY_SR75) tarstr += "Y=" + tar.YAxis.ToString("f2") + "m ";
                 if (PubClass.Z_DISPLAY_SR75) tarstr += "Z=" + tar.ZAxis.ToString("f2") + "m ";
                 if (PubClass.R_DISPLAY_SR75) tarstr += "R=" + tar.Range.ToString("f2") + "m ";
-                if (PubClass.V_DISPLAY_SR75) tarstr += "V=" + str5;
+                if (PubClass.V_DISPLAY_SR75) tarstr += "V=" + speedValue;
                 if (PubClass.ALPHA_DISPLAY_SR75) tarstr += "α=" + tar.Angle.ToString("f2") + "° ";
                 if (PubClass.BETE_DISPLAY_SR75) tarstr += "β=" + ang.ToString("f2") + "° ";
                 // The RCS field is shown as SNR here, printed without fixed decimals.
@@ -394,7 +392,6 @@ namespace WelvoLor
             }
             catch (Exception)
             {
-                ; ;
             }
         }
 
