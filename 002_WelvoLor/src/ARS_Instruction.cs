@@ -102,7 +102,7 @@ namespace WelvoLor
         {
             byte[] Data = new byte[8];
             Data[0] = (byte)(Data[0] | 0x04);
-            // Line 146 assigns byte 4 outright, so this mask has no effect on the result.
+            // The next line assigns byte 4 outright, so this mask has no effect on the result.
             Data[4] = (byte)(Data[4] & ~0x0E);
             // Three bits of the threshold go to bits 5 to 7; for 5 the byte is 0xA0.
             Data[4] = (byte)((str_Data & 0x07) << 5);

@@ -28,7 +28,7 @@ namespace WelvoLor
         public static uint str_CanIndex = 0;
 
         /// <summary>
-        /// isOpen is set on open and close, but nothing shown reads it.
+        /// isOpen is set on open and close, but nothing reads it.
         /// </summary>
         private static bool isOpen = false;
         /// <summary>

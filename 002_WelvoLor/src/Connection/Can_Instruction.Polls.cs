@@ -9,8 +9,8 @@ namespace WelvoLor.Connection
     /// <summary>
     /// The single polls that Can_Instruction's wait loops call: each is one VCI_Receive pass that
     /// looks for a frame with the asked ID (radar number masked out, as in ReadNoCallMR72). The
-    /// request and reply IDs are not in the code: the callers pass them (by analogy with the SR71
-    /// serial reply 0x501 to request 0x500, the reply ID is the request ID + 1 + n&lt;&lt;4).
+    /// callers pass the reply IDs (as with the SR71 serial reply 0x501 to request 0x500, the
+    /// reply ID is the request ID + 1 + n&lt;&lt;4).
     /// </summary>
     public partial class Can_Instruction
     {
@@ -52,9 +52,8 @@ namespace WelvoLor.Connection
         }
 
         /// <summary>
-        /// 版本号: the reply's layout is not in the code; its first three bytes are read as the
-        /// version after the radar name, e.g. "NRA24_SigProcess_" and 1 2 3 give "NRA24_SigProcess_V1.2.3".
-        /// Empty when no reply came.
+        /// 版本号: the reply's first three bytes are read as the version after the radar name, e.g.
+        /// "NRA24_SigProcess_" and 1 2 3 give "NRA24_SigProcess_V1.2.3". Empty when no reply came.
         /// </summary>
         public static string ReadVerCall(string str_RaderName, UInt16 str_FrameID)
         {
@@ -63,7 +62,7 @@ namespace WelvoLor.Connection
         }
 
         /// <summary>
-        /// 软件版本号(MR72): the code shows no other layout than ReadVerCall's.
+        /// 软件版本号(MR72): read with ReadVerCall's layout.
         /// </summary>
         public static string ReadVerCallMR72(string str_RaderName, UInt16 str_FrameID)
         {
@@ -71,7 +70,7 @@ namespace WelvoLor.Connection
         }
 
         /// <summary>
-        /// 软件版本号(SR75): the code shows no other layout than ReadVerCall's.
+        /// 软件版本号(SR75): read with ReadVerCall's layout.
         /// </summary>
         public static string ReadVerCallSR75(string str_RaderName, UInt16 str_FrameID)
         {
@@ -91,7 +90,7 @@ namespace WelvoLor.Connection
         }
 
         /// <summary>
-        /// RF开关状态: the reply's layout is not in the code; its first byte is the state.
+        /// RF开关状态: the reply's first byte is the state.
         /// </summary>
         public static bool ReadRFOnOffCall(uint str_FrameID, ref int state)
         {
@@ -139,8 +138,7 @@ namespace WelvoLor.Connection
         }
 
         /// <summary>
-        /// 开盖测试: the reply's layout is not in the code; its first byte is the result, -1 when
-        /// no reply came.
+        /// 开盖测试: the reply's first byte is the result, -1 when no reply came.
         /// </summary>
         public static int IsRadarAliveCall(uint str_FrameID)
         {
