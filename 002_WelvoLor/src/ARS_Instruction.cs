@@ -70,14 +70,14 @@ namespace WelvoLor
 
             // The value is halved, then split: bits above the low two go to byte 1 and the low two
             // go to the top of byte 2. For 200, 100 >> 2 = 25 and (100 & 3) << 6 = 0.
-            int str_Out = (int.Parse(str_Data) / 2) >> 2;  //bit2以下不用，取bit3开始的值
+            int str_High = (int.Parse(str_Data) / 2) >> 2;  //bit2以下不用，取bit3开始的值
 
-            int str_In = ((int.Parse(str_Data) / 2) & 3) << 6;
+            int str_Low = ((int.Parse(str_Data) / 2) & 3) << 6;
             Data[0] = (byte)(Data[0] | 0x01);
             // Convert.ToByte throws OverflowException when the halved value shifted right exceeds
             // 255, which happens for inputs of 2048 or more.
-            Data[1] = Convert.ToByte(str_Out);
-            Data[2] = Convert.ToByte(str_In);          
+            Data[1] = Convert.ToByte(str_High);
+            Data[2] = Convert.ToByte(str_Low);          
             return Data;
         }
         /// <summary>
@@ -198,8 +198,8 @@ namespace WelvoLor
                     str_Min = Convert.ToInt32((int.Parse(str_MinData) - (-500)) / 0.2);
                     break;
                 case 5://强度
-                    str_Max = Convert.ToInt32(int.Parse(str_MaxData)*40);
-                    str_Min = Convert.ToInt32(int.Parse(str_MinData)*40);
+                    str_Max = int.Parse(str_MaxData)*40;
+                    str_Min = int.Parse(str_MinData)*40;
                     break;
                 case 6://加速度
                     str_Max = Convert.ToInt32((int.Parse(str_MaxData) - (-409.5)) / 0.2);
@@ -211,10 +211,10 @@ namespace WelvoLor
             // above bit 7.
             Data[0] = (byte)((str_Type << 7) | (str_Index << 3) | 0x04 | 0X02);
             // Each limit goes high byte first.
-            Data[1] = (byte)(((int)str_Min >> 8) & 0xFF);
-            Data[2] = (byte)((int)str_Min & 0xFF);
-            Data[3] = (byte)(((int)str_Max >> 8) & 0xFF);
-            Data[4] = (byte)((int)str_Max & 0xFF);
+            Data[1] = (byte)((str_Min >> 8) & 0xFF);
+            Data[2] = (byte)(str_Min & 0xFF);
+            Data[3] = (byte)((str_Max >> 8) & 0xFF);
+            Data[4] = (byte)(str_Max & 0xFF);
 
             return Data;     
         }
