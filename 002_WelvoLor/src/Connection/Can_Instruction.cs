@@ -87,17 +87,17 @@ namespace WelvoLor.Connection
         /// <param name="str_WaitTime">等待超时时间</param>
         public static Int32 ReadNOMR72(uint str_WaitTime,params uint[] str_FrameID)
         {
-            Int32 strFrameId = -1;
+            Int32 radarNo = -1;
             for (int i = 0; i < str_WaitTime / 10; i++)
             {
-                strFrameId = ReadNoCallMR72(str_FrameID);
-                if (strFrameId != -1)
+                radarNo = ReadNoCallMR72(str_FrameID);
+                if (radarNo != -1)
                 {
-                    return strFrameId;
+                    return radarNo;
                 }
                 Thread.Sleep(10);
             }
-            return strFrameId;
+            return radarNo;
         }
 
         /// <summary>
@@ -106,7 +106,7 @@ namespace WelvoLor.Connection
         public static Int32 ReadNoCallMR72(params uint[] str_FrameID)
         {
             
-            Int32 strFrameId = -1;
+            Int32 radarNo = -1;
             UInt32 res = 0;
             UInt32 con_maxlen = 256;
             IntPtr pt = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(Can_Functionl.VCI_CAN_OBJ)) * (Int32)con_maxlen);
@@ -125,11 +125,11 @@ namespace WelvoLor.Connection
                         Marshal.FreeHGlobal(pt);
                         return (int)(vci.ID & 0xF0) >> 4;
                     }
-                    strFrameId = -1;
+                    radarNo = -1;
                 } 
             }
             Marshal.FreeHGlobal(pt);
-            return strFrameId;
+            return radarNo;
         }
 
         /// <summary>
@@ -336,17 +336,17 @@ namespace WelvoLor.Connection
         /// <returns></returns>
         public static int IsRadarAlive(uint str_WaitTime, uint str_FrameID)
         {
-            int blLag = -1;
+            int intFlag = -1;
             for (int i = 0; i < str_WaitTime; i++)
             {
-                blLag = IsRadarAliveCall(str_FrameID);
-                if (blLag != -1)
+                intFlag = IsRadarAliveCall(str_FrameID);
+                if (intFlag != -1)
                 {
-                    return blLag;
+                    return intFlag;
                 }
                 Thread.Sleep(1);
             }
-            return blLag;
+            return intFlag;
         }
 
         /// <summary>
@@ -357,17 +357,17 @@ namespace WelvoLor.Connection
         /// <returns></returns>
         public static int SetTarget(uint str_WaitTime, uint str_FrameID)
         {
-            int blLag = -1;
+            int intFlag = -1;
             for (int i = 0; i < str_WaitTime / 10; i++)
             {
-                blLag = SetTargetCall(str_FrameID);
-                if (blLag != -1)
+                intFlag = SetTargetCall(str_FrameID);
+                if (intFlag != -1)
                 {
-                    return blLag;
+                    return intFlag;
                 }
                 Thread.Sleep(10);
             }
-            return blLag;
+            return intFlag;
         }
 
         /// <summary>
@@ -378,7 +378,7 @@ namespace WelvoLor.Connection
         public static int SetTargetCall(UInt32 str_FrameID)
         {
            
-            int blFlag = -1;
+            int intFlag = -1;
             UInt32 res = 0;
             UInt32 con_maxlen = 256;
             IntPtr pt = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(Can_Functionl.VCI_CAN_OBJ)) * (Int32)con_maxlen);
@@ -390,15 +390,15 @@ namespace WelvoLor.Connection
                     Marshal.PtrToStructure((IntPtr)((long)pt + i * Marshal.SizeOf
                         (typeof(Can_Functionl.VCI_CAN_OBJ))), typeof(Can_Functionl.VCI_CAN_OBJ));
 
-                if ((UInt32)(vci.ID & 0xFF0F) == str_FrameID)
+                if ((vci.ID & 0xFF0F) == str_FrameID)
                 {
                     Marshal.FreeHGlobal(pt);
                     return 0;
                 }
-                blFlag = -1;
+                intFlag = -1;
             }
             Marshal.FreeHGlobal(pt);
-            return blFlag;
+            return intFlag;
         }
 
         /// <summary>
@@ -485,7 +485,7 @@ namespace WelvoLor.Connection
                     Marshal.PtrToStructure((IntPtr)((long)pt + i * Marshal.SizeOf
                         (typeof(Can_Functionl.VCI_CAN_OBJ))), typeof(Can_Functionl.VCI_CAN_OBJ));
 
-                if ((UInt32)(vci.ID & 0xFF0F) == str_FrameID)
+                if ((vci.ID & 0xFF0F) == str_FrameID)
                 {
                     if (vci.Data[0] == 0x0F)
                     {
@@ -516,7 +516,7 @@ namespace WelvoLor.Connection
                     Marshal.PtrToStructure((IntPtr)((long)pt + i * Marshal.SizeOf
                         (typeof(Can_Functionl.VCI_CAN_OBJ))), typeof(Can_Functionl.VCI_CAN_OBJ));
 
-                if ((UInt32)(vci.ID & 0xFF0F) == str_FrameID)
+                if ((vci.ID & 0xFF0F) == str_FrameID)
                 {
                     if (vci.Data[0] == 0x0F)
                     {
