@@ -547,7 +547,7 @@ namespace WelvoLor.Connection
                 List<byte[]> str_Receive = new List<byte[]>();
                 
                 //低16位地址
-                byte[] bt2 = new byte[4];
+                byte[] highAddress = new byte[4];
 
                 
                 FileStream fs = new FileStream(str_Path, FileMode.Open, FileAccess.Read);
@@ -562,11 +562,10 @@ namespace WelvoLor.Connection
                 }
 
                 //二维数组接收
-                string[] s = System.Text.Encoding.Default.GetString(str_Buffer).Replace("\r\n", "|").Split('|');
-                for (int i = 0; i < s.Length - 1; i++)
+                string[] lines = System.Text.Encoding.Default.GetString(str_Buffer).Replace("\r\n", "|").Split('|');
+                for (int i = 0; i < lines.Length - 1; i++)
                 {
-                    byte[] b = PubClass.HexToByte(s[i].Replace(":", ""));
-                    str_Receive.Add(b);
+                    str_Receive.Add(PubClass.HexToByte(lines[i].Replace(":", "")));
                 }
 
                 //同字符发送
@@ -581,11 +580,11 @@ namespace WelvoLor.Connection
                     //协议数据类型
                     string _type = Convert.ToString(_Hexcontext[3], 16).PadLeft(2, '0');
                     byte[] _HexDate = new byte[_length];
-                    string _sfp = "";
+                    string _dataHex = "";
                     for (int j = 0; j < _length; j++)
                     {
                         _HexDate[j] = _Hexcontext[j + 4];
-                        _sfp += Convert.ToString(_Hexcontext[j + 4], 16).PadLeft(2, '0');
+                        _dataHex += Convert.ToString(_Hexcontext[j + 4], 16).PadLeft(2, '0');
                     }
                     bool blSuccess;
                     switch (_type)
@@ -593,8 +592,8 @@ namespace WelvoLor.Connection
                         case "00":
                             byteSend[0] = destinationHexcontext[1];                 /* 低16位地址值低位 */
                             byteSend[1] = destinationHexcontext[0];                 /* 低16位地址值高位 */
-                            byteSend[2] = bt2[1];                                   /* 高16位地址值低位 */
-                            byteSend[3] = bt2[0];                                   /* 高16位地址值高位 */
+                            byteSend[2] = highAddress[1];                           /* 高16位地址值低位 */
+                            byteSend[3] = highAddress[0];                           /* 高16位地址值高位 */
                             byteSend[4] = 0xff;                                     /* 下载数据长度 */
                             byteSend[5] = 0xff;                                     /* 下载数据长度 */
                             byteSend[6] = 0xff;                                     /* 下载数据长度 */
@@ -625,8 +624,8 @@ namespace WelvoLor.Connection
                             Console.WriteLine("数据类型(03):开始段地址记录");
                             break;
                         case "04":
-                            bt2[0] = _Hexcontext[4];
-                            bt2[1] = _Hexcontext[5];
+                            highAddress[0] = _Hexcontext[4];
+                            highAddress[1] = _Hexcontext[5];
                             Console.WriteLine("数据类型(04):用来标识扩展线性地址的记录");
                             break;
                         case "05":
@@ -715,8 +714,8 @@ namespace WelvoLor.Connection
                         byteSend[7] = crcBytes[1];
                         Can_Functionl.SendInstruction(byteSend, 0x105, false);
                         //等待报文 超时后重复发送帧数据
-                        int result1 = MessageWaitInt(0x105, OutTime*10000);
-                        if (result1 != 0)
+                        int ackResult = MessageWaitInt(0x105, OutTime*10000);
+                        if (ackResult != 0)
                         {
                             if (reSendCount == 3)
                             {
@@ -893,12 +892,12 @@ namespace WelvoLor.Connection
                 int _total = 0;
                 int _length = 0;
                 byte[] byteSend = new byte[8];
-                byte[] byteReceive= new byte[8];
+                byte[] frameOut= new byte[8];
                 _total = 0;
                 while (_total < len)
                 {
-                    Int32 j = len - _length;
-                    if (j >= 8)
+                    Int32 remaining = len - _length;
+                    if (remaining >= 8)
                     {
                         //源数据按8帧分割处理
                         Array.Copy(buf, _length, byteSend, 0, byteSend.Length);
@@ -908,8 +907,8 @@ namespace WelvoLor.Connection
                     else
                     {
                         //最后一帧处理，其余填满0xaa或0xff
-                        Array.Copy(buf, _length, byteSend, 0, j);
-                        for (int i = j; i < 8; i++)
+                        Array.Copy(buf, _length, byteSend, 0, remaining);
+                        for (int i = remaining; i < 8; i++)
                         {
                             if (isNewXY)
                             {
@@ -924,14 +923,14 @@ namespace WelvoLor.Connection
                     }
                     if (isNewXY)
                     {
-                        Array.Copy(byteSend, byteReceive, byteSend.Length);
-                        Can_Functionl.SendInstruction(byteReceive, 0x108, false);
+                        Array.Copy(byteSend, frameOut, byteSend.Length);
+                        Can_Functionl.SendInstruction(frameOut, 0x108, false);
                         blSuccess = MessageWaitSe(0x108, 1000);
                     }
                     else
                     {
-                        ReverseTargetBuf(ref byteReceive, byteSend);
-                        Can_Functionl.SendInstruction(byteReceive, 0x104, false);
+                        ReverseTargetBuf(ref frameOut, byteSend);
+                        Can_Functionl.SendInstruction(frameOut, 0x104, false);
                         blSuccess = MessageWait(0x104, 1000);
                     }
                     if (!blSuccess)
