@@ -814,10 +814,10 @@ namespace WelvoLor.Connection
         /// </summary>
         public class Process_Proces : EventArgs
         {
-            public Process_Proces(Int32 m_i, Int32 m_j)
+            public Process_Proces(Int32 current, Int32 total)
             {
-                this.m_i = m_i;
-                this.m_j = m_j;
+                this.m_i = current;
+                this.m_j = total;
             }
             public Int32 m_i;
             public Int32 m_j;
