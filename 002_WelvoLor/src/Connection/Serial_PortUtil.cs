@@ -185,45 +185,45 @@ namespace WelvoLor.Connection
         /// <summary>
         /// 将当前系统可用串口号添加到ComboBox 的DropDownItems中
         /// </summary>
-        /// <param name="obj"></param>
-        public static void SetPortNameValues(ComboBox obj)
+        /// <param name="comboBox"></param>
+        public static void SetPortNameValues(ComboBox comboBox)
         {
-            obj.Items.Clear();
+            comboBox.Items.Clear();
             foreach (string portName in SerialPort.GetPortNames())
             {
-                obj.Items.Add(portName);
+                comboBox.Items.Add(portName);
             }
         }
-        public static void SetBauRateValues(ComboBox obj)
+        public static void SetBauRateValues(ComboBox comboBox)
         {
-            obj.Items.Clear();
+            comboBox.Items.Clear();
             foreach (PubClass.SerialPortBaudRates g in Enum.GetValues(typeof(PubClass.SerialPortBaudRates)))
             {
-                obj.Items.Add(((int)g).ToString());
+                comboBox.Items.Add(((int)g).ToString());
             }
         }
-        public static void SetDataBitsValues(ComboBox obj)
+        public static void SetDataBitsValues(ComboBox comboBox)
         {
-            obj.Items.Clear();
+            comboBox.Items.Clear();
             foreach (PubClass.SerialPortDatabits g in Enum.GetValues(typeof(PubClass.SerialPortDatabits)))
             {
-                obj.Items.Add(((int)g).ToString());
+                comboBox.Items.Add(((int)g).ToString());
             }
         }
-        public static void SetParityValues(ComboBox obj)
+        public static void SetParityValues(ComboBox comboBox)
         {
-            obj.Items.Clear();
+            comboBox.Items.Clear();
             foreach (string str in Enum.GetNames(typeof(Parity)))
             {
-                obj.Items.Add(str);
+                comboBox.Items.Add(str);
             }
         }
-        public static void SetStopBitValues(ComboBox obj)
+        public static void SetStopBitValues(ComboBox comboBox)
         {
-            obj.Items.Clear();
+            comboBox.Items.Clear();
             foreach (string str in Enum.GetNames(typeof(StopBits)))
             {
-                obj.Items.Add(str);
+                comboBox.Items.Add(str);
             }
         }
 
