@@ -87,17 +87,17 @@ namespace WelvoLor.Connection
         /// <param name="str_WaitTime">等待超时时间</param>
         public static Int32 ReadNOMR72(uint str_WaitTime,params uint[] str_FrameID)
         {
-            Int32 strFrameId = -1;
+            Int32 radarNo = -1;
             for (int i = 0; i < str_WaitTime / 10; i++)
             {
-                strFrameId = ReadNoCallMR72(str_FrameID);
-                if (strFrameId != -1)
+                radarNo = ReadNoCallMR72(str_FrameID);
+                if (radarNo != -1)
                 {
-                    return strFrameId;
+                    return radarNo;
                 }
                 Thread.Sleep(10);
             }
-            return strFrameId;
+            return radarNo;
         }
 
         /// <summary>
@@ -106,7 +106,7 @@ namespace WelvoLor.Connection
         public static Int32 ReadNoCallMR72(params uint[] str_FrameID)
         {
             
-            Int32 strFrameId = -1;
+            Int32 radarNo = -1;
             UInt32 res = 0;
             UInt32 con_maxlen = 256;
             IntPtr pt = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(Can_Functionl.VCI_CAN_OBJ)) * (Int32)con_maxlen);
@@ -125,11 +125,11 @@ namespace WelvoLor.Connection
                         Marshal.FreeHGlobal(pt);
                         return (int)(vci.ID & 0xF0) >> 4;
                     }
-                    strFrameId = -1;
+                    radarNo = -1;
                 } 
             }
             Marshal.FreeHGlobal(pt);
-            return strFrameId;
+            return radarNo;
         }
 
         /// <summary>
@@ -336,17 +336,17 @@ namespace WelvoLor.Connection
         /// <returns></returns>
         public static int IsRadarAlive(uint str_WaitTime, uint str_FrameID)
         {
-            int blLag = -1;
+            int intFlag = -1;
             for (int i = 0; i < str_WaitTime; i++)
             {
-                blLag = IsRadarAliveCall(str_FrameID);
-                if (blLag != -1)
+                intFlag = IsRadarAliveCall(str_FrameID);
+                if (intFlag != -1)
                 {
-                    return blLag;
+                    return intFlag;
                 }
                 Thread.Sleep(1);
             }
-            return blLag;
+            return intFlag;
         }
 
         /// <summary>
@@ -357,17 +357,17 @@ namespace WelvoLor.Connection
         /// <returns></returns>
         public static int SetTarget(uint str_WaitTime, uint str_FrameID)
         {
-            int blLag = -1;
+            int intFlag = -1;
             for (int i = 0; i < str_WaitTime / 10; i++)
             {
-                blLag = SetTargetCall(str_FrameID);
-                if (blLag != -1)
+                intFlag = SetTargetCall(str_FrameID);
+                if (intFlag != -1)
                 {
-                    return blLag;
+                    return intFlag;
                 }
                 Thread.Sleep(10);
             }
-            return blLag;
+            return intFlag;
         }
 
         /// <summary>
@@ -378,7 +378,7 @@ namespace WelvoLor.Connection
         public static int SetTargetCall(UInt32 str_FrameID)
         {
            
-            int blFlag = -1;
+            int intFlag = -1;
             UInt32 res = 0;
             UInt32 con_maxlen = 256;
             IntPtr pt = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(Can_Functionl.VCI_CAN_OBJ)) * (Int32)con_maxlen);
@@ -390,15 +390,15 @@ namespace WelvoLor.Connection
                     Marshal.PtrToStructure((IntPtr)((long)pt + i * Marshal.SizeOf
                         (typeof(Can_Functionl.VCI_CAN_OBJ))), typeof(Can_Functionl.VCI_CAN_OBJ));
 
-                if ((UInt32)(vci.ID & 0xFF0F) == str_FrameID)
+                if ((vci.ID & 0xFF0F) == str_FrameID)
                 {
                     Marshal.FreeHGlobal(pt);
                     return 0;
                 }
-                blFlag = -1;
+                intFlag = -1;
             }
             Marshal.FreeHGlobal(pt);
-            return blFlag;
+            return intFlag;
         }
 
         /// <summary>
@@ -485,7 +485,7 @@ namespace WelvoLor.Connection
                     Marshal.PtrToStructure((IntPtr)((long)pt + i * Marshal.SizeOf
                         (typeof(Can_Functionl.VCI_CAN_OBJ))), typeof(Can_Functionl.VCI_CAN_OBJ));
 
-                if ((UInt32)(vci.ID & 0xFF0F) == str_FrameID)
+                if ((vci.ID & 0xFF0F) == str_FrameID)
                 {
                     if (vci.Data[0] == 0x0F)
                     {
@@ -516,7 +516,7 @@ namespace WelvoLor.Connection
                     Marshal.PtrToStructure((IntPtr)((long)pt + i * Marshal.SizeOf
                         (typeof(Can_Functionl.VCI_CAN_OBJ))), typeof(Can_Functionl.VCI_CAN_OBJ));
 
-                if ((UInt32)(vci.ID & 0xFF0F) == str_FrameID)
+                if ((vci.ID & 0xFF0F) == str_FrameID)
                 {
                     if (vci.Data[0] == 0x0F)
                     {
@@ -547,7 +547,7 @@ namespace WelvoLor.Connection
                 List<byte[]> str_Receive = new List<byte[]>();
                 
                 //低16位地址
-                byte[] bt2 = new byte[4];
+                byte[] highAddress = new byte[4];
 
                 
                 FileStream fs = new FileStream(str_Path, FileMode.Open, FileAccess.Read);
@@ -562,11 +562,10 @@ namespace WelvoLor.Connection
                 }
 
                 //二维数组接收
-                string[] s = System.Text.Encoding.Default.GetString(str_Buffer).Replace("\r\n", "|").Split('|');
-                for (int i = 0; i < s.Length - 1; i++)
+                string[] lines = System.Text.Encoding.Default.GetString(str_Buffer).Replace("\r\n", "|").Split('|');
+                for (int i = 0; i < lines.Length - 1; i++)
                 {
-                    byte[] b = PubClass.HexToByte(s[i].Replace(":", ""));
-                    str_Receive.Add(b);
+                    str_Receive.Add(PubClass.HexToByte(lines[i].Replace(":", "")));
                 }
 
                 //同字符发送
@@ -581,11 +580,11 @@ namespace WelvoLor.Connection
                     //协议数据类型
                     string _type = Convert.ToString(_Hexcontext[3], 16).PadLeft(2, '0');
                     byte[] _HexDate = new byte[_length];
-                    string _sfp = "";
+                    string _dataHex = "";
                     for (int j = 0; j < _length; j++)
                     {
                         _HexDate[j] = _Hexcontext[j + 4];
-                        _sfp += Convert.ToString(_Hexcontext[j + 4], 16).PadLeft(2, '0');
+                        _dataHex += Convert.ToString(_Hexcontext[j + 4], 16).PadLeft(2, '0');
                     }
                     bool blSuccess;
                     switch (_type)
@@ -593,8 +592,8 @@ namespace WelvoLor.Connection
                         case "00":
                             byteSend[0] = destinationHexcontext[1];                 /* 低16位地址值低位 */
                             byteSend[1] = destinationHexcontext[0];                 /* 低16位地址值高位 */
-                            byteSend[2] = bt2[1];                                   /* 高16位地址值低位 */
-                            byteSend[3] = bt2[0];                                   /* 高16位地址值高位 */
+                            byteSend[2] = highAddress[1];                           /* 高16位地址值低位 */
+                            byteSend[3] = highAddress[0];                           /* 高16位地址值高位 */
                             byteSend[4] = 0xff;                                     /* 下载数据长度 */
                             byteSend[5] = 0xff;                                     /* 下载数据长度 */
                             byteSend[6] = 0xff;                                     /* 下载数据长度 */
@@ -625,8 +624,8 @@ namespace WelvoLor.Connection
                             Console.WriteLine("数据类型(03):开始段地址记录");
                             break;
                         case "04":
-                            bt2[0] = _Hexcontext[4];
-                            bt2[1] = _Hexcontext[5];
+                            highAddress[0] = _Hexcontext[4];
+                            highAddress[1] = _Hexcontext[5];
                             Console.WriteLine("数据类型(04):用来标识扩展线性地址的记录");
                             break;
                         case "05":
@@ -715,8 +714,8 @@ namespace WelvoLor.Connection
                         byteSend[7] = crcBytes[1];
                         Can_Functionl.SendInstruction(byteSend, 0x105, false);
                         //等待报文 超时后重复发送帧数据
-                        int result1 = MessageWaitInt(0x105, OutTime*10000);
-                        if (result1 != 0)
+                        int ackResult = MessageWaitInt(0x105, OutTime*10000);
+                        if (ackResult != 0)
                         {
                             if (reSendCount == 3)
                             {
@@ -815,10 +814,10 @@ namespace WelvoLor.Connection
         /// </summary>
         public class Process_Proces : EventArgs
         {
-            public Process_Proces(Int32 m_i, Int32 m_j)
+            public Process_Proces(Int32 current, Int32 total)
             {
-                this.m_i = m_i;
-                this.m_j = m_j;
+                this.m_i = current;
+                this.m_j = total;
             }
             public Int32 m_i;
             public Int32 m_j;
@@ -893,12 +892,12 @@ namespace WelvoLor.Connection
                 int _total = 0;
                 int _length = 0;
                 byte[] byteSend = new byte[8];
-                byte[] byteReceive= new byte[8];
+                byte[] frameOut= new byte[8];
                 _total = 0;
                 while (_total < len)
                 {
-                    Int32 j = len - _length;
-                    if (j >= 8)
+                    Int32 remaining = len - _length;
+                    if (remaining >= 8)
                     {
                         //源数据按8帧分割处理
                         Array.Copy(buf, _length, byteSend, 0, byteSend.Length);
@@ -908,8 +907,8 @@ namespace WelvoLor.Connection
                     else
                     {
                         //最后一帧处理，其余填满0xaa或0xff
-                        Array.Copy(buf, _length, byteSend, 0, j);
-                        for (int i = j; i < 8; i++)
+                        Array.Copy(buf, _length, byteSend, 0, remaining);
+                        for (int i = remaining; i < 8; i++)
                         {
                             if (isNewXY)
                             {
@@ -924,14 +923,14 @@ namespace WelvoLor.Connection
                     }
                     if (isNewXY)
                     {
-                        Array.Copy(byteSend, byteReceive, byteSend.Length);
-                        Can_Functionl.SendInstruction(byteReceive, 0x108, false);
+                        Array.Copy(byteSend, frameOut, byteSend.Length);
+                        Can_Functionl.SendInstruction(frameOut, 0x108, false);
                         blSuccess = MessageWaitSe(0x108, 1000);
                     }
                     else
                     {
-                        ReverseTargetBuf(ref byteReceive, byteSend);
-                        Can_Functionl.SendInstruction(byteReceive, 0x104, false);
+                        ReverseTargetBuf(ref frameOut, byteSend);
+                        Can_Functionl.SendInstruction(frameOut, 0x104, false);
                         blSuccess = MessageWait(0x104, 1000);
                     }
                     if (!blSuccess)
