@@ -164,8 +164,8 @@ namespace WelvoLor
         {
             BeginInvoke(new Action(() =>
             {
-                pb_Progress.Maximum = e.m_j;
-                pb_Progress.Value = e.m_i;
+                pb_Progress.Maximum = e.m_Total;
+                pb_Progress.Value = e.m_Current;
             }));
         }
 

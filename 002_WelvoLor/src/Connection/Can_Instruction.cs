@@ -816,11 +816,11 @@ namespace WelvoLor.Connection
         {
             public Process_Proces(Int32 current, Int32 total)
             {
-                this.m_i = current;
-                this.m_j = total;
+                this.m_Current = current;
+                this.m_Total = total;
             }
-            public Int32 m_i;
-            public Int32 m_j;
+            public Int32 m_Current;
+            public Int32 m_Total;
         }
         #endregion
         #region MyRegion
